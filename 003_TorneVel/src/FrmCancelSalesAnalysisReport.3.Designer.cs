@@ -1,0 +1,621 @@
+using Microsoft.VisualBasic;
+
+namespace TorneVel
+{
+    public partial class FrmCancelSalesAnalysisReport : DevExpress.XtraEditors.XtraForm
+    {
+        private void InitializeComponentPart3()
+        {
+            // 
+            // pvCancelcashValue
+            // 
+            this.pvCancelcashValue.Appearance.ValueGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelcashValue.Appearance.ValueGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelcashValue.Appearance.ValueGrandTotal.Options.UseFont = true;
+            this.pvCancelcashValue.Appearance.ValueGrandTotal.Options.UseForeColor = true;
+            this.pvCancelcashValue.Appearance.ValueTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelcashValue.Appearance.ValueTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelcashValue.Appearance.ValueTotal.Options.UseFont = true;
+            this.pvCancelcashValue.Appearance.ValueTotal.Options.UseForeColor = true;
+            this.pvCancelcashValue.Area = DevExpress.XtraPivotGrid.PivotArea.DataArea;
+            this.pvCancelcashValue.AreaIndex = 1;
+            this.pvCancelcashValue.Caption = "Cash Value";
+            this.pvCancelcashValue.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.pvCancelcashValue.DisplayFolder = "Invoice";
+            this.pvCancelcashValue.FieldName = "CashValue";
+            this.pvCancelcashValue.Name = "pvCancelcashValue";
+            this.pvCancelcashValue.Visible = false;
+            // 
+            // pvCancelCardDetails
+            // 
+            this.pvCancelCardDetails.Appearance.Cell.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.pvCancelCardDetails.Appearance.Cell.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCardDetails.Appearance.Cell.Options.UseFont = true;
+            this.pvCancelCardDetails.Appearance.Cell.Options.UseForeColor = true;
+            this.pvCancelCardDetails.Appearance.CellGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCardDetails.Appearance.CellGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCardDetails.Appearance.CellGrandTotal.Options.UseFont = true;
+            this.pvCancelCardDetails.Appearance.CellGrandTotal.Options.UseForeColor = true;
+            this.pvCancelCardDetails.Appearance.CellTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCardDetails.Appearance.CellTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCardDetails.Appearance.CellTotal.Options.UseFont = true;
+            this.pvCancelCardDetails.Appearance.CellTotal.Options.UseForeColor = true;
+            this.pvCancelCardDetails.Appearance.Header.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCardDetails.Appearance.Header.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCardDetails.Appearance.Header.Options.UseFont = true;
+            this.pvCancelCardDetails.Appearance.Header.Options.UseForeColor = true;
+            this.pvCancelCardDetails.Appearance.Value.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCardDetails.Appearance.Value.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCardDetails.Appearance.Value.Options.UseFont = true;
+            this.pvCancelCardDetails.Appearance.Value.Options.UseForeColor = true;
+            this.pvCancelCardDetails.Appearance.ValueGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCardDetails.Appearance.ValueGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCardDetails.Appearance.ValueGrandTotal.Options.UseFont = true;
+            this.pvCancelCardDetails.Appearance.ValueGrandTotal.Options.UseForeColor = true;
+            this.pvCancelCardDetails.Appearance.ValueTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCardDetails.Appearance.ValueTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCardDetails.Appearance.ValueTotal.Options.UseFont = true;
+            this.pvCancelCardDetails.Appearance.ValueTotal.Options.UseForeColor = true;
+            this.pvCancelCardDetails.Area = DevExpress.XtraPivotGrid.PivotArea.ColumnArea;
+            this.pvCancelCardDetails.AreaIndex = 14;
+            this.pvCancelCardDetails.Caption = "Card Details";
+            this.pvCancelCardDetails.DisplayFolder = "InvoiceCard";
+            this.pvCancelCardDetails.FieldName = "CardDetails";
+            this.pvCancelCardDetails.Name = "pvCancelCardDetails";
+            this.pvCancelCardDetails.Visible = false;
+            // 
+            // pvCancelCardNo
+            // 
+            this.pvCancelCardNo.Appearance.Cell.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.pvCancelCardNo.Appearance.Cell.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCardNo.Appearance.Cell.Options.UseFont = true;
+            this.pvCancelCardNo.Appearance.Cell.Options.UseForeColor = true;
+            this.pvCancelCardNo.Appearance.CellGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCardNo.Appearance.CellGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCardNo.Appearance.CellGrandTotal.Options.UseFont = true;
+            this.pvCancelCardNo.Appearance.CellGrandTotal.Options.UseForeColor = true;
+            this.pvCancelCardNo.Appearance.CellTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCardNo.Appearance.CellTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCardNo.Appearance.CellTotal.Options.UseFont = true;
+            this.pvCancelCardNo.Appearance.CellTotal.Options.UseForeColor = true;
+            this.pvCancelCardNo.Appearance.Header.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCardNo.Appearance.Header.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCardNo.Appearance.Header.Options.UseFont = true;
+            this.pvCancelCardNo.Appearance.Header.Options.UseForeColor = true;
+            this.pvCancelCardNo.Appearance.Value.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCardNo.Appearance.Value.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCardNo.Appearance.Value.Options.UseFont = true;
+            this.pvCancelCardNo.Appearance.Value.Options.UseForeColor = true;
+            this.pvCancelCardNo.Appearance.ValueGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCardNo.Appearance.ValueGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCardNo.Appearance.ValueGrandTotal.Options.UseFont = true;
+            this.pvCancelCardNo.Appearance.ValueGrandTotal.Options.UseForeColor = true;
+            this.pvCancelCardNo.Appearance.ValueTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCardNo.Appearance.ValueTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCardNo.Appearance.ValueTotal.Options.UseFont = true;
+            this.pvCancelCardNo.Appearance.ValueTotal.Options.UseForeColor = true;
+            this.pvCancelCardNo.Area = DevExpress.XtraPivotGrid.PivotArea.ColumnArea;
+            this.pvCancelCardNo.AreaIndex = 0;
+            this.pvCancelCardNo.Caption = "Card Number";
+            this.pvCancelCardNo.DisplayFolder = "InvoiceCard";
+            this.pvCancelCardNo.FieldName = "CardNumber";
+            this.pvCancelCardNo.Name = "pvCancelCardNo";
+            this.pvCancelCardNo.Visible = false;
+            // 
+            // pvCancelCardExpDate
+            // 
+            this.pvCancelCardExpDate.Appearance.Cell.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.pvCancelCardExpDate.Appearance.Cell.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCardExpDate.Appearance.Cell.Options.UseFont = true;
+            this.pvCancelCardExpDate.Appearance.Cell.Options.UseForeColor = true;
+            this.pvCancelCardExpDate.Appearance.CellGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCardExpDate.Appearance.CellGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCardExpDate.Appearance.CellGrandTotal.Options.UseFont = true;
+            this.pvCancelCardExpDate.Appearance.CellGrandTotal.Options.UseForeColor = true;
+            this.pvCancelCardExpDate.Appearance.CellTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCardExpDate.Appearance.CellTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCardExpDate.Appearance.CellTotal.Options.UseFont = true;
+            this.pvCancelCardExpDate.Appearance.CellTotal.Options.UseForeColor = true;
+            this.pvCancelCardExpDate.Appearance.Header.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCardExpDate.Appearance.Header.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCardExpDate.Appearance.Header.Options.UseFont = true;
+            this.pvCancelCardExpDate.Appearance.Header.Options.UseForeColor = true;
+            this.pvCancelCardExpDate.Appearance.Value.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCardExpDate.Appearance.Value.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCardExpDate.Appearance.Value.Options.UseFont = true;
+            this.pvCancelCardExpDate.Appearance.Value.Options.UseForeColor = true;
+            this.pvCancelCardExpDate.Appearance.ValueGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCardExpDate.Appearance.ValueGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCardExpDate.Appearance.ValueGrandTotal.Options.UseFont = true;
+            this.pvCancelCardExpDate.Appearance.ValueGrandTotal.Options.UseForeColor = true;
+            this.pvCancelCardExpDate.Appearance.ValueTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCardExpDate.Appearance.ValueTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCardExpDate.Appearance.ValueTotal.Options.UseFont = true;
+            this.pvCancelCardExpDate.Appearance.ValueTotal.Options.UseForeColor = true;
+            this.pvCancelCardExpDate.Area = DevExpress.XtraPivotGrid.PivotArea.ColumnArea;
+            this.pvCancelCardExpDate.AreaIndex = 0;
+            this.pvCancelCardExpDate.Caption = "Card Exp Date";
+            this.pvCancelCardExpDate.CellFormat.FormatString = "MM/yyyy";
+            this.pvCancelCardExpDate.CellFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.pvCancelCardExpDate.DisplayFolder = "InvoiceCard";
+            this.pvCancelCardExpDate.FieldName = "CardExpDate";
+            this.pvCancelCardExpDate.Name = "pvCancelCardExpDate";
+            this.pvCancelCardExpDate.ValueFormat.FormatString = "MM/yyyy";
+            this.pvCancelCardExpDate.ValueFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.pvCancelCardExpDate.Visible = false;
+            // 
+            // pvCancelCardValue
+            // 
+            this.pvCancelCardValue.Appearance.Cell.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.pvCancelCardValue.Appearance.Cell.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCardValue.Appearance.Cell.Options.UseFont = true;
+            this.pvCancelCardValue.Appearance.Cell.Options.UseForeColor = true;
+            this.pvCancelCardValue.Appearance.CellGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCardValue.Appearance.CellGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCardValue.Appearance.CellGrandTotal.Options.UseFont = true;
+            this.pvCancelCardValue.Appearance.CellGrandTotal.Options.UseForeColor = true;
+            this.pvCancelCardValue.Appearance.CellTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCardValue.Appearance.CellTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCardValue.Appearance.CellTotal.Options.UseFont = true;
+            this.pvCancelCardValue.Appearance.CellTotal.Options.UseForeColor = true;
+            this.pvCancelCardValue.Appearance.Header.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCardValue.Appearance.Header.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCardValue.Appearance.Header.Options.UseFont = true;
+            this.pvCancelCardValue.Appearance.Header.Options.UseForeColor = true;
+            this.pvCancelCardValue.Appearance.Value.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCardValue.Appearance.Value.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCardValue.Appearance.Value.Options.UseFont = true;
+            this.pvCancelCardValue.Appearance.Value.Options.UseForeColor = true;
+            this.pvCancelCardValue.Appearance.ValueGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCardValue.Appearance.ValueGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCardValue.Appearance.ValueGrandTotal.Options.UseFont = true;
+            this.pvCancelCardValue.Appearance.ValueGrandTotal.Options.UseForeColor = true;
+            this.pvCancelCardValue.Appearance.ValueTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCardValue.Appearance.ValueTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCardValue.Appearance.ValueTotal.Options.UseFont = true;
+            this.pvCancelCardValue.Appearance.ValueTotal.Options.UseForeColor = true;
+            this.pvCancelCardValue.Area = DevExpress.XtraPivotGrid.PivotArea.DataArea;
+            this.pvCancelCardValue.AreaIndex = 18;
+            this.pvCancelCardValue.Caption = "Card Value";
+            this.pvCancelCardValue.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.pvCancelCardValue.DisplayFolder = "InvoiceCard";
+            this.pvCancelCardValue.FieldName = "CardValue";
+            this.pvCancelCardValue.Name = "pvCancelCardValue";
+            this.pvCancelCardValue.Visible = false;
+            // 
+            // pvCancelCustomerName
+            // 
+            this.pvCancelCustomerName.Appearance.Cell.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.pvCancelCustomerName.Appearance.Cell.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCustomerName.Appearance.Cell.Options.UseFont = true;
+            this.pvCancelCustomerName.Appearance.Cell.Options.UseForeColor = true;
+            this.pvCancelCustomerName.Appearance.CellGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCustomerName.Appearance.CellGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCustomerName.Appearance.CellGrandTotal.Options.UseFont = true;
+            this.pvCancelCustomerName.Appearance.CellGrandTotal.Options.UseForeColor = true;
+            this.pvCancelCustomerName.Appearance.CellTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCustomerName.Appearance.CellTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCustomerName.Appearance.CellTotal.Options.UseFont = true;
+            this.pvCancelCustomerName.Appearance.CellTotal.Options.UseForeColor = true;
+            this.pvCancelCustomerName.Appearance.Header.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCustomerName.Appearance.Header.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCustomerName.Appearance.Header.Options.UseFont = true;
+            this.pvCancelCustomerName.Appearance.Header.Options.UseForeColor = true;
+            this.pvCancelCustomerName.Appearance.Value.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCustomerName.Appearance.Value.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCustomerName.Appearance.Value.Options.UseFont = true;
+            this.pvCancelCustomerName.Appearance.Value.Options.UseForeColor = true;
+            this.pvCancelCustomerName.Appearance.ValueGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCustomerName.Appearance.ValueGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCustomerName.Appearance.ValueGrandTotal.Options.UseFont = true;
+            this.pvCancelCustomerName.Appearance.ValueGrandTotal.Options.UseForeColor = true;
+            this.pvCancelCustomerName.Appearance.ValueTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCustomerName.Appearance.ValueTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCustomerName.Appearance.ValueTotal.Options.UseFont = true;
+            this.pvCancelCustomerName.Appearance.ValueTotal.Options.UseForeColor = true;
+            this.pvCancelCustomerName.Area = DevExpress.XtraPivotGrid.PivotArea.ColumnArea;
+            this.pvCancelCustomerName.AreaIndex = 0;
+            this.pvCancelCustomerName.Caption = "Customer Name";
+            this.pvCancelCustomerName.DisplayFolder = "InvoiceCustomer";
+            this.pvCancelCustomerName.FieldName = "CustomerName";
+            this.pvCancelCustomerName.Name = "pvCancelCustomerName";
+            this.pvCancelCustomerName.Visible = false;
+            // 
+            // pvCancelCustomerCode
+            // 
+            this.pvCancelCustomerCode.Appearance.Cell.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.pvCancelCustomerCode.Appearance.Cell.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCustomerCode.Appearance.Cell.Options.UseFont = true;
+            this.pvCancelCustomerCode.Appearance.Cell.Options.UseForeColor = true;
+            this.pvCancelCustomerCode.Appearance.CellGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCustomerCode.Appearance.CellGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCustomerCode.Appearance.CellGrandTotal.Options.UseFont = true;
+            this.pvCancelCustomerCode.Appearance.CellGrandTotal.Options.UseForeColor = true;
+            this.pvCancelCustomerCode.Appearance.CellTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCustomerCode.Appearance.CellTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCustomerCode.Appearance.CellTotal.Options.UseFont = true;
+            this.pvCancelCustomerCode.Appearance.CellTotal.Options.UseForeColor = true;
+            this.pvCancelCustomerCode.Appearance.Header.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCustomerCode.Appearance.Header.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCustomerCode.Appearance.Header.Options.UseFont = true;
+            this.pvCancelCustomerCode.Appearance.Header.Options.UseForeColor = true;
+            this.pvCancelCustomerCode.Appearance.Value.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCustomerCode.Appearance.Value.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCustomerCode.Appearance.Value.Options.UseFont = true;
+            this.pvCancelCustomerCode.Appearance.Value.Options.UseForeColor = true;
+            this.pvCancelCustomerCode.Appearance.ValueGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCustomerCode.Appearance.ValueGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCustomerCode.Appearance.ValueGrandTotal.Options.UseFont = true;
+            this.pvCancelCustomerCode.Appearance.ValueGrandTotal.Options.UseForeColor = true;
+            this.pvCancelCustomerCode.Appearance.ValueTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCustomerCode.Appearance.ValueTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCustomerCode.Appearance.ValueTotal.Options.UseFont = true;
+            this.pvCancelCustomerCode.Appearance.ValueTotal.Options.UseForeColor = true;
+            this.pvCancelCustomerCode.Area = DevExpress.XtraPivotGrid.PivotArea.ColumnArea;
+            this.pvCancelCustomerCode.AreaIndex = 0;
+            this.pvCancelCustomerCode.Caption = "Customer Code";
+            this.pvCancelCustomerCode.DisplayFolder = "InvoiceCustomer";
+            this.pvCancelCustomerCode.FieldName = "CustomerCode";
+            this.pvCancelCustomerCode.Name = "pvCancelCustomerCode";
+            this.pvCancelCustomerCode.Visible = false;
+            // 
+            // pvCancelCustomerEarnPoints
+            // 
+            this.pvCancelCustomerEarnPoints.Appearance.Cell.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.pvCancelCustomerEarnPoints.Appearance.Cell.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCustomerEarnPoints.Appearance.Cell.Options.UseFont = true;
+            this.pvCancelCustomerEarnPoints.Appearance.Cell.Options.UseForeColor = true;
+            this.pvCancelCustomerEarnPoints.Appearance.CellGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCustomerEarnPoints.Appearance.CellGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCustomerEarnPoints.Appearance.CellGrandTotal.Options.UseFont = true;
+            this.pvCancelCustomerEarnPoints.Appearance.CellGrandTotal.Options.UseForeColor = true;
+            this.pvCancelCustomerEarnPoints.Appearance.CellTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCustomerEarnPoints.Appearance.CellTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCustomerEarnPoints.Appearance.CellTotal.Options.UseFont = true;
+            this.pvCancelCustomerEarnPoints.Appearance.CellTotal.Options.UseForeColor = true;
+            this.pvCancelCustomerEarnPoints.Appearance.Header.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCustomerEarnPoints.Appearance.Header.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCustomerEarnPoints.Appearance.Header.Options.UseFont = true;
+            this.pvCancelCustomerEarnPoints.Appearance.Header.Options.UseForeColor = true;
+            this.pvCancelCustomerEarnPoints.Appearance.Value.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCustomerEarnPoints.Appearance.Value.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCustomerEarnPoints.Appearance.Value.Options.UseFont = true;
+            this.pvCancelCustomerEarnPoints.Appearance.Value.Options.UseForeColor = true;
+            this.pvCancelCustomerEarnPoints.Appearance.ValueGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCustomerEarnPoints.Appearance.ValueGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCustomerEarnPoints.Appearance.ValueGrandTotal.Options.UseFont = true;
+            this.pvCancelCustomerEarnPoints.Appearance.ValueGrandTotal.Options.UseForeColor = true;
+            this.pvCancelCustomerEarnPoints.Appearance.ValueTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCustomerEarnPoints.Appearance.ValueTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCustomerEarnPoints.Appearance.ValueTotal.Options.UseFont = true;
+            this.pvCancelCustomerEarnPoints.Appearance.ValueTotal.Options.UseForeColor = true;
+            this.pvCancelCustomerEarnPoints.Area = DevExpress.XtraPivotGrid.PivotArea.DataArea;
+            this.pvCancelCustomerEarnPoints.AreaIndex = 17;
+            this.pvCancelCustomerEarnPoints.Caption = "Customer Earn Points";
+            this.pvCancelCustomerEarnPoints.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.pvCancelCustomerEarnPoints.DisplayFolder = "InvoiceCustomer";
+            this.pvCancelCustomerEarnPoints.FieldName = "CustomerEarnPoints";
+            this.pvCancelCustomerEarnPoints.Name = "pvCancelCustomerEarnPoints";
+            this.pvCancelCustomerEarnPoints.Visible = false;
+            // 
+            // pvCancelCustomerAccumalatedPoints
+            // 
+            this.pvCancelCustomerAccumalatedPoints.Appearance.Cell.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.pvCancelCustomerAccumalatedPoints.Appearance.Cell.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCustomerAccumalatedPoints.Appearance.Cell.Options.UseFont = true;
+            this.pvCancelCustomerAccumalatedPoints.Appearance.Cell.Options.UseForeColor = true;
+            this.pvCancelCustomerAccumalatedPoints.Appearance.CellGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCustomerAccumalatedPoints.Appearance.CellGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCustomerAccumalatedPoints.Appearance.CellGrandTotal.Options.UseFont = true;
+            this.pvCancelCustomerAccumalatedPoints.Appearance.CellGrandTotal.Options.UseForeColor = true;
+            this.pvCancelCustomerAccumalatedPoints.Appearance.CellTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCustomerAccumalatedPoints.Appearance.CellTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCustomerAccumalatedPoints.Appearance.CellTotal.Options.UseFont = true;
+            this.pvCancelCustomerAccumalatedPoints.Appearance.CellTotal.Options.UseForeColor = true;
+            this.pvCancelCustomerAccumalatedPoints.Appearance.Header.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCustomerAccumalatedPoints.Appearance.Header.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCustomerAccumalatedPoints.Appearance.Header.Options.UseFont = true;
+            this.pvCancelCustomerAccumalatedPoints.Appearance.Header.Options.UseForeColor = true;
+            this.pvCancelCustomerAccumalatedPoints.Appearance.Value.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCustomerAccumalatedPoints.Appearance.Value.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCustomerAccumalatedPoints.Appearance.Value.Options.UseFont = true;
+            this.pvCancelCustomerAccumalatedPoints.Appearance.Value.Options.UseForeColor = true;
+            this.pvCancelCustomerAccumalatedPoints.Appearance.ValueGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCustomerAccumalatedPoints.Appearance.ValueGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCustomerAccumalatedPoints.Appearance.ValueGrandTotal.Options.UseFont = true;
+            this.pvCancelCustomerAccumalatedPoints.Appearance.ValueGrandTotal.Options.UseForeColor = true;
+            this.pvCancelCustomerAccumalatedPoints.Appearance.ValueTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCustomerAccumalatedPoints.Appearance.ValueTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCustomerAccumalatedPoints.Appearance.ValueTotal.Options.UseFont = true;
+            this.pvCancelCustomerAccumalatedPoints.Appearance.ValueTotal.Options.UseForeColor = true;
+            this.pvCancelCustomerAccumalatedPoints.Area = DevExpress.XtraPivotGrid.PivotArea.DataArea;
+            this.pvCancelCustomerAccumalatedPoints.AreaIndex = 16;
+            this.pvCancelCustomerAccumalatedPoints.Caption = "Customer Accumlated Points";
+            this.pvCancelCustomerAccumalatedPoints.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.pvCancelCustomerAccumalatedPoints.DisplayFolder = "InvoiceCustomer";
+            this.pvCancelCustomerAccumalatedPoints.FieldName = "CustomerAccumlatedPoints";
+            this.pvCancelCustomerAccumalatedPoints.Name = "pvCancelCustomerAccumalatedPoints";
+            this.pvCancelCustomerAccumalatedPoints.Visible = false;
+            // 
+            // pvCancelRedemption
+            // 
+            this.pvCancelRedemption.Appearance.Cell.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.pvCancelRedemption.Appearance.Cell.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelRedemption.Appearance.Cell.Options.UseFont = true;
+            this.pvCancelRedemption.Appearance.Cell.Options.UseForeColor = true;
+            this.pvCancelRedemption.Appearance.CellGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelRedemption.Appearance.CellGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelRedemption.Appearance.CellGrandTotal.Options.UseFont = true;
+            this.pvCancelRedemption.Appearance.CellGrandTotal.Options.UseForeColor = true;
+            this.pvCancelRedemption.Appearance.CellTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelRedemption.Appearance.CellTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelRedemption.Appearance.CellTotal.Options.UseFont = true;
+            this.pvCancelRedemption.Appearance.CellTotal.Options.UseForeColor = true;
+            this.pvCancelRedemption.Appearance.Header.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelRedemption.Appearance.Header.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelRedemption.Appearance.Header.Options.UseFont = true;
+            this.pvCancelRedemption.Appearance.Header.Options.UseForeColor = true;
+            this.pvCancelRedemption.Appearance.Value.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelRedemption.Appearance.Value.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelRedemption.Appearance.Value.Options.UseFont = true;
+            this.pvCancelRedemption.Appearance.Value.Options.UseForeColor = true;
+            this.pvCancelRedemption.Appearance.ValueGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelRedemption.Appearance.ValueGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelRedemption.Appearance.ValueGrandTotal.Options.UseFont = true;
+            this.pvCancelRedemption.Appearance.ValueGrandTotal.Options.UseForeColor = true;
+            this.pvCancelRedemption.Appearance.ValueTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelRedemption.Appearance.ValueTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelRedemption.Appearance.ValueTotal.Options.UseFont = true;
+            this.pvCancelRedemption.Appearance.ValueTotal.Options.UseForeColor = true;
+            this.pvCancelRedemption.Area = DevExpress.XtraPivotGrid.PivotArea.DataArea;
+            this.pvCancelRedemption.AreaIndex = 15;
+            this.pvCancelRedemption.Caption = "CustomerRedemption";
+            this.pvCancelRedemption.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.pvCancelRedemption.DisplayFolder = "InvoiceCustomer";
+            this.pvCancelRedemption.FieldName = "CustomerRedemption";
+            this.pvCancelRedemption.Name = "pvCancelRedemption";
+            this.pvCancelRedemption.Visible = false;
+            // 
+            // pvCancelCreditValue
+            // 
+            this.pvCancelCreditValue.Appearance.Cell.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.pvCancelCreditValue.Appearance.Cell.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCreditValue.Appearance.Cell.Options.UseFont = true;
+            this.pvCancelCreditValue.Appearance.Cell.Options.UseForeColor = true;
+            this.pvCancelCreditValue.Appearance.CellGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCreditValue.Appearance.CellGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCreditValue.Appearance.CellGrandTotal.Options.UseFont = true;
+            this.pvCancelCreditValue.Appearance.CellGrandTotal.Options.UseForeColor = true;
+            this.pvCancelCreditValue.Appearance.CellTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCreditValue.Appearance.CellTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCreditValue.Appearance.CellTotal.Options.UseFont = true;
+            this.pvCancelCreditValue.Appearance.CellTotal.Options.UseForeColor = true;
+            this.pvCancelCreditValue.Appearance.Header.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCreditValue.Appearance.Header.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCreditValue.Appearance.Header.Options.UseFont = true;
+            this.pvCancelCreditValue.Appearance.Header.Options.UseForeColor = true;
+            this.pvCancelCreditValue.Appearance.Value.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCreditValue.Appearance.Value.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCreditValue.Appearance.Value.Options.UseFont = true;
+            this.pvCancelCreditValue.Appearance.Value.Options.UseForeColor = true;
+            this.pvCancelCreditValue.Appearance.ValueGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCreditValue.Appearance.ValueGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCreditValue.Appearance.ValueGrandTotal.Options.UseFont = true;
+            this.pvCancelCreditValue.Appearance.ValueGrandTotal.Options.UseForeColor = true;
+            this.pvCancelCreditValue.Appearance.ValueTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCreditValue.Appearance.ValueTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCreditValue.Appearance.ValueTotal.Options.UseFont = true;
+            this.pvCancelCreditValue.Appearance.ValueTotal.Options.UseForeColor = true;
+            this.pvCancelCreditValue.Area = DevExpress.XtraPivotGrid.PivotArea.DataArea;
+            this.pvCancelCreditValue.AreaIndex = 14;
+            this.pvCancelCreditValue.Caption = "Credit Value";
+            this.pvCancelCreditValue.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.pvCancelCreditValue.DisplayFolder = "InvoiceCustomer";
+            this.pvCancelCreditValue.FieldName = "CreditValue";
+            this.pvCancelCreditValue.Name = "pvCancelCreditValue";
+            this.pvCancelCreditValue.Visible = false;
+            // 
+            // pvCancelCreditBalance
+            // 
+            this.pvCancelCreditBalance.Appearance.Cell.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.pvCancelCreditBalance.Appearance.Cell.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCreditBalance.Appearance.Cell.Options.UseFont = true;
+            this.pvCancelCreditBalance.Appearance.Cell.Options.UseForeColor = true;
+            this.pvCancelCreditBalance.Appearance.CellGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCreditBalance.Appearance.CellGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCreditBalance.Appearance.CellGrandTotal.Options.UseFont = true;
+            this.pvCancelCreditBalance.Appearance.CellGrandTotal.Options.UseForeColor = true;
+            this.pvCancelCreditBalance.Appearance.CellTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCreditBalance.Appearance.CellTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCreditBalance.Appearance.CellTotal.Options.UseFont = true;
+            this.pvCancelCreditBalance.Appearance.CellTotal.Options.UseForeColor = true;
+            this.pvCancelCreditBalance.Appearance.Header.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCreditBalance.Appearance.Header.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCreditBalance.Appearance.Header.Options.UseFont = true;
+            this.pvCancelCreditBalance.Appearance.Header.Options.UseForeColor = true;
+            this.pvCancelCreditBalance.Appearance.Value.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCreditBalance.Appearance.Value.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCreditBalance.Appearance.Value.Options.UseFont = true;
+            this.pvCancelCreditBalance.Appearance.Value.Options.UseForeColor = true;
+            this.pvCancelCreditBalance.Appearance.ValueGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCreditBalance.Appearance.ValueGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCreditBalance.Appearance.ValueGrandTotal.Options.UseFont = true;
+            this.pvCancelCreditBalance.Appearance.ValueGrandTotal.Options.UseForeColor = true;
+            this.pvCancelCreditBalance.Appearance.ValueTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelCreditBalance.Appearance.ValueTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelCreditBalance.Appearance.ValueTotal.Options.UseFont = true;
+            this.pvCancelCreditBalance.Appearance.ValueTotal.Options.UseForeColor = true;
+            this.pvCancelCreditBalance.Area = DevExpress.XtraPivotGrid.PivotArea.DataArea;
+            this.pvCancelCreditBalance.AreaIndex = 12;
+            this.pvCancelCreditBalance.Caption = "Credit Balance";
+            this.pvCancelCreditBalance.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.pvCancelCreditBalance.DisplayFolder = "InvoiceCustomer";
+            this.pvCancelCreditBalance.FieldName = "BalanceRefund";
+            this.pvCancelCreditBalance.Name = "pvCancelCreditBalance";
+            this.pvCancelCreditBalance.Visible = false;
+            // 
+            // pvCancelItemDiscount
+            // 
+            this.pvCancelItemDiscount.Appearance.Cell.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.pvCancelItemDiscount.Appearance.Cell.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelItemDiscount.Appearance.Cell.Options.UseFont = true;
+            this.pvCancelItemDiscount.Appearance.Cell.Options.UseForeColor = true;
+            this.pvCancelItemDiscount.Appearance.CellGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelItemDiscount.Appearance.CellGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelItemDiscount.Appearance.CellGrandTotal.Options.UseFont = true;
+            this.pvCancelItemDiscount.Appearance.CellGrandTotal.Options.UseForeColor = true;
+            this.pvCancelItemDiscount.Appearance.CellTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelItemDiscount.Appearance.CellTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelItemDiscount.Appearance.CellTotal.Options.UseFont = true;
+            this.pvCancelItemDiscount.Appearance.CellTotal.Options.UseForeColor = true;
+            this.pvCancelItemDiscount.Appearance.Header.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelItemDiscount.Appearance.Header.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelItemDiscount.Appearance.Header.Options.UseFont = true;
+            this.pvCancelItemDiscount.Appearance.Header.Options.UseForeColor = true;
+            this.pvCancelItemDiscount.Appearance.Value.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelItemDiscount.Appearance.Value.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelItemDiscount.Appearance.Value.Options.UseFont = true;
+            this.pvCancelItemDiscount.Appearance.Value.Options.UseForeColor = true;
+            this.pvCancelItemDiscount.Appearance.ValueGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelItemDiscount.Appearance.ValueGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelItemDiscount.Appearance.ValueGrandTotal.Options.UseFont = true;
+            this.pvCancelItemDiscount.Appearance.ValueGrandTotal.Options.UseForeColor = true;
+            this.pvCancelItemDiscount.Appearance.ValueTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelItemDiscount.Appearance.ValueTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelItemDiscount.Appearance.ValueTotal.Options.UseFont = true;
+            this.pvCancelItemDiscount.Appearance.ValueTotal.Options.UseForeColor = true;
+            this.pvCancelItemDiscount.Area = DevExpress.XtraPivotGrid.PivotArea.DataArea;
+            this.pvCancelItemDiscount.AreaIndex = 11;
+            this.pvCancelItemDiscount.Caption = "Item Discount";
+            this.pvCancelItemDiscount.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.pvCancelItemDiscount.DisplayFolder = "InvoiceDiscount";
+            this.pvCancelItemDiscount.FieldName = "ItemDiscount";
+            this.pvCancelItemDiscount.Name = "pvCancelItemDiscount";
+            this.pvCancelItemDiscount.Visible = false;
+            // 
+            // pvCancelMemoDiscount
+            // 
+            this.pvCancelMemoDiscount.Appearance.Cell.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.pvCancelMemoDiscount.Appearance.Cell.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelMemoDiscount.Appearance.Cell.Options.UseFont = true;
+            this.pvCancelMemoDiscount.Appearance.Cell.Options.UseForeColor = true;
+            this.pvCancelMemoDiscount.Appearance.CellGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelMemoDiscount.Appearance.CellGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelMemoDiscount.Appearance.CellGrandTotal.Options.UseFont = true;
+            this.pvCancelMemoDiscount.Appearance.CellGrandTotal.Options.UseForeColor = true;
+            this.pvCancelMemoDiscount.Appearance.CellTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelMemoDiscount.Appearance.CellTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelMemoDiscount.Appearance.CellTotal.Options.UseFont = true;
+            this.pvCancelMemoDiscount.Appearance.CellTotal.Options.UseForeColor = true;
+            this.pvCancelMemoDiscount.Appearance.Header.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelMemoDiscount.Appearance.Header.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelMemoDiscount.Appearance.Header.Options.UseFont = true;
+            this.pvCancelMemoDiscount.Appearance.Header.Options.UseForeColor = true;
+            this.pvCancelMemoDiscount.Appearance.Value.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelMemoDiscount.Appearance.Value.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelMemoDiscount.Appearance.Value.Options.UseFont = true;
+            this.pvCancelMemoDiscount.Appearance.Value.Options.UseForeColor = true;
+            this.pvCancelMemoDiscount.Appearance.ValueGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelMemoDiscount.Appearance.ValueGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelMemoDiscount.Appearance.ValueGrandTotal.Options.UseFont = true;
+            this.pvCancelMemoDiscount.Appearance.ValueGrandTotal.Options.UseForeColor = true;
+            this.pvCancelMemoDiscount.Appearance.ValueTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelMemoDiscount.Appearance.ValueTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelMemoDiscount.Appearance.ValueTotal.Options.UseFont = true;
+            this.pvCancelMemoDiscount.Appearance.ValueTotal.Options.UseForeColor = true;
+            this.pvCancelMemoDiscount.Area = DevExpress.XtraPivotGrid.PivotArea.DataArea;
+            this.pvCancelMemoDiscount.AreaIndex = 10;
+            this.pvCancelMemoDiscount.Caption = "Memo Discount";
+            this.pvCancelMemoDiscount.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.pvCancelMemoDiscount.DisplayFolder = "InvoiceDiscount";
+            this.pvCancelMemoDiscount.FieldName = "MemoDiscount";
+            this.pvCancelMemoDiscount.Name = "pvCancelMemoDiscount";
+            this.pvCancelMemoDiscount.Visible = false;
+            // 
+            // pvCancelPromoDiscount
+            // 
+            this.pvCancelPromoDiscount.Appearance.Cell.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.pvCancelPromoDiscount.Appearance.Cell.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelPromoDiscount.Appearance.Cell.Options.UseFont = true;
+            this.pvCancelPromoDiscount.Appearance.Cell.Options.UseForeColor = true;
+            this.pvCancelPromoDiscount.Appearance.CellGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelPromoDiscount.Appearance.CellGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelPromoDiscount.Appearance.CellGrandTotal.Options.UseFont = true;
+            this.pvCancelPromoDiscount.Appearance.CellGrandTotal.Options.UseForeColor = true;
+            this.pvCancelPromoDiscount.Appearance.CellTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelPromoDiscount.Appearance.CellTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelPromoDiscount.Appearance.CellTotal.Options.UseFont = true;
+            this.pvCancelPromoDiscount.Appearance.CellTotal.Options.UseForeColor = true;
+            this.pvCancelPromoDiscount.Appearance.Header.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelPromoDiscount.Appearance.Header.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelPromoDiscount.Appearance.Header.Options.UseFont = true;
+            this.pvCancelPromoDiscount.Appearance.Header.Options.UseForeColor = true;
+            this.pvCancelPromoDiscount.Appearance.Value.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelPromoDiscount.Appearance.Value.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelPromoDiscount.Appearance.Value.Options.UseFont = true;
+            this.pvCancelPromoDiscount.Appearance.Value.Options.UseForeColor = true;
+            this.pvCancelPromoDiscount.Appearance.ValueGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelPromoDiscount.Appearance.ValueGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelPromoDiscount.Appearance.ValueGrandTotal.Options.UseFont = true;
+            this.pvCancelPromoDiscount.Appearance.ValueGrandTotal.Options.UseForeColor = true;
+            this.pvCancelPromoDiscount.Appearance.ValueTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCancelPromoDiscount.Appearance.ValueTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelPromoDiscount.Appearance.ValueTotal.Options.UseFont = true;
+            this.pvCancelPromoDiscount.Appearance.ValueTotal.Options.UseForeColor = true;
+            this.pvCancelPromoDiscount.Area = DevExpress.XtraPivotGrid.PivotArea.DataArea;
+            this.pvCancelPromoDiscount.AreaIndex = 9;
+            this.pvCancelPromoDiscount.Caption = "Promo Discount";
+            this.pvCancelPromoDiscount.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.pvCancelPromoDiscount.DisplayFolder = "InvoiceDiscount";
+            this.pvCancelPromoDiscount.FieldName = "PromoDiscount";
+            this.pvCancelPromoDiscount.Name = "pvCancelPromoDiscount";
+            this.pvCancelPromoDiscount.Visible = false;
+            // 
+            // pvCanceltotalDiscount
+            // 
+            this.pvCanceltotalDiscount.Appearance.Cell.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.pvCanceltotalDiscount.Appearance.Cell.ForeColor = System.Drawing.Color.Black;
+            this.pvCanceltotalDiscount.Appearance.Cell.Options.UseFont = true;
+            this.pvCanceltotalDiscount.Appearance.Cell.Options.UseForeColor = true;
+            this.pvCanceltotalDiscount.Appearance.CellGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCanceltotalDiscount.Appearance.CellGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCanceltotalDiscount.Appearance.CellGrandTotal.Options.UseFont = true;
+            this.pvCanceltotalDiscount.Appearance.CellGrandTotal.Options.UseForeColor = true;
+            this.pvCanceltotalDiscount.Appearance.CellTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCanceltotalDiscount.Appearance.CellTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCanceltotalDiscount.Appearance.CellTotal.Options.UseFont = true;
+            this.pvCanceltotalDiscount.Appearance.CellTotal.Options.UseForeColor = true;
+            this.pvCanceltotalDiscount.Appearance.Header.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCanceltotalDiscount.Appearance.Header.ForeColor = System.Drawing.Color.Black;
+            this.pvCanceltotalDiscount.Appearance.Header.Options.UseFont = true;
+            this.pvCanceltotalDiscount.Appearance.Header.Options.UseForeColor = true;
+            this.pvCanceltotalDiscount.Appearance.Value.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCanceltotalDiscount.Appearance.Value.ForeColor = System.Drawing.Color.Black;
+            this.pvCanceltotalDiscount.Appearance.Value.Options.UseFont = true;
+            this.pvCanceltotalDiscount.Appearance.Value.Options.UseForeColor = true;
+            this.pvCanceltotalDiscount.Appearance.ValueGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCanceltotalDiscount.Appearance.ValueGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCanceltotalDiscount.Appearance.ValueGrandTotal.Options.UseFont = true;
+            this.pvCanceltotalDiscount.Appearance.ValueGrandTotal.Options.UseForeColor = true;
+            this.pvCanceltotalDiscount.Appearance.ValueTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pvCanceltotalDiscount.Appearance.ValueTotal.ForeColor = System.Drawing.Color.Black;
+            this.pvCanceltotalDiscount.Appearance.ValueTotal.Options.UseFont = true;
+            this.pvCanceltotalDiscount.Appearance.ValueTotal.Options.UseForeColor = true;
+            this.pvCanceltotalDiscount.Area = DevExpress.XtraPivotGrid.PivotArea.DataArea;
+            this.pvCanceltotalDiscount.AreaIndex = 2;
+            this.pvCanceltotalDiscount.Caption = "Total Discount";
+            this.pvCanceltotalDiscount.CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.pvCanceltotalDiscount.DisplayFolder = "InvoiceDiscount";
+            this.pvCanceltotalDiscount.FieldName = "TotalDiscount";
+            this.pvCanceltotalDiscount.Name = "pvCanceltotalDiscount";
+            // 
+            // pvCancelSalesValue
+            // 
+            this.pvCancelSalesValue.Appearance.Cell.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.pvCancelSalesValue.Appearance.Cell.ForeColor = System.Drawing.Color.Black;
+            this.pvCancelSalesValue.Appearance.Cell.Options.UseFont = true;
+            this.pvCancelSalesValue.Appearance.Cell.Options.UseForeColor = true;
+            this.pvCancelSalesValue.Appearance.CellGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+        }
+    }
+}

@@ -1,0 +1,639 @@
+namespace TorneVel
+{
+    partial class FrmPurchaseReturnReport
+    {
+        /// <summary>
+        /// Of the fields set up here, only Total Rate and Total Cost Price start visible.
+        /// </summary>
+        private void InitializeComponentPart2()
+        {
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridWSP)).CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridWSP)).DisplayFolder = "Purchase";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridWSP)).FieldName = "WSP";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridWSP)).Name = "pivotGridWSP";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridWSP)).Visible = false;
+            // 
+            // pivotGridLISTEDMRPVALUE
+            // 
+            this.pivotGridLISTEDMRPVALUE.Appearance.Cell.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.pivotGridLISTEDMRPVALUE.Appearance.Cell.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridLISTEDMRPVALUE.Appearance.Cell.Options.UseFont = true;
+            this.pivotGridLISTEDMRPVALUE.Appearance.Cell.Options.UseForeColor = true;
+            this.pivotGridLISTEDMRPVALUE.Appearance.CellGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridLISTEDMRPVALUE.Appearance.CellGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridLISTEDMRPVALUE.Appearance.CellGrandTotal.Options.UseFont = true;
+            this.pivotGridLISTEDMRPVALUE.Appearance.CellGrandTotal.Options.UseForeColor = true;
+            this.pivotGridLISTEDMRPVALUE.Appearance.CellTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridLISTEDMRPVALUE.Appearance.CellTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridLISTEDMRPVALUE.Appearance.CellTotal.Options.UseFont = true;
+            this.pivotGridLISTEDMRPVALUE.Appearance.CellTotal.Options.UseForeColor = true;
+            this.pivotGridLISTEDMRPVALUE.Appearance.Header.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridLISTEDMRPVALUE.Appearance.Header.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridLISTEDMRPVALUE.Appearance.Header.Options.UseFont = true;
+            this.pivotGridLISTEDMRPVALUE.Appearance.Header.Options.UseForeColor = true;
+            this.pivotGridLISTEDMRPVALUE.Appearance.Value.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridLISTEDMRPVALUE.Appearance.Value.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridLISTEDMRPVALUE.Appearance.Value.Options.UseFont = true;
+            this.pivotGridLISTEDMRPVALUE.Appearance.Value.Options.UseForeColor = true;
+            this.pivotGridLISTEDMRPVALUE.Appearance.ValueGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridLISTEDMRPVALUE.Appearance.ValueGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridLISTEDMRPVALUE.Appearance.ValueGrandTotal.Options.UseFont = true;
+            this.pivotGridLISTEDMRPVALUE.Appearance.ValueGrandTotal.Options.UseForeColor = true;
+            this.pivotGridLISTEDMRPVALUE.Appearance.ValueTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridLISTEDMRPVALUE.Appearance.ValueTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridLISTEDMRPVALUE.Appearance.ValueTotal.Options.UseFont = true;
+            this.pivotGridLISTEDMRPVALUE.Appearance.ValueTotal.Options.UseForeColor = true;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridLISTEDMRPVALUE)).Area = DevExpress.XtraPivotGrid.PivotArea.DataArea;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridLISTEDMRPVALUE)).AreaIndex = 3;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridLISTEDMRPVALUE)).Caption = "Listed MRP Value";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridLISTEDMRPVALUE)).CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridLISTEDMRPVALUE)).DisplayFolder = "Purchase";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridLISTEDMRPVALUE)).FieldName = "LISTEDMRPVALUE";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridLISTEDMRPVALUE)).Name = "pivotGridLISTEDMRPVALUE";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridLISTEDMRPVALUE)).Visible = false;
+            // 
+            // pivotGridLISTEDMRP
+            // 
+            this.pivotGridLISTEDMRP.Appearance.Cell.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.pivotGridLISTEDMRP.Appearance.Cell.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridLISTEDMRP.Appearance.Cell.Options.UseFont = true;
+            this.pivotGridLISTEDMRP.Appearance.Cell.Options.UseForeColor = true;
+            this.pivotGridLISTEDMRP.Appearance.CellGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridLISTEDMRP.Appearance.CellGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridLISTEDMRP.Appearance.CellGrandTotal.Options.UseFont = true;
+            this.pivotGridLISTEDMRP.Appearance.CellGrandTotal.Options.UseForeColor = true;
+            this.pivotGridLISTEDMRP.Appearance.CellTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridLISTEDMRP.Appearance.CellTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridLISTEDMRP.Appearance.CellTotal.Options.UseFont = true;
+            this.pivotGridLISTEDMRP.Appearance.CellTotal.Options.UseForeColor = true;
+            this.pivotGridLISTEDMRP.Appearance.Header.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridLISTEDMRP.Appearance.Header.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridLISTEDMRP.Appearance.Header.Options.UseFont = true;
+            this.pivotGridLISTEDMRP.Appearance.Header.Options.UseForeColor = true;
+            this.pivotGridLISTEDMRP.Appearance.Value.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridLISTEDMRP.Appearance.Value.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridLISTEDMRP.Appearance.Value.Options.UseFont = true;
+            this.pivotGridLISTEDMRP.Appearance.Value.Options.UseForeColor = true;
+            this.pivotGridLISTEDMRP.Appearance.ValueGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridLISTEDMRP.Appearance.ValueGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridLISTEDMRP.Appearance.ValueGrandTotal.Options.UseFont = true;
+            this.pivotGridLISTEDMRP.Appearance.ValueGrandTotal.Options.UseForeColor = true;
+            this.pivotGridLISTEDMRP.Appearance.ValueTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridLISTEDMRP.Appearance.ValueTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridLISTEDMRP.Appearance.ValueTotal.Options.UseFont = true;
+            this.pivotGridLISTEDMRP.Appearance.ValueTotal.Options.UseForeColor = true;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridLISTEDMRP)).Area = DevExpress.XtraPivotGrid.PivotArea.DataArea;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridLISTEDMRP)).AreaIndex = 3;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridLISTEDMRP)).Caption = "Listed_MRP";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridLISTEDMRP)).CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridLISTEDMRP)).DisplayFolder = "Purchase";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridLISTEDMRP)).FieldName = "LISTEDMRP";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridLISTEDMRP)).Name = "pivotGridLISTEDMRP";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridLISTEDMRP)).Visible = false;
+            // 
+            // pivotGridRATE
+            // 
+            this.pivotGridRATE.Appearance.Cell.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.pivotGridRATE.Appearance.Cell.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridRATE.Appearance.Cell.Options.UseFont = true;
+            this.pivotGridRATE.Appearance.Cell.Options.UseForeColor = true;
+            this.pivotGridRATE.Appearance.CellGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridRATE.Appearance.CellGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridRATE.Appearance.CellGrandTotal.Options.UseFont = true;
+            this.pivotGridRATE.Appearance.CellGrandTotal.Options.UseForeColor = true;
+            this.pivotGridRATE.Appearance.CellTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridRATE.Appearance.CellTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridRATE.Appearance.CellTotal.Options.UseFont = true;
+            this.pivotGridRATE.Appearance.CellTotal.Options.UseForeColor = true;
+            this.pivotGridRATE.Appearance.Header.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridRATE.Appearance.Header.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridRATE.Appearance.Header.Options.UseFont = true;
+            this.pivotGridRATE.Appearance.Header.Options.UseForeColor = true;
+            this.pivotGridRATE.Appearance.Value.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridRATE.Appearance.Value.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridRATE.Appearance.Value.Options.UseFont = true;
+            this.pivotGridRATE.Appearance.Value.Options.UseForeColor = true;
+            this.pivotGridRATE.Appearance.ValueGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridRATE.Appearance.ValueGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridRATE.Appearance.ValueGrandTotal.Options.UseFont = true;
+            this.pivotGridRATE.Appearance.ValueGrandTotal.Options.UseForeColor = true;
+            this.pivotGridRATE.Appearance.ValueTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridRATE.Appearance.ValueTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridRATE.Appearance.ValueTotal.Options.UseFont = true;
+            this.pivotGridRATE.Appearance.ValueTotal.Options.UseForeColor = true;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridRATE)).Area = DevExpress.XtraPivotGrid.PivotArea.DataArea;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridRATE)).AreaIndex = 1;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridRATE)).Caption = "Rate";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridRATE)).CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridRATE)).DisplayFolder = "Purchase";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridRATE)).FieldName = "RATE";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridRATE)).Name = "pivotGridRATE";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridRATE)).Visible = false;
+            // 
+            // pivotGridSTDRATE
+            // 
+            this.pivotGridSTDRATE.Appearance.Cell.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.pivotGridSTDRATE.Appearance.Cell.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridSTDRATE.Appearance.Cell.Options.UseFont = true;
+            this.pivotGridSTDRATE.Appearance.Cell.Options.UseForeColor = true;
+            this.pivotGridSTDRATE.Appearance.CellGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridSTDRATE.Appearance.CellGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridSTDRATE.Appearance.CellGrandTotal.Options.UseFont = true;
+            this.pivotGridSTDRATE.Appearance.CellGrandTotal.Options.UseForeColor = true;
+            this.pivotGridSTDRATE.Appearance.CellTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridSTDRATE.Appearance.CellTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridSTDRATE.Appearance.CellTotal.Options.UseFont = true;
+            this.pivotGridSTDRATE.Appearance.CellTotal.Options.UseForeColor = true;
+            this.pivotGridSTDRATE.Appearance.Header.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridSTDRATE.Appearance.Header.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridSTDRATE.Appearance.Header.Options.UseFont = true;
+            this.pivotGridSTDRATE.Appearance.Header.Options.UseForeColor = true;
+            this.pivotGridSTDRATE.Appearance.Value.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridSTDRATE.Appearance.Value.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridSTDRATE.Appearance.Value.Options.UseFont = true;
+            this.pivotGridSTDRATE.Appearance.Value.Options.UseForeColor = true;
+            this.pivotGridSTDRATE.Appearance.ValueGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridSTDRATE.Appearance.ValueGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridSTDRATE.Appearance.ValueGrandTotal.Options.UseFont = true;
+            this.pivotGridSTDRATE.Appearance.ValueGrandTotal.Options.UseForeColor = true;
+            this.pivotGridSTDRATE.Appearance.ValueTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridSTDRATE.Appearance.ValueTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridSTDRATE.Appearance.ValueTotal.Options.UseFont = true;
+            this.pivotGridSTDRATE.Appearance.ValueTotal.Options.UseForeColor = true;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridSTDRATE)).Area = DevExpress.XtraPivotGrid.PivotArea.DataArea;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridSTDRATE)).AreaIndex = 3;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridSTDRATE)).Caption = "Cost Price";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridSTDRATE)).CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridSTDRATE)).DisplayFolder = "Purchase";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridSTDRATE)).FieldName = "STDRATE";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridSTDRATE)).Name = "pivotGridSTDRATE";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridSTDRATE)).Visible = false;
+            // 
+            // pivotGridTOTALRATE
+            // 
+            this.pivotGridTOTALRATE.Appearance.Cell.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.pivotGridTOTALRATE.Appearance.Cell.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridTOTALRATE.Appearance.Cell.Options.UseFont = true;
+            this.pivotGridTOTALRATE.Appearance.Cell.Options.UseForeColor = true;
+            this.pivotGridTOTALRATE.Appearance.CellGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridTOTALRATE.Appearance.CellGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridTOTALRATE.Appearance.CellGrandTotal.Options.UseFont = true;
+            this.pivotGridTOTALRATE.Appearance.CellGrandTotal.Options.UseForeColor = true;
+            this.pivotGridTOTALRATE.Appearance.CellTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridTOTALRATE.Appearance.CellTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridTOTALRATE.Appearance.CellTotal.Options.UseFont = true;
+            this.pivotGridTOTALRATE.Appearance.CellTotal.Options.UseForeColor = true;
+            this.pivotGridTOTALRATE.Appearance.Header.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridTOTALRATE.Appearance.Header.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridTOTALRATE.Appearance.Header.Options.UseFont = true;
+            this.pivotGridTOTALRATE.Appearance.Header.Options.UseForeColor = true;
+            this.pivotGridTOTALRATE.Appearance.Value.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridTOTALRATE.Appearance.Value.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridTOTALRATE.Appearance.Value.Options.UseFont = true;
+            this.pivotGridTOTALRATE.Appearance.Value.Options.UseForeColor = true;
+            this.pivotGridTOTALRATE.Appearance.ValueGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridTOTALRATE.Appearance.ValueGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridTOTALRATE.Appearance.ValueGrandTotal.Options.UseFont = true;
+            this.pivotGridTOTALRATE.Appearance.ValueGrandTotal.Options.UseForeColor = true;
+            this.pivotGridTOTALRATE.Appearance.ValueTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridTOTALRATE.Appearance.ValueTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridTOTALRATE.Appearance.ValueTotal.Options.UseFont = true;
+            this.pivotGridTOTALRATE.Appearance.ValueTotal.Options.UseForeColor = true;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridTOTALRATE)).Area = DevExpress.XtraPivotGrid.PivotArea.DataArea;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridTOTALRATE)).AreaIndex = 1;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridTOTALRATE)).Caption = "Total Rate";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridTOTALRATE)).CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridTOTALRATE)).DisplayFolder = "Purchase";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridTOTALRATE)).FieldName = "TOTALRATE";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridTOTALRATE)).Name = "pivotGridTOTALRATE";
+            // 
+            // pivotGridTOTALSTDRATE
+            // 
+            this.pivotGridTOTALSTDRATE.Appearance.Cell.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.pivotGridTOTALSTDRATE.Appearance.Cell.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridTOTALSTDRATE.Appearance.Cell.Options.UseFont = true;
+            this.pivotGridTOTALSTDRATE.Appearance.Cell.Options.UseForeColor = true;
+            this.pivotGridTOTALSTDRATE.Appearance.CellGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridTOTALSTDRATE.Appearance.CellGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridTOTALSTDRATE.Appearance.CellGrandTotal.Options.UseFont = true;
+            this.pivotGridTOTALSTDRATE.Appearance.CellGrandTotal.Options.UseForeColor = true;
+            this.pivotGridTOTALSTDRATE.Appearance.CellTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridTOTALSTDRATE.Appearance.CellTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridTOTALSTDRATE.Appearance.CellTotal.Options.UseFont = true;
+            this.pivotGridTOTALSTDRATE.Appearance.CellTotal.Options.UseForeColor = true;
+            this.pivotGridTOTALSTDRATE.Appearance.Header.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridTOTALSTDRATE.Appearance.Header.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridTOTALSTDRATE.Appearance.Header.Options.UseFont = true;
+            this.pivotGridTOTALSTDRATE.Appearance.Header.Options.UseForeColor = true;
+            this.pivotGridTOTALSTDRATE.Appearance.Value.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridTOTALSTDRATE.Appearance.Value.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridTOTALSTDRATE.Appearance.Value.Options.UseFont = true;
+            this.pivotGridTOTALSTDRATE.Appearance.Value.Options.UseForeColor = true;
+            this.pivotGridTOTALSTDRATE.Appearance.ValueGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridTOTALSTDRATE.Appearance.ValueGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridTOTALSTDRATE.Appearance.ValueGrandTotal.Options.UseFont = true;
+            this.pivotGridTOTALSTDRATE.Appearance.ValueGrandTotal.Options.UseForeColor = true;
+            this.pivotGridTOTALSTDRATE.Appearance.ValueTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridTOTALSTDRATE.Appearance.ValueTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridTOTALSTDRATE.Appearance.ValueTotal.Options.UseFont = true;
+            this.pivotGridTOTALSTDRATE.Appearance.ValueTotal.Options.UseForeColor = true;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridTOTALSTDRATE)).Area = DevExpress.XtraPivotGrid.PivotArea.DataArea;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridTOTALSTDRATE)).AreaIndex = 2;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridTOTALSTDRATE)).Caption = "Total Cost Price";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridTOTALSTDRATE)).CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridTOTALSTDRATE)).DisplayFolder = "Purchase";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridTOTALSTDRATE)).FieldName = "TOTALSTDRATE";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridTOTALSTDRATE)).Name = "pivotGridTOTALSTDRATE";
+            // 
+            // pivotGridDISCOUNT
+            // 
+            this.pivotGridDISCOUNT.Appearance.Cell.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.pivotGridDISCOUNT.Appearance.Cell.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridDISCOUNT.Appearance.Cell.Options.UseFont = true;
+            this.pivotGridDISCOUNT.Appearance.Cell.Options.UseForeColor = true;
+            this.pivotGridDISCOUNT.Appearance.CellGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridDISCOUNT.Appearance.CellGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridDISCOUNT.Appearance.CellGrandTotal.Options.UseFont = true;
+            this.pivotGridDISCOUNT.Appearance.CellGrandTotal.Options.UseForeColor = true;
+            this.pivotGridDISCOUNT.Appearance.CellTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridDISCOUNT.Appearance.CellTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridDISCOUNT.Appearance.CellTotal.Options.UseFont = true;
+            this.pivotGridDISCOUNT.Appearance.CellTotal.Options.UseForeColor = true;
+            this.pivotGridDISCOUNT.Appearance.Header.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridDISCOUNT.Appearance.Header.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridDISCOUNT.Appearance.Header.Options.UseFont = true;
+            this.pivotGridDISCOUNT.Appearance.Header.Options.UseForeColor = true;
+            this.pivotGridDISCOUNT.Appearance.Value.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridDISCOUNT.Appearance.Value.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridDISCOUNT.Appearance.Value.Options.UseFont = true;
+            this.pivotGridDISCOUNT.Appearance.Value.Options.UseForeColor = true;
+            this.pivotGridDISCOUNT.Appearance.ValueGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridDISCOUNT.Appearance.ValueGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridDISCOUNT.Appearance.ValueGrandTotal.Options.UseFont = true;
+            this.pivotGridDISCOUNT.Appearance.ValueGrandTotal.Options.UseForeColor = true;
+            this.pivotGridDISCOUNT.Appearance.ValueTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridDISCOUNT.Appearance.ValueTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridDISCOUNT.Appearance.ValueTotal.Options.UseFont = true;
+            this.pivotGridDISCOUNT.Appearance.ValueTotal.Options.UseForeColor = true;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridDISCOUNT)).Area = DevExpress.XtraPivotGrid.PivotArea.DataArea;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridDISCOUNT)).AreaIndex = 6;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridDISCOUNT)).Caption = "Discount";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridDISCOUNT)).CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridDISCOUNT)).DisplayFolder = "Purchase";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridDISCOUNT)).FieldName = "DISCOUNT";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridDISCOUNT)).Name = "pivotGridDISCOUNT";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridDISCOUNT)).ValueFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridDISCOUNT)).Visible = false;
+            // 
+            // pivotGridVENDOR
+            // 
+            this.pivotGridVENDOR.Appearance.Cell.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.pivotGridVENDOR.Appearance.Cell.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridVENDOR.Appearance.Cell.Options.UseFont = true;
+            this.pivotGridVENDOR.Appearance.Cell.Options.UseForeColor = true;
+            this.pivotGridVENDOR.Appearance.CellGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridVENDOR.Appearance.CellGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridVENDOR.Appearance.CellGrandTotal.Options.UseFont = true;
+            this.pivotGridVENDOR.Appearance.CellGrandTotal.Options.UseForeColor = true;
+            this.pivotGridVENDOR.Appearance.CellTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridVENDOR.Appearance.CellTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridVENDOR.Appearance.CellTotal.Options.UseFont = true;
+            this.pivotGridVENDOR.Appearance.CellTotal.Options.UseForeColor = true;
+            this.pivotGridVENDOR.Appearance.Header.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridVENDOR.Appearance.Header.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridVENDOR.Appearance.Header.Options.UseFont = true;
+            this.pivotGridVENDOR.Appearance.Header.Options.UseForeColor = true;
+            this.pivotGridVENDOR.Appearance.Value.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridVENDOR.Appearance.Value.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridVENDOR.Appearance.Value.Options.UseFont = true;
+            this.pivotGridVENDOR.Appearance.Value.Options.UseForeColor = true;
+            this.pivotGridVENDOR.Appearance.ValueGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridVENDOR.Appearance.ValueGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridVENDOR.Appearance.ValueGrandTotal.Options.UseFont = true;
+            this.pivotGridVENDOR.Appearance.ValueGrandTotal.Options.UseForeColor = true;
+            this.pivotGridVENDOR.Appearance.ValueTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridVENDOR.Appearance.ValueTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridVENDOR.Appearance.ValueTotal.Options.UseFont = true;
+            this.pivotGridVENDOR.Appearance.ValueTotal.Options.UseForeColor = true;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridVENDOR)).Area = DevExpress.XtraPivotGrid.PivotArea.RowArea;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridVENDOR)).AreaIndex = 4;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridVENDOR)).Caption = "Vendor Name";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridVENDOR)).DisplayFolder = "Vendor";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridVENDOR)).FieldName = "VENDOR";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridVENDOR)).Name = "pivotGridVENDOR";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridVENDOR)).Visible = false;
+            // 
+            // pivotGridDOCNO
+            // 
+            this.pivotGridDOCNO.Appearance.Cell.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.pivotGridDOCNO.Appearance.Cell.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridDOCNO.Appearance.Cell.Options.UseFont = true;
+            this.pivotGridDOCNO.Appearance.Cell.Options.UseForeColor = true;
+            this.pivotGridDOCNO.Appearance.CellGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridDOCNO.Appearance.CellGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridDOCNO.Appearance.CellGrandTotal.Options.UseFont = true;
+            this.pivotGridDOCNO.Appearance.CellGrandTotal.Options.UseForeColor = true;
+            this.pivotGridDOCNO.Appearance.CellTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridDOCNO.Appearance.CellTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridDOCNO.Appearance.CellTotal.Options.UseFont = true;
+            this.pivotGridDOCNO.Appearance.CellTotal.Options.UseForeColor = true;
+            this.pivotGridDOCNO.Appearance.Header.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridDOCNO.Appearance.Header.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridDOCNO.Appearance.Header.Options.UseFont = true;
+            this.pivotGridDOCNO.Appearance.Header.Options.UseForeColor = true;
+            this.pivotGridDOCNO.Appearance.Value.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridDOCNO.Appearance.Value.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridDOCNO.Appearance.Value.Options.UseFont = true;
+            this.pivotGridDOCNO.Appearance.Value.Options.UseForeColor = true;
+            this.pivotGridDOCNO.Appearance.ValueGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridDOCNO.Appearance.ValueGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridDOCNO.Appearance.ValueGrandTotal.Options.UseFont = true;
+            this.pivotGridDOCNO.Appearance.ValueGrandTotal.Options.UseForeColor = true;
+            this.pivotGridDOCNO.Appearance.ValueTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridDOCNO.Appearance.ValueTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridDOCNO.Appearance.ValueTotal.Options.UseFont = true;
+            this.pivotGridDOCNO.Appearance.ValueTotal.Options.UseForeColor = true;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridDOCNO)).Area = DevExpress.XtraPivotGrid.PivotArea.RowArea;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridDOCNO)).AreaIndex = 3;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridDOCNO)).Caption = "Document Number";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridDOCNO)).DisplayFolder = "Purchase";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridDOCNO)).FieldName = "DOCNO";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridDOCNO)).Name = "pivotGridDOCNO";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridDOCNO)).Visible = false;
+            // 
+            // pivotGridREMARKS
+            // 
+            this.pivotGridREMARKS.Appearance.Cell.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.pivotGridREMARKS.Appearance.Cell.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridREMARKS.Appearance.Cell.Options.UseFont = true;
+            this.pivotGridREMARKS.Appearance.Cell.Options.UseForeColor = true;
+            this.pivotGridREMARKS.Appearance.CellGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridREMARKS.Appearance.CellGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridREMARKS.Appearance.CellGrandTotal.Options.UseFont = true;
+            this.pivotGridREMARKS.Appearance.CellGrandTotal.Options.UseForeColor = true;
+            this.pivotGridREMARKS.Appearance.CellTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridREMARKS.Appearance.CellTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridREMARKS.Appearance.CellTotal.Options.UseFont = true;
+            this.pivotGridREMARKS.Appearance.CellTotal.Options.UseForeColor = true;
+            this.pivotGridREMARKS.Appearance.Header.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridREMARKS.Appearance.Header.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridREMARKS.Appearance.Header.Options.UseFont = true;
+            this.pivotGridREMARKS.Appearance.Header.Options.UseForeColor = true;
+            this.pivotGridREMARKS.Appearance.Value.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridREMARKS.Appearance.Value.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridREMARKS.Appearance.Value.Options.UseFont = true;
+            this.pivotGridREMARKS.Appearance.Value.Options.UseForeColor = true;
+            this.pivotGridREMARKS.Appearance.ValueGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridREMARKS.Appearance.ValueGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridREMARKS.Appearance.ValueGrandTotal.Options.UseFont = true;
+            this.pivotGridREMARKS.Appearance.ValueGrandTotal.Options.UseForeColor = true;
+            this.pivotGridREMARKS.Appearance.ValueTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridREMARKS.Appearance.ValueTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridREMARKS.Appearance.ValueTotal.Options.UseFont = true;
+            this.pivotGridREMARKS.Appearance.ValueTotal.Options.UseForeColor = true;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridREMARKS)).Area = DevExpress.XtraPivotGrid.PivotArea.RowArea;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridREMARKS)).AreaIndex = 3;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridREMARKS)).Caption = "Remarks";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridREMARKS)).DisplayFolder = "Purchase";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridREMARKS)).FieldName = "REMARKS";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridREMARKS)).Name = "pivotGridREMARKS";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridREMARKS)).Visible = false;
+            // 
+            // pivotGridTAXNAME
+            // 
+            this.pivotGridTAXNAME.Appearance.Cell.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.pivotGridTAXNAME.Appearance.Cell.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridTAXNAME.Appearance.Cell.Options.UseFont = true;
+            this.pivotGridTAXNAME.Appearance.Cell.Options.UseForeColor = true;
+            this.pivotGridTAXNAME.Appearance.CellGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridTAXNAME.Appearance.CellGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridTAXNAME.Appearance.CellGrandTotal.Options.UseFont = true;
+            this.pivotGridTAXNAME.Appearance.CellGrandTotal.Options.UseForeColor = true;
+            this.pivotGridTAXNAME.Appearance.CellTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridTAXNAME.Appearance.CellTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridTAXNAME.Appearance.CellTotal.Options.UseFont = true;
+            this.pivotGridTAXNAME.Appearance.CellTotal.Options.UseForeColor = true;
+            this.pivotGridTAXNAME.Appearance.Header.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridTAXNAME.Appearance.Header.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridTAXNAME.Appearance.Header.Options.UseFont = true;
+            this.pivotGridTAXNAME.Appearance.Header.Options.UseForeColor = true;
+            this.pivotGridTAXNAME.Appearance.Value.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridTAXNAME.Appearance.Value.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridTAXNAME.Appearance.Value.Options.UseFont = true;
+            this.pivotGridTAXNAME.Appearance.Value.Options.UseForeColor = true;
+            this.pivotGridTAXNAME.Appearance.ValueGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridTAXNAME.Appearance.ValueGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridTAXNAME.Appearance.ValueGrandTotal.Options.UseFont = true;
+            this.pivotGridTAXNAME.Appearance.ValueGrandTotal.Options.UseForeColor = true;
+            this.pivotGridTAXNAME.Appearance.ValueTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridTAXNAME.Appearance.ValueTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridTAXNAME.Appearance.ValueTotal.Options.UseFont = true;
+            this.pivotGridTAXNAME.Appearance.ValueTotal.Options.UseForeColor = true;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridTAXNAME)).Area = DevExpress.XtraPivotGrid.PivotArea.RowArea;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridTAXNAME)).AreaIndex = 4;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridTAXNAME)).Caption = "TaxName";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridTAXNAME)).DisplayFolder = "GST";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridTAXNAME)).FieldName = "TAXNAME";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridTAXNAME)).Name = "pivotGridTAXNAME";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridTAXNAME)).Visible = false;
+            // 
+            // pivotGridTAXVALUE
+            // 
+            this.pivotGridTAXVALUE.Appearance.Cell.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.pivotGridTAXVALUE.Appearance.Cell.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridTAXVALUE.Appearance.Cell.Options.UseFont = true;
+            this.pivotGridTAXVALUE.Appearance.Cell.Options.UseForeColor = true;
+            this.pivotGridTAXVALUE.Appearance.CellGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridTAXVALUE.Appearance.CellGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridTAXVALUE.Appearance.CellGrandTotal.Options.UseFont = true;
+            this.pivotGridTAXVALUE.Appearance.CellGrandTotal.Options.UseForeColor = true;
+            this.pivotGridTAXVALUE.Appearance.CellTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridTAXVALUE.Appearance.CellTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridTAXVALUE.Appearance.CellTotal.Options.UseFont = true;
+            this.pivotGridTAXVALUE.Appearance.CellTotal.Options.UseForeColor = true;
+            this.pivotGridTAXVALUE.Appearance.Header.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridTAXVALUE.Appearance.Header.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridTAXVALUE.Appearance.Header.Options.UseFont = true;
+            this.pivotGridTAXVALUE.Appearance.Header.Options.UseForeColor = true;
+            this.pivotGridTAXVALUE.Appearance.Value.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridTAXVALUE.Appearance.Value.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridTAXVALUE.Appearance.Value.Options.UseFont = true;
+            this.pivotGridTAXVALUE.Appearance.Value.Options.UseForeColor = true;
+            this.pivotGridTAXVALUE.Appearance.ValueGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridTAXVALUE.Appearance.ValueGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridTAXVALUE.Appearance.ValueGrandTotal.Options.UseFont = true;
+            this.pivotGridTAXVALUE.Appearance.ValueGrandTotal.Options.UseForeColor = true;
+            this.pivotGridTAXVALUE.Appearance.ValueTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridTAXVALUE.Appearance.ValueTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridTAXVALUE.Appearance.ValueTotal.Options.UseFont = true;
+            this.pivotGridTAXVALUE.Appearance.ValueTotal.Options.UseForeColor = true;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridTAXVALUE)).Area = DevExpress.XtraPivotGrid.PivotArea.DataArea;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridTAXVALUE)).AreaIndex = 6;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridTAXVALUE)).Caption = "TaxValue";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridTAXVALUE)).CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridTAXVALUE)).DisplayFolder = "GST";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridTAXVALUE)).FieldName = "TAXVALUE";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridTAXVALUE)).Name = "pivotGridTAXVALUE";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridTAXVALUE)).ValueFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridTAXVALUE)).Visible = false;
+            // 
+            // pivotGridTaxAmount
+            // 
+            this.pivotGridTaxAmount.Appearance.Cell.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.pivotGridTaxAmount.Appearance.Cell.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridTaxAmount.Appearance.Cell.Options.UseFont = true;
+            this.pivotGridTaxAmount.Appearance.Cell.Options.UseForeColor = true;
+            this.pivotGridTaxAmount.Appearance.CellGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridTaxAmount.Appearance.CellGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridTaxAmount.Appearance.CellGrandTotal.Options.UseFont = true;
+            this.pivotGridTaxAmount.Appearance.CellGrandTotal.Options.UseForeColor = true;
+            this.pivotGridTaxAmount.Appearance.CellTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridTaxAmount.Appearance.CellTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridTaxAmount.Appearance.CellTotal.Options.UseFont = true;
+            this.pivotGridTaxAmount.Appearance.CellTotal.Options.UseForeColor = true;
+            this.pivotGridTaxAmount.Appearance.Header.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridTaxAmount.Appearance.Header.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridTaxAmount.Appearance.Header.Options.UseFont = true;
+            this.pivotGridTaxAmount.Appearance.Header.Options.UseForeColor = true;
+            this.pivotGridTaxAmount.Appearance.Value.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridTaxAmount.Appearance.Value.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridTaxAmount.Appearance.Value.Options.UseFont = true;
+            this.pivotGridTaxAmount.Appearance.Value.Options.UseForeColor = true;
+            this.pivotGridTaxAmount.Appearance.ValueGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridTaxAmount.Appearance.ValueGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridTaxAmount.Appearance.ValueGrandTotal.Options.UseFont = true;
+            this.pivotGridTaxAmount.Appearance.ValueGrandTotal.Options.UseForeColor = true;
+            this.pivotGridTaxAmount.Appearance.ValueTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridTaxAmount.Appearance.ValueTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridTaxAmount.Appearance.ValueTotal.Options.UseFont = true;
+            this.pivotGridTaxAmount.Appearance.ValueTotal.Options.UseForeColor = true;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridTaxAmount)).Area = DevExpress.XtraPivotGrid.PivotArea.DataArea;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridTaxAmount)).AreaIndex = 7;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridTaxAmount)).Caption = "TaxAmount";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridTaxAmount)).CellFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridTaxAmount)).DisplayFolder = "GST";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridTaxAmount)).FieldName = "TaxAmount";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridTaxAmount)).Name = "pivotGridTaxAmount";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridTaxAmount)).ValueFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridTaxAmount)).Visible = false;
+            // 
+            // pivotGridCOMISSIONTYPE
+            // 
+            this.pivotGridCOMISSIONTYPE.Appearance.Cell.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.pivotGridCOMISSIONTYPE.Appearance.Cell.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridCOMISSIONTYPE.Appearance.Cell.Options.UseFont = true;
+            this.pivotGridCOMISSIONTYPE.Appearance.Cell.Options.UseForeColor = true;
+            this.pivotGridCOMISSIONTYPE.Appearance.CellGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridCOMISSIONTYPE.Appearance.CellGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridCOMISSIONTYPE.Appearance.CellGrandTotal.Options.UseFont = true;
+            this.pivotGridCOMISSIONTYPE.Appearance.CellGrandTotal.Options.UseForeColor = true;
+            this.pivotGridCOMISSIONTYPE.Appearance.CellTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridCOMISSIONTYPE.Appearance.CellTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridCOMISSIONTYPE.Appearance.CellTotal.Options.UseFont = true;
+            this.pivotGridCOMISSIONTYPE.Appearance.CellTotal.Options.UseForeColor = true;
+            this.pivotGridCOMISSIONTYPE.Appearance.Header.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridCOMISSIONTYPE.Appearance.Header.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridCOMISSIONTYPE.Appearance.Header.Options.UseFont = true;
+            this.pivotGridCOMISSIONTYPE.Appearance.Header.Options.UseForeColor = true;
+            this.pivotGridCOMISSIONTYPE.Appearance.Value.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridCOMISSIONTYPE.Appearance.Value.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridCOMISSIONTYPE.Appearance.Value.Options.UseFont = true;
+            this.pivotGridCOMISSIONTYPE.Appearance.Value.Options.UseForeColor = true;
+            this.pivotGridCOMISSIONTYPE.Appearance.ValueGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridCOMISSIONTYPE.Appearance.ValueGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridCOMISSIONTYPE.Appearance.ValueGrandTotal.Options.UseFont = true;
+            this.pivotGridCOMISSIONTYPE.Appearance.ValueGrandTotal.Options.UseForeColor = true;
+            this.pivotGridCOMISSIONTYPE.Appearance.ValueTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridCOMISSIONTYPE.Appearance.ValueTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridCOMISSIONTYPE.Appearance.ValueTotal.Options.UseFont = true;
+            this.pivotGridCOMISSIONTYPE.Appearance.ValueTotal.Options.UseForeColor = true;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridCOMISSIONTYPE)).Area = DevExpress.XtraPivotGrid.PivotArea.RowArea;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridCOMISSIONTYPE)).AreaIndex = 4;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridCOMISSIONTYPE)).Caption = "Comision_Type";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridCOMISSIONTYPE)).DisplayFolder = "Purchase";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridCOMISSIONTYPE)).FieldName = "COMISSIONTYPE";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridCOMISSIONTYPE)).Name = "pivotGridCOMISSIONTYPE";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridCOMISSIONTYPE)).Visible = false;
+            // 
+            // pivotGridUOM
+            // 
+            this.pivotGridUOM.Appearance.Cell.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.pivotGridUOM.Appearance.Cell.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridUOM.Appearance.Cell.Options.UseFont = true;
+            this.pivotGridUOM.Appearance.Cell.Options.UseForeColor = true;
+            this.pivotGridUOM.Appearance.CellGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridUOM.Appearance.CellGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridUOM.Appearance.CellGrandTotal.Options.UseFont = true;
+            this.pivotGridUOM.Appearance.CellGrandTotal.Options.UseForeColor = true;
+            this.pivotGridUOM.Appearance.CellTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridUOM.Appearance.CellTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridUOM.Appearance.CellTotal.Options.UseFont = true;
+            this.pivotGridUOM.Appearance.CellTotal.Options.UseForeColor = true;
+            this.pivotGridUOM.Appearance.Header.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridUOM.Appearance.Header.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridUOM.Appearance.Header.Options.UseFont = true;
+            this.pivotGridUOM.Appearance.Header.Options.UseForeColor = true;
+            this.pivotGridUOM.Appearance.Value.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridUOM.Appearance.Value.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridUOM.Appearance.Value.Options.UseFont = true;
+            this.pivotGridUOM.Appearance.Value.Options.UseForeColor = true;
+            this.pivotGridUOM.Appearance.ValueGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridUOM.Appearance.ValueGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridUOM.Appearance.ValueGrandTotal.Options.UseFont = true;
+            this.pivotGridUOM.Appearance.ValueGrandTotal.Options.UseForeColor = true;
+            this.pivotGridUOM.Appearance.ValueTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridUOM.Appearance.ValueTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridUOM.Appearance.ValueTotal.Options.UseFont = true;
+            this.pivotGridUOM.Appearance.ValueTotal.Options.UseForeColor = true;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridUOM)).Area = DevExpress.XtraPivotGrid.PivotArea.RowArea;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridUOM)).AreaIndex = 3;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridUOM)).Caption = "UOM";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridUOM)).DisplayFolder = "Purchase";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridUOM)).FieldName = "UOM";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridUOM)).Name = "pivotGridUOM";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridUOM)).Visible = false;
+            // 
+            // pivotGridCAT1
+            // 
+            this.pivotGridCAT1.Appearance.Cell.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.pivotGridCAT1.Appearance.Cell.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridCAT1.Appearance.Cell.Options.UseFont = true;
+            this.pivotGridCAT1.Appearance.Cell.Options.UseForeColor = true;
+            this.pivotGridCAT1.Appearance.CellGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridCAT1.Appearance.CellGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridCAT1.Appearance.CellGrandTotal.Options.UseFont = true;
+            this.pivotGridCAT1.Appearance.CellGrandTotal.Options.UseForeColor = true;
+            this.pivotGridCAT1.Appearance.CellTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridCAT1.Appearance.CellTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridCAT1.Appearance.CellTotal.Options.UseFont = true;
+            this.pivotGridCAT1.Appearance.CellTotal.Options.UseForeColor = true;
+            this.pivotGridCAT1.Appearance.Header.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridCAT1.Appearance.Header.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridCAT1.Appearance.Header.Options.UseFont = true;
+            this.pivotGridCAT1.Appearance.Header.Options.UseForeColor = true;
+            this.pivotGridCAT1.Appearance.Value.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridCAT1.Appearance.Value.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridCAT1.Appearance.Value.Options.UseFont = true;
+            this.pivotGridCAT1.Appearance.Value.Options.UseForeColor = true;
+            this.pivotGridCAT1.Appearance.ValueGrandTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridCAT1.Appearance.ValueGrandTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridCAT1.Appearance.ValueGrandTotal.Options.UseFont = true;
+            this.pivotGridCAT1.Appearance.ValueGrandTotal.Options.UseForeColor = true;
+            this.pivotGridCAT1.Appearance.ValueTotal.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold);
+            this.pivotGridCAT1.Appearance.ValueTotal.ForeColor = System.Drawing.Color.Black;
+            this.pivotGridCAT1.Appearance.ValueTotal.Options.UseFont = true;
+            this.pivotGridCAT1.Appearance.ValueTotal.Options.UseForeColor = true;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridCAT1)).Area = DevExpress.XtraPivotGrid.PivotArea.RowArea;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridCAT1)).AreaIndex = 3;
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridCAT1)).Caption = "Cat1";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridCAT1)).DisplayFolder = "Category";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridCAT1)).FieldName = "CAT1";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridCAT1)).Name = "pivotGridCAT1";
+            ((DevExpress.XtraPivotGrid.PivotGridFieldBase)(this.pivotGridCAT1)).Visible = false;
+            // 
+            // pivotGridCAT2
+            // 
+            this.pivotGridCAT2.Appearance.Cell.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+        }
+    }
+}

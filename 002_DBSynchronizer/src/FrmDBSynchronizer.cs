@@ -10,7 +10,7 @@ using System.Xml;
 using DevExpress.XtraEditors;
 using NORRIVIO;
 using NORRIVIO.Common;
-using CYROTEC.DataObjects;
+using LBA.DataObjects;
 using ValroTia;
 using Utility;
 using System.Data;
@@ -18,7 +18,6 @@ using Ionic.Zip;
 using System.IO;
 using System.Text;
 using Lotus.Data;
-using CYROTEC;
 using DevExpress.XtraEditors.Repository;
 using Microsoft.VisualBasic.FileIO;
 using AlriTra.EncryptData;
@@ -198,7 +197,7 @@ namespace DBSynchronizer
 
                   updateConfigFile(sConn);
                   doc.Load(xReader);
-                  doc.SelectSingleNode("ClientConfiguration/Connection/AlriTraTagERP").InnerText = sConn;
+                  doc.SelectSingleNode("ClientConfiguration/Connection/DataBaseERP").InnerText = sConn;
 
                   string sEncConn = ConvertEncrypt.ConvertEncryptString(sConn);
                   // The reader holds SettingsFilepath open, so it is closed before doc.Save writes
@@ -714,7 +713,7 @@ namespace DBSynchronizer
       try
       {
         Data_File df = new Data_File();
-        CYROTEC.DataObjects.DBTask dt = new CYROTEC.DataObjects.DBTask();
+        LBA.DataObjects.DBTask dt = new LBA.DataObjects.DBTask();
 
         string con = "";
         string path = "";

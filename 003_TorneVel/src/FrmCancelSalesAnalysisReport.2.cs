@@ -15,7 +15,6 @@ namespace TorneVel
     using Utility;
     using WinNest.EncryptData;
     using System.Diagnostics.Eventing.Reader;
-    using Spire.Barcode;
 
     public partial class FrmCancelSalesAnalysisReport : XtraForm
     {

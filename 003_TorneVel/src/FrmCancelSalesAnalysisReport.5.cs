@@ -12,11 +12,6 @@ namespace TorneVel
     public partial class FrmCancelSalesAnalysisReport : DevExpress.XtraEditors.XtraForm
     {
         /// <summary>
-        /// Static, so one value is shared by every instance of this form.
-        /// </summary>
-        public static bool isAnalysis_Report_Color = false;
-
-        /// <summary>
         /// Nested name shadows the library DockManager inside this form.
         /// </summary>
         public class DockManager : DevExpress.XtraBars.Docking.DockManager

@@ -33,7 +33,7 @@ namespace TorneVel
             this.Height = Screen.PrimaryScreen.WorkingArea.Height;
             // Read once per construction into a static flag. The export handlers below depend on
             // it.
-            isAnalysis_Report_Color = MilaNo.CommonMethod.GetSettingBooleanValue("Report_BackColour", false);
+            isAnalysis_Report_Color = Lotus_Bill_Application.CommonMethod.GetSettingBooleanValue("Report_BackColour", false);
         }
         /// <summary>
         /// True only when the panel sits in the auto-hide container of the right edge. With no such
@@ -90,120 +90,120 @@ namespace TorneVel
                 DataTable dtFormCaption = new DataView(dtTable, "", "", DataViewRowState.CurrentRows).ToTable(true);
                 dtFormCaption.DefaultView.RowFilter = "ItemName='CollectionAnalysis From Name'";
                 DataTable dtFormCaption1 = dtFormCaption.DefaultView.ToTable(true);
-                this.Text = MilaNo.CommonMethod.isnull(Convert.ToString(dtFormCaption1.Rows[0]["LanguageName"]), "");
+                this.Text = Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(dtFormCaption1.Rows[0]["LanguageName"]), "");
 
                 DataTable dtCollectionAnalysis = new DataView(dtTable, "", "", DataViewRowState.CurrentRows).ToTable(true);
                 dtCollectionAnalysis.DefaultView.RowFilter = "ItemName='GCCollectionAnalysis'";
                 DataTable dtCollectionAnalysis1 = dtCollectionAnalysis.DefaultView.ToTable(true);
-                GCCollectionAnalysis.Text = MilaNo.CommonMethod.isnull(Convert.ToString(dtCollectionAnalysis1.Rows[0]["LanguageName"]), "");
+                GCCollectionAnalysis.Text = Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(dtCollectionAnalysis1.Rows[0]["LanguageName"]), "");
 
                 DataTable dtpiCollectionBillNo = new DataView(dtTable, "", "", DataViewRowState.CurrentRows).ToTable(true);
                 dtpiCollectionBillNo.DefaultView.RowFilter = "ItemName='piCollectionBillNo'";
                 DataTable dtpiCollectionBillNo1 = dtpiCollectionBillNo.DefaultView.ToTable(true);
-                piCollectionBillNo.Caption = MilaNo.CommonMethod.isnull(Convert.ToString(dtpiCollectionBillNo1.Rows[0]["LanguageName"]), "");
+                piCollectionBillNo.Caption = Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(dtpiCollectionBillNo1.Rows[0]["LanguageName"]), "");
 
                 DataTable dtpiCollectionBillDate = new DataView(dtTable, "", "", DataViewRowState.CurrentRows).ToTable(true);
                 dtpiCollectionBillDate.DefaultView.RowFilter = "ItemName='piCollectionBillDate'";
                 DataTable dtpiCollectionBillDate1 = dtpiCollectionBillDate.DefaultView.ToTable(true);
-                piCollectionBillDate.Caption = MilaNo.CommonMethod.isnull(Convert.ToString(dtpiCollectionBillDate1.Rows[0]["LanguageName"]), "");
+                piCollectionBillDate.Caption = Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(dtpiCollectionBillDate1.Rows[0]["LanguageName"]), "");
 
                 DataTable dtpiCollectionCustomerName = new DataView(dtTable, "", "", DataViewRowState.CurrentRows).ToTable(true);
                 dtpiCollectionCustomerName.DefaultView.RowFilter = "ItemName='piCollectionCustomerName'";
                 DataTable dtpiCollectionCustomerName1 = dtpiCollectionCustomerName.DefaultView.ToTable(true);
-                piCollectionCustomerName.Caption = MilaNo.CommonMethod.isnull(Convert.ToString(dtpiCollectionCustomerName1.Rows[0]["LanguageName"]), "");
+                piCollectionCustomerName.Caption = Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(dtpiCollectionCustomerName1.Rows[0]["LanguageName"]), "");
 
                 DataTable dtpiCollectionCustomerCode = new DataView(dtTable, "", "", DataViewRowState.CurrentRows).ToTable(true);
                 dtpiCollectionCustomerCode.DefaultView.RowFilter = "ItemName='piCollectionCustomerCode'";
                 DataTable dtpiCollectionCustomerCode1 = dtpiCollectionCustomerCode.DefaultView.ToTable(true);
-                piCollectionCustomerCode.Caption = MilaNo.CommonMethod.isnull(Convert.ToString(dtpiCollectionCustomerCode1.Rows[0]["LanguageName"]), "");
+                piCollectionCustomerCode.Caption = Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(dtpiCollectionCustomerCode1.Rows[0]["LanguageName"]), "");
 
                 DataTable dtpiCollectionIB_BillDate = new DataView(dtTable, "", "", DataViewRowState.CurrentRows).ToTable(true);
                 dtpiCollectionIB_BillDate.DefaultView.RowFilter = "ItemName='piCollectionIB_BillDate'";
                 DataTable dtpiCollectionIB_BillDate1 = dtpiCollectionIB_BillDate.DefaultView.ToTable(true);
-                piCollectionIB_BillDate.Caption = MilaNo.CommonMethod.isnull(Convert.ToString(dtpiCollectionIB_BillDate1.Rows[0]["LanguageName"]), "");
+                piCollectionIB_BillDate.Caption = Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(dtpiCollectionIB_BillDate1.Rows[0]["LanguageName"]), "");
 
                 DataTable dtpiCollectionSalesValue = new DataView(dtTable, "", "", DataViewRowState.CurrentRows).ToTable(true);
                 dtpiCollectionSalesValue.DefaultView.RowFilter = "ItemName='piCollectionSalesValue'";
                 DataTable dtpiCollectionSalesValue1 = dtpiCollectionSalesValue.DefaultView.ToTable(true);
-                piCollectionSalesValue.Caption = MilaNo.CommonMethod.isnull(Convert.ToString(dtpiCollectionSalesValue1.Rows[0]["LanguageName"]), "");
+                piCollectionSalesValue.Caption = Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(dtpiCollectionSalesValue1.Rows[0]["LanguageName"]), "");
 
                 DataTable dtpivCollectionCashValue = new DataView(dtTable, "", "", DataViewRowState.CurrentRows).ToTable(true);
                 dtpivCollectionCashValue.DefaultView.RowFilter = "ItemName='pivCollectionCashValue'";
                 DataTable dtpivCollectionCashValue1 = dtpivCollectionCashValue.DefaultView.ToTable(true);
-                pivCollectionCashValue.Caption = MilaNo.CommonMethod.isnull(Convert.ToString(dtpivCollectionCashValue1.Rows[0]["LanguageName"]), "");
+                pivCollectionCashValue.Caption = Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(dtpivCollectionCashValue1.Rows[0]["LanguageName"]), "");
 
                 DataTable dtpiCollectionCreditValue = new DataView(dtTable, "", "", DataViewRowState.CurrentRows).ToTable(true);
                 dtpiCollectionCreditValue.DefaultView.RowFilter = "ItemName='piCollectionCreditValue'";
                 DataTable dtpiCollectionCreditValue1 = dtpiCollectionCreditValue.DefaultView.ToTable(true);
-                piCollectionCreditValue.Caption = MilaNo.CommonMethod.isnull(Convert.ToString(dtpiCollectionCreditValue1.Rows[0]["LanguageName"]), "");
+                piCollectionCreditValue.Caption = Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(dtpiCollectionCreditValue1.Rows[0]["LanguageName"]), "");
 
                 DataTable dtpiCollectionCreditBalance = new DataView(dtTable, "", "", DataViewRowState.CurrentRows).ToTable(true);
                 dtpiCollectionCreditBalance.DefaultView.RowFilter = "ItemName='piCollectionCreditBalance'";
                 DataTable dtpiCollectionCreditBalance1 = dtpiCollectionCreditBalance.DefaultView.ToTable(true);
-                piCollectionCreditBalance.Caption = MilaNo.CommonMethod.isnull(Convert.ToString(dtpiCollectionCreditBalance1.Rows[0]["LanguageName"]), "");
+                piCollectionCreditBalance.Caption = Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(dtpiCollectionCreditBalance1.Rows[0]["LanguageName"]), "");
 
                 DataTable dtpiCollectionCompanyName = new DataView(dtTable, "", "", DataViewRowState.CurrentRows).ToTable(true);
                 dtpiCollectionCompanyName.DefaultView.RowFilter = "ItemName='piCollectionCompanyName'";
                 DataTable dtpiCollectionCompanyName1 = dtpiCollectionCompanyName.DefaultView.ToTable(true);
-                piCollectionCompanyName.Caption = MilaNo.CommonMethod.isnull(Convert.ToString(dtpiCollectionCompanyName1.Rows[0]["LanguageName"]), "");
+                piCollectionCompanyName.Caption = Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(dtpiCollectionCompanyName1.Rows[0]["LanguageName"]), "");
 
                 DataTable dtpiCollectionGSTNo = new DataView(dtTable, "", "", DataViewRowState.CurrentRows).ToTable(true);
                 dtpiCollectionGSTNo.DefaultView.RowFilter = "ItemName='piCollectionGSTNo'";
                 DataTable dtpiCollectionGSTNo1 = dtpiCollectionGSTNo.DefaultView.ToTable(true);
-                piCollectionGSTNo.Caption = MilaNo.CommonMethod.isnull(Convert.ToString(dtpiCollectionGSTNo1.Rows[0]["LanguageName"]), "");
+                piCollectionGSTNo.Caption = Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(dtpiCollectionGSTNo1.Rows[0]["LanguageName"]), "");
 
                 DataTable dtpiCollectionTinNo = new DataView(dtTable, "", "", DataViewRowState.CurrentRows).ToTable(true);
                 dtpiCollectionTinNo.DefaultView.RowFilter = "ItemName='piCollectionTinNo'";
                 DataTable dtpiCollectionTinNo1 = dtpiCollectionTinNo.DefaultView.ToTable(true);
-                piCollectionTinNo.Caption = MilaNo.CommonMethod.isnull(Convert.ToString(dtpiCollectionTinNo1.Rows[0]["LanguageName"]), "");
+                piCollectionTinNo.Caption = Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(dtpiCollectionTinNo1.Rows[0]["LanguageName"]), "");
 
                 DataTable dtpiCollectionLocation = new DataView(dtTable, "", "", DataViewRowState.CurrentRows).ToTable(true);
                 dtpiCollectionLocation.DefaultView.RowFilter = "ItemName='piCollectionLocation'";
                 DataTable dtpiCollectionLocation1 = dtpiCollectionLocation.DefaultView.ToTable(true);
-                piCollectionLocation.Caption = MilaNo.CommonMethod.isnull(Convert.ToString(dtpiCollectionLocation1.Rows[0]["LanguageName"]), "");
+                piCollectionLocation.Caption = Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(dtpiCollectionLocation1.Rows[0]["LanguageName"]), "");
 
                 DataTable dtpiCollectionAddress1 = new DataView(dtTable, "", "", DataViewRowState.CurrentRows).ToTable(true);
                 dtpiCollectionAddress1.DefaultView.RowFilter = "ItemName='piCollectionAddress1'";
                 DataTable dtpiCollectionAddress11 = dtpiCollectionAddress1.DefaultView.ToTable(true);
-                piCollectionAddress1.Caption = MilaNo.CommonMethod.isnull(Convert.ToString(dtpiCollectionAddress11.Rows[0]["LanguageName"]), "");
+                piCollectionAddress1.Caption = Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(dtpiCollectionAddress11.Rows[0]["LanguageName"]), "");
 
                 DataTable dtpiCollectionAddress2 = new DataView(dtTable, "", "", DataViewRowState.CurrentRows).ToTable(true);
                 dtpiCollectionAddress2.DefaultView.RowFilter = "ItemName='piCollectionAddress2'";
                 DataTable dtpiCollectionAddress21 = dtpiCollectionAddress2.DefaultView.ToTable(true);
-                piCollectionAddress2.Caption = MilaNo.CommonMethod.isnull(Convert.ToString(dtpiCollectionAddress21.Rows[0]["LanguageName"]), "");
+                piCollectionAddress2.Caption = Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(dtpiCollectionAddress21.Rows[0]["LanguageName"]), "");
 
                 DataTable dtProceed = new DataView(dtTable, "", "", DataViewRowState.CurrentRows).ToTable(true);
                 dtProceed.DefaultView.RowFilter = "ItemName='Proceed'";
                 DataTable dtProceed1 = dtProceed.DefaultView.ToTable(true);
-                this.btnProceedCollectionAnalysis.ToolTip = MilaNo.CommonMethod.isnull(Convert.ToString(dtProceed1.Rows[0]["LanguageName"]), "");
+                this.btnProceedCollectionAnalysis.ToolTip = Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(dtProceed1.Rows[0]["LanguageName"]), "");
 
 
                 DataTable dtTagField = new DataView(dtTable, "", "", DataViewRowState.CurrentRows).ToTable(true);
                 dtTagField.DefaultView.RowFilter = "ItemName='Tag Field'";
                 DataTable dtTagField1 = dtTagField.DefaultView.ToTable(true);
-                this.btnCollectionTagFieldAnalysis.ToolTip = MilaNo.CommonMethod.isnull(Convert.ToString(dtTagField1.Rows[0]["LanguageName"]), "");
+                this.btnCollectionTagFieldAnalysis.ToolTip = Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(dtTagField1.Rows[0]["LanguageName"]), "");
 
                 DataTable dtExportExcel = new DataView(dtTable, "", "", DataViewRowState.CurrentRows).ToTable(true);
                 dtExportExcel.DefaultView.RowFilter = "ItemName='Export Excel'";
                 DataTable dtExportExcel1 = dtExportExcel.DefaultView.ToTable(true);
-                this.btnCollectionExportExcelAnalysis.ToolTip = MilaNo.CommonMethod.isnull(Convert.ToString(dtExportExcel1.Rows[0]["LanguageName"]), "");
+                this.btnCollectionExportExcelAnalysis.ToolTip = Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(dtExportExcel1.Rows[0]["LanguageName"]), "");
 
                 DataTable dtSaveLayout = new DataView(dtTable, "", "", DataViewRowState.CurrentRows).ToTable(true);
                 dtSaveLayout.DefaultView.RowFilter = "ItemName='Save Layout'";
                 DataTable dtSaveLayout1 = dtSaveLayout.DefaultView.ToTable(true);
-                this.btnCollectionSaveLayoutAnalysis.ToolTip = MilaNo.CommonMethod.isnull(Convert.ToString(dtSaveLayout1.Rows[0]["LanguageName"]), "");
+                this.btnCollectionSaveLayoutAnalysis.ToolTip = Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(dtSaveLayout1.Rows[0]["LanguageName"]), "");
 
 
                 DataTable dtLoadLayout = new DataView(dtTable, "", "", DataViewRowState.CurrentRows).ToTable(true);
                 dtLoadLayout.DefaultView.RowFilter = "ItemName='Load Layout'";
                 DataTable dtLoadLayout1 = dtLoadLayout.DefaultView.ToTable(true);
-                this.btnCollectionLoadLayoutAnalysis.ToolTip = MilaNo.CommonMethod.isnull(Convert.ToString(dtLoadLayout1.Rows[0]["LanguageName"]), "");
+                this.btnCollectionLoadLayoutAnalysis.ToolTip = Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(dtLoadLayout1.Rows[0]["LanguageName"]), "");
 
 
                 DataTable dtExit = new DataView(dtTable, "", "", DataViewRowState.CurrentRows).ToTable(true);
                 dtExit.DefaultView.RowFilter = "ItemName='Exit'";
                 DataTable dtExit1 = dtExit.DefaultView.ToTable(true);
-                this.btnCollectionExitAnalysis.ToolTip = MilaNo.CommonMethod.isnull(Convert.ToString(dtExit1.Rows[0]["LanguageName"]), "");
+                this.btnCollectionExitAnalysis.ToolTip = Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(dtExit1.Rows[0]["LanguageName"]), "");
 
             }
             catch (Exception ex)
@@ -288,7 +288,7 @@ namespace TorneVel
                     {
                         // EditValue may be null or blank when no vendor is picked. isnull turns
                         // both into "".
-                        String VendorID = MilaNo.CommonMethod.isnull(Convert.ToString(schLookUpVendorID.EditValue), "");
+                        String VendorID = Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(schLookUpVendorID.EditValue), "");
 
                         // Outstanding balance for the selected vendor, across all non-extinct
                         // rows. Each purchase (IB_BillNo, IB_BillDate) counts its value once
@@ -299,7 +299,7 @@ namespace TorneVel
                         // chosen as-on date is not part of this query.
                         DataTable dtBalanceValue = df.GetDataByCommandText("SELECT SUM(BalanceValue) AS BalanceValue FROM (SELECT IB_BillNo,IB_BillDate,MAX(SalesValue)-SUM(CashValue) AS BalanceValue FROM PurchaseCollection WHERE CustomerNo ='" + VendorID.Replace("'", "''") + "' AND Extinct = 0 GROUP BY IB_BillNo,IB_BillDate) AS TEMPDATA");
                         if (dtBalanceValue.Rows.Count > 0)
-                            labTotalCreditBalance.Text = MilaNo.CommonMethod.isnull(Convert.ToString(dtBalanceValue.Rows[0]["BalanceValue"]), "");
+                            labTotalCreditBalance.Text = Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(dtBalanceValue.Rows[0]["BalanceValue"]), "");
 
                         // The grid is cleared first, so a failed or skipped load never leaves the
                         // previous vendor's rows showing.

@@ -53,16 +53,5 @@ namespace TorneVel
                 ErrorLog.WriteToFile(Data_File.errorFile, "FrmPurchaseReport : btnAnnually_Click", ex.Message);
             }
         }
-        /// <summary>
-        /// The base Dispose runs even when there are no components to release.
-        /// </summary>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

@@ -1,4 +1,3 @@
-using AxMSTSCLib;
 namespace TorneVel
 {
     partial class FrmPurchaseReport
@@ -417,7 +416,7 @@ namespace TorneVel
         public DevExpress.XtraEditors.DateEdit dEFromDate;
         public DevExpress.XtraEditors.DateEdit dEToDate;
         public System.Windows.Forms.OpenFileDialog openFile;
-        public DevExpress.XtraEditors.LabelControl GCPurchaseAnalysis;
+        public System.Windows.Forms.Label GCPurchaseAnalysis;
         private DevExpress.XtraBars.Docking.DockManager DocManPurchaseReport;
         private DevExpress.XtraBars.Docking.DockPanel dockPanelPurchaseAnalysisTop;
         private DevExpress.XtraBars.Docking.ControlContainer dockPanel1_Container;

@@ -15,7 +15,6 @@ using DevExpress.XtraPivotGrid.Printing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Export;
 using System.Data.SqlTypes;
-using Spire.Barcode;
 
 namespace TorneVel
 {

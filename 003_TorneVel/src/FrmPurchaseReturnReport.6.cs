@@ -5,7 +5,6 @@ using DevExpress.XtraEditors;
 using DevExpress.Utils;
 using DevExpress.XtraPivotGrid;
 using System.Data.SqlClient;
-using DataConnection;
 using DevExpress.XtraReports.UI;
 using Microsoft.VisualBasic;
 using DevExpress.XtraBars;
@@ -15,8 +14,6 @@ namespace TorneVel
 {
     public partial class FrmPurchaseReturnReport : DevExpress.XtraEditors.XtraForm
     {
-
-        public static bool isAnalysis_Report_Color = false;
         /// <summary>
         /// This nested type shares its name with the DevExpress DockManager, so code inside this
         /// form resolves the bare name to this one.

@@ -8,7 +8,6 @@ using DevExpress.XtraPivotGrid;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraSplashScreen;
 using Lotus_Bill_Application;
-using Spire.Barcode;
 using ValroTia;
 using DevExpress.XtraDataLayout;
 

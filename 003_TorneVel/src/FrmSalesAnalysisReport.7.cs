@@ -6,7 +6,6 @@ using DevExpress.XtraBars.Docking;
 using DevExpress.XtraBars.Docking.Helpers;
 using DevExpress.XtraEditors;
 using System.Data.SqlClient;
-using DataConnection;
 using DevExpress.XtraPrinting;
 using Microsoft.VisualBasic;
 using DevExpress.XtraPivotGrid;

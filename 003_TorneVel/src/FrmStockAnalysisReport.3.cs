@@ -8,7 +8,6 @@ using DataTable = System.Data.DataTable;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraPrinting;
-using Spire.Barcode;
 using DevExpress.Utils;
 
 namespace TorneVel

@@ -13,7 +13,6 @@ using DevExpress.XtraBars.Docking.Helpers;
 using ValroTia;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using HTMLConverter;
 using System.Data.SqlClient;
 using System.Net.Mail;
 using Utility;

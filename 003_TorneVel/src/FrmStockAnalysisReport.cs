@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using ValroTia;
 using Utility;
-using DataConnection;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting.Export.Pdf;
 using System.IO;

@@ -571,7 +571,7 @@ namespace LotusBillingLogin
                 else if (buttonName == "btnProfitAndLos" || buttonName == "btnBalancesheet")
                 {
                     accountForm = new TorneVel.Analysis_Reports.Accounts.RptComparitionReport(
-                        buttonName == "btnProfitAndLos" ? Lotus.Data.Global_Data.ReportType.ProfitAndLoss : Lotus.Data.Global_Data.ReportType.BalanceSheet);
+                        buttonName == "btnProfitAndLos" ? Lotus.Data.Global_Data.ReportType.ProfitLoss : Lotus.Data.Global_Data.ReportType.BalanceSheet);
                     // The report title is set in a shared global after the report form is built,
                     // so the form must not read the title in its constructor; it can only read it
                     // later, for example when it loads.

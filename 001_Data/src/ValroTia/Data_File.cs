@@ -194,6 +194,30 @@ namespace ValroTia
             return ds;
         }
         /// <summary>
+        /// Runs SQL text or a procedure with the given parameters and returns its rows.
+        /// </summary>
+        public DataTable GetDataTable(CommandType commandType, string commandText, SqlParameter[] commandParameters)
+        {
+            DataTable ds = new DataTable();
+            try
+            {
+                using (SqlConnection objConn = new SqlConnection(dbConn))
+                {
+                    objConn.Open();
+                    SqlCommand objCmd = new SqlCommand(commandText, objConn);
+                    objCmd.CommandType = commandType;
+                    objCmd.Parameters.AddRange(commandParameters);
+                    SqlDataAdapter sda = new SqlDataAdapter(objCmd);
+                    sda.Fill(ds);
+                }
+            }
+            catch (Exception objError)
+            {
+                Utility.ErrorLog.WriteToFile(errorFile, "GetDataTable", objError.Message);
+            }
+            return ds;
+        }
+        /// <summary>
         /// Older overload keyed by string amounts and numbers; the other AddVendorMaster below
         /// takes photo and tax-registration fields instead.
         /// </summary>

@@ -5,7 +5,6 @@ using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.IO;
 using System.Windows.Forms;
-using Animator;
 using Lotus_Bill_Application;
 using ValroTia;
 using Utility;

@@ -1,7 +1,7 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using ValroTia;
-using Norratec_Bill_Application;
+using Lotus_Bill_Application;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -106,7 +106,7 @@ namespace TorneVel.Inventory
                 }
                 if (BarcodeScan != "")
                 {
-                    DataTable Edt = dg.spSelectPurchaseItem("GetDuplicateBarcodeList", CommonMethod.isnull(Convert.ToString(labStockPointName.Text),""), BarcodeScan, "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "");
+                    DataTable Edt = dg.spSelectPurchaseItem("GetDuplicateBarcodeList", CommonMethod.isnull(Convert.ToString(labStockPointName.Text),""), BarcodeScan, "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "");
                     // The Visible test is what stops the picker from reopening. The first pass
                     // shows the picker with only the matching rows. The pass that comes from the
                     // picker finds it visible and adds the item, even though several rows still
@@ -227,7 +227,7 @@ namespace TorneVel.Inventory
             try
             {
 
-                DataTable Edt = dg.spSelectPurchaseItem("GetBarcodeDetails",CommonMethod.isnull(Convert.ToString(labStockPointName.Text),"0"),"" , "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "");
+                DataTable Edt = dg.spSelectPurchaseItem("GetBarcodeDetails",CommonMethod.isnull(Convert.ToString(labStockPointName.Text),"0"),"" , "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "");
 
                 schLookUpScanBarcode.Properties.DataSource = Edt;
                 schLookUpScanBarcode.Properties.ValueMember = "Barcode";

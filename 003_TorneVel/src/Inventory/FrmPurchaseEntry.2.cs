@@ -66,7 +66,7 @@ namespace TorneVel.Inventory
 
                 // The default tax type here is the same mapping that btnCreateItem_Click restores
                 // after clearing. Change both places together.
-                if (this.isPurchase_Tax_Inclusive)
+                if (isPurchase_Tax_Inclusive)
                 {
                     this.RadGroupTaxType.EditValue = "E";
                 }
@@ -346,7 +346,7 @@ namespace TorneVel.Inventory
 
 
 
-                    if (this.isPurchase_Tax_Inclusive)
+                    if (isPurchase_Tax_Inclusive)
                     {
                         this.RadGroupTaxType.EditValue = "E";
                     }

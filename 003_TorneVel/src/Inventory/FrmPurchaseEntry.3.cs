@@ -4,17 +4,7 @@ using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using TorneVel.Bill_Format;
-using TorneVel.User_Managment;
 using Lotus_Bill_Application;
-using AlriTra.BusinessLayer;
-using AlriTra.BusinessLayer.Billing;
-using AlriTra.BusinessLayer.PurchaseEntry;
-using AlriTra.BusinessLayer.Setup_Table;
-using AlriTra.DataAccess;
-using AlriTra.DataAccess.Billing;
-using AlriTra.DataAccess.PurchaseEntry;
-using AlriTra.DataAccess.Setup_Table;
 using DevExpress.XtraEditors;
 
 namespace TorneVel.Inventory

@@ -1,15 +1,12 @@
 using Lotus_Bill_Application;
-using TorneVel.Reports;
 using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using MessageBoxManager = Lotus_Bill_Application.MessageBoxManager;
 using Microsoft.VisualBasic;
 using DevExpress.XtraGrid;
-using E_VoucherApplication;
 
 namespace TorneVel.Inventory
 {

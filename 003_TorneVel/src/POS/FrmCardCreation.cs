@@ -3,9 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using ReportManagement;
 using Lotus_Bill_Application;
-using MessageBoxWindow;
 
 
 

@@ -7,21 +7,14 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using Lotus_Bill_Application;
-using Lotus_Bill_Business_Logic;
-using Rec_BL;
 using ValroTia;
-using SmartUtilitiesBL;
-using Smart_Utilities_BAL;
-using smart_utilities_bl;
 using System.Linq;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.Design;
-using st = TorneVel.StateTax;
 using DevExpress.XtraReports.UI;
 using System.Security.Principal;
-using TORVEZAModelAccess.Model;
 
 namespace TorneVel.POS
 {

@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Lotus_Bill_Application;
-using Lotus_Bill_Application.Data_Access_Layer.Properties;
 using ValroTia;
 using System;
 using System.ComponentModel;

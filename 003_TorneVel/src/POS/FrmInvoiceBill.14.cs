@@ -5,16 +5,11 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using ValroTia;
-using MessageBoxManager;
 using Utility;
 using Lotus_Bill_Application;
-using OnBarcode.Barcode.WinForms;
-using Spire.Barcode;
-using WinNest.API.Barcode;
 using Microsoft.VisualBasic;
 using System.Data.SqlClient;
 using Microsoft.Win32;
-using TorneVel.class_File;
 
 namespace TorneVel.POS
 {

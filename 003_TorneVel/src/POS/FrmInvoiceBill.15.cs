@@ -6,9 +6,6 @@ using System.Data;
 using System.Windows.Forms;
 using Utility;
 using Lotus_Bill_Application;
-using Spire.Barcode;
-using Lotus_Bill_Application.Dao.Billing;
-using Lotus_Bill_Application.POS;
 using System.Text.RegularExpressions;
 using ValroTia;
 

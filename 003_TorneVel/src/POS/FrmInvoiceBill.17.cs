@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using TORVEZA.Business;
 using TORVEZA.Common;
 using Lotus_Bill_Application;
 using TorneVel.UtilityFolder;
@@ -13,7 +12,6 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Utility;
-using XamGrid;
 
 namespace TorneVel.POS
 {

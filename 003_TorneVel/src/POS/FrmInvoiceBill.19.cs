@@ -2,7 +2,6 @@ namespace TorneVel.POS
 {
     #region UsingFunctions
     using System;
-    using Lotus_Bill_Repositary;
     using System.Data;
     using Lotus_Bill_Application;
     using System.Windows.Forms;
@@ -11,9 +10,6 @@ namespace TorneVel.POS
     using DevExpress.XtraEditors;
     using System.Data.SqlClient;
     using static Lotus_Bill_Application.CommonMethod;
-    using TORVEZALibrary;
-    using Lotus_Bill_Model;
-    using Spire.Barcode;
     using System.Drawing;
     using ValroTia;
     using static ValroTia.PropertisDesign.DesignData;

@@ -11,18 +11,14 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using System.Data.SqlClient;
-using TorneVel.AppCode;
 using DevExpress.XtraGrid.Views.Grid;
 using Utility;
 using DevExpress.XtraPrinting;
 using System.Windows;
 using System.Net.Sockets;
 using DevExpress.XtraReports.UI;
-using Spire.Barcode;
-using OnBarcode.Barcode.WinForms;
 using Microsoft.VisualBasic;
 using WinNest.EncryptData;
-using MessageBoxManager;
 
 namespace TorneVel.POS
 {

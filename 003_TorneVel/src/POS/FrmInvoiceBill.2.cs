@@ -11,6 +11,7 @@ namespace TorneVel.POS
     public partial class FrmInvoiceBill : DevExpress.XtraEditors.XtraForm
     {
         ValroTia.Data_File df = new ValroTia.Data_File();
+        ValroTia.Data_File dsItem = new ValroTia.Data_File();
 
         System.Data.DataTable dtInvoiceBill = new System.Data.DataTable();
         System.Data.DataTable dtOldCredit = new System.Data.DataTable();

@@ -6,7 +6,6 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Lotus_Bill_Application;
 using TorneVel;
-using TorneVel.DB;
 using TorneVel.Master;
 using NORRIVIO.Common;
 using ValroTia;

@@ -6,11 +6,7 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraPrintingLinks;
-using TorneVel.CRM;
-using TorneVel.Stocks;
 using Lotus_Bill_Application;
-using MessageBoxManagers;
-using Spire.Barcode;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -24,68 +20,12 @@ using Utility;
 using DevExpress.XtraPrinting.BarCode.Native;
 using DevExpress.XtraEditors;
 using System.Data.SqlClient;
-using SAModel;
 using DevExpress.XtraBars.Ribbon;
 
 namespace TorneVel.POS
 {
     public partial class FrmInvoiceBill : DevExpress.XtraEditors.XtraForm
     {
-        private string errorFile;
-        private ValroTia.Data_File df;
-        private int FillrePrintCreditFlag;
-        private ValroTia.Data_File dg;
-        private DataTable DtTemmpSles;
-        private string Barcode;
-        private DataTable dtGridSource;
-        private DevExpress.XtraEditors.SimpleButton btnQty;
-        private string TouchDepartemntName;
-        private const int BaudRate = 9600;
-        private string TouchDepartemntTagName;
-        private DevExpress.XtraEditors.TextEdit txt_EditQty;
-        private System.IO.Ports.SerialPort _SerialPort;
-        public static bool isPOS_PrintPreview;
-        public static bool isPOS_Individual;
-        public static bool isPOS_AlterBillNoShow;
-        public static bool isPOS_SystemPrint_MsgPopup;
-        private DevExpress.XtraEditors.TextEdit txtScanBarcodeField;
-        private DevExpress.XtraEditors.SearchLookUpEdit schlookupScanBarcode;
-        private DevExpress.XtraEditors.SearchLookUpEdit schlookupSalesMan;
-        private DevExpress.XtraTab.XtraTabControl xtraTabControl2;
-        private DevExpress.XtraTab.XtraTabPage xtpPOSTab;
-        private DevExpress.XtraGrid.GridControl dgvSalesDetails;
-        private DevExpress.XtraGrid.Views.Grid.GridView grid_ItemDetails;
-        private DevExpress.XtraGrid.Columns.GridColumn SerialNo;
-        private DevExpress.XtraGrid.Columns.GridColumn SP_No;
-        private DevExpress.XtraGrid.Columns.GridColumn OEM_Code;
-        private DevExpress.XtraGrid.Columns.GridColumn Item_Detail;
-        private DevExpress.XtraGrid.Columns.GridColumn UOM;
-        private DevExpress.XtraGrid.Columns.GridColumn MRP;
-        private DevExpress.XtraGrid.Columns.GridColumn MRP_Value;
-        private DevExpress.XtraGrid.Columns.GridColumn QTY;
-        private DevExpress.XtraGrid.Columns.GridColumn Discount;
-        private DevExpress.XtraGrid.Columns.GridColumn SalesPrice;
-        private DevExpress.XtraGrid.Columns.GridColumn CNAME1;
-        private DevExpress.XtraGrid.Columns.GridColumn CNAME2;
-        private DevExpress.XtraGrid.Columns.GridColumn CNAME3;
-        private DevExpress.XtraGrid.Columns.GridColumn CNAME4;
-        private DevExpress.XtraGrid.Columns.GridColumn Category;
-        private DevExpress.XtraGrid.Columns.GridColumn ItemDiscount;
-        private DevExpress.XtraGrid.Columns.GridColumn MemoDiscount;
-        private DevExpress.XtraGrid.Columns.GridColumn PromoDiscount;
-        private DevExpress.XtraGrid.Columns.GridColumn JWeight;
-        private DevExpress.XtraGrid.Columns.GridColumn MakingCharge;
-        private DevExpress.XtraEditors.SearchLookUpEdit schlookUpAdditionalCharges;
-        private DevExpress.XtraEditors.TextEdit labTotalCreditDetails;
-        private DevExpress.XtraEditors.SearchLookUpEdit SchLookUpCompanyList;
-        private DevExpress.XtraGrid.Columns.GridColumn VendorCode;
-        private DevExpress.XtraEditors.RadioGroup RadGroupPriceType;
-        private DevExpress.XtraEditors.RadioGroup RadGroupInclusive;
-        private DevExpress.XtraEditors.TextEdit labBillno;
-        private DevExpress.XtraEditors.TextEdit txtAlterBillNo;
-        private DevExpress.XtraBars.Ribbon.GalleryControl GalConTouchDepartent;
-        private DevExpress.XtraEditors.TextEdit txtRedeemPoints;
-        private DevExpress.XtraGrid.Columns.GridColumn RSP;
 
         private void schlookUpAdditionalCharges_KeyDown(object sender, KeyEventArgs e)
         {

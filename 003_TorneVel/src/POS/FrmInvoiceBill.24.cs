@@ -7,8 +7,6 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraPrinting;
 using ValroTia;
 using Utility;
-using Spire.Barcode;
-using OnBarcode.Barcode.WinForms;
 using DevExpress.XtraReports.UI;
 using System.Text.RegularExpressions;
 using DevExpress.XtraEditors.Repository;
@@ -18,42 +16,6 @@ namespace TorneVel.POS
     public partial class FrmInvoiceBill : DevExpress.XtraEditors.XtraForm
     {
        
-        #region Variable declaration
-        string errorFile;
-        private TextBox txtByCash;
-        private TextEdit txtScanBarcodeField;
-        private SearchLookUpEdit schlookupScanBarcode;
-        private Label labAccumlatedPoints;
-        private DevExpress.XtraGrid.GridControl dgvSalesDetails;
-        private DevExpress.XtraGrid.Views.Grid.GridView grid_ItemDetails;
-        private DevExpress.XtraGrid.Columns.GridColumn MRP;
-        private DevExpress.XtraGrid.Columns.GridColumn MRP_Value;
-        private DevExpress.XtraGrid.Columns.GridColumn QTY;
-        private DevExpress.XtraGrid.Columns.GridColumn Discount;
-        private DevExpress.XtraGrid.Columns.GridColumn SalesPrice;
-        private DevExpress.XtraGrid.Columns.GridColumn ItemDiscount;
-        private DevExpress.XtraGrid.Columns.GridColumn MemoDiscount;
-        private DevExpress.XtraGrid.Columns.GridColumn PromoDiscount;
-        private Label labByCash;
-        private DevExpress.XtraGrid.GridControl GridControlCharges;
-        private DevExpress.XtraGrid.Views.Grid.GridView GridViewCharges;
-        private RadioGroup RadGroupInclusive;
-        private TextEdit txtRedeemPoints;
-        private TextEdit txtNormalDiscount;
-        private RadioGroup RadGroupDiscountType;
-        private Label labRedeemPointValue;
-        private DevExpress.XtraGrid.Columns.GridColumn PromoPercentage;
-        ValroTia.Data_File df;
-        private DataTable dtsourceCharge;
-        private DataTable dtGridSourceTEmp;
-        private DataTable dtGridSource;
-        private RadioGroup RadGroupDisMenoItem;
-        /// <summary>
-        /// Static, so this value is shared by every open instance of this form.
-        /// </summary>
-        static decimal NormalDiscountFlag;  
-       
-        #endregion Variable declaration
 
         #region Used Methods
         /// <summary>

@@ -11,12 +11,8 @@ using System.ComponentModel;
 using System.Data.SqlClient;
 using DevExpress.XtraBars;
 using DevExpress.XtraReports.UI;
-using AxMSTSCLib;
-using MSTSCLib;
-using TorneVel.DataSets;
 using System.Data;
 using DevExpress.XtraGrid.Views.Layout;
-using DataConnection;
 using DevExpress.Utils;
 
 namespace TorneVel.POS

@@ -9,7 +9,6 @@ using DevExpress.XtraEditors.Repository;
 using System.Data.SqlClient;
 using WinNest.EncryptData;
 
-using OnBarcode.Barcode.WinForms;
 using System.Data;
 using System.Windows;
 using System.Drawing.Printing;

@@ -14,17 +14,11 @@ using TorneVel.POS;
 using System.Globalization;
 using System.Drawing.Imaging;
 using DevExpress.XtraTreeList;
-using TorneVel.Configuration;
-using Spire.Barcode;
 using System.Diagnostics;
 using System.Data.OleDb;
 using System.Threading;
 using DevExpress.XtraReports.UI;
 using System.Windows;
-using Service.WinNest.Sales.Business.BAL;
-using Service.WinNest.Sales.DataAccess;
-using Service.WinNest.Sales.BusinessObject.BOL;
-using Service.WinNest.Sales.BusinessObject.Common;
 
 namespace TorneVel.POS
 {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Drawing.Imaging;
 using System.IO;
-using Animator;
 using Utility;
 using DevExpress.XtraGrid ;
 using DevExpress.XtraGrid.Views.Grid;
@@ -19,10 +18,7 @@ using System.Net.NetworkInformation;
 using Lotus_Bill_Application;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors.DXErrorProvider;
-using Spire.Barcode;
 using System.Drawing.Printing;
-using Lotus_Bill_Application.Report.Commercial_Invoice;
-using Lotus_Bill_Application.Report.SalesInvoice;
 using System.Web;
 #endregion
 namespace TorneVel.POS

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Drawing;
-using Spire.Barcode;
 using System.Data.SqlClient;
 using System.Drawing.Imaging;
 using DevExpress.Utils;

@@ -12,40 +12,6 @@ namespace TorneVel.POS
 {
     public partial class FrmInvoiceBill : DevExpress.XtraEditors.XtraForm
     {
-        string errorFile;
-        private DevExpress.XtraEditors.SimpleButton btnPaymentMode;
-        private DevExpress.XtraEditors.SimpleButton btnReturnAdjustment;
-        private System.Windows.Forms.TextBox txtRemarks;
-        private System.Windows.Forms.TextBox txtByCash;
-         private DevExpress.XtraEditors.SimpleButton btnPayVoucher;
-         private DevExpress.XtraEditors.SearchLookUpEdit schlookupPayVoucher;
-         private DevExpress.XtraEditors.SearchLookUpEdit schLookUpItemDiscount;
-        private System.Windows.Forms.TextBox txtItemDiscount;
-        private DevExpress.XtraEditors.TextEdit txtScanBarcodeField;
-        private DevExpress.XtraEditors.SimpleButton btnCardDetails;
-        private DevExpress.XtraEditors.TextEdit txtCardExp;
-        private DevExpress.XtraGrid.GridControl dgvSalesDetails;
-        private DevExpress.XtraGrid.Views.Grid.GridView grid_ItemDetails;
-        private DevExpress.XtraGrid.Columns.GridColumn MRP;
-        private DevExpress.XtraGrid.Columns.GridColumn MRP_Value;
-        private DevExpress.XtraGrid.Columns.GridColumn QTY;
-        private DevExpress.XtraGrid.Columns.GridColumn Discount;
-        private DevExpress.XtraGrid.Columns.GridColumn SalesPrice;
-        private DevExpress.XtraGrid.Columns.GridColumn PromoDiscount;
-        private DevExpress.XtraEditors.GroupControl GrpPanal_SlabItem;
-        private DevExpress.XtraEditors.RadioGroup RadGroupInclusive;
-        private DevExpress.XtraGrid.Columns.GridColumn PromoPercentage;
-
-        ValroTia.Data_File df = new ValroTia.Data_File();
-        DataTable GetLoad_POS_Salb;
-        ValroTia.Data_File dg = new ValroTia.Data_File();
-        DataTable dtGridSourceTEmp;
-        DataTable dtGridSource;
-       
-        /// <summary>
-        /// Shared by all instances, so the slab setting applies to every open invoice form.
-        /// </summary>
-        public static bool isPOS_Slab; 
 
 
         private void btnPayVoucher_KeyDown(object sender, KeyEventArgs e)

@@ -7,11 +7,9 @@ using DevExpress.XtraEditors;
 using Lotus_Bill_Application;
 using ValroTia;
 using Utility;
-using Spire.Barcode;
 using System.Text.RegularExpressions;
 using WinNest.EncryptData;
 using System.Linq;
-using OnBarcode.Barcode.WinForms;
 using Microsoft.VisualBasic;
 
 namespace TorneVel.POS

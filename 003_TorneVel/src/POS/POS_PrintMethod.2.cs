@@ -7,7 +7,6 @@ using System.Resources;
 using System.Windows.Forms;
 using Utility;
 using ValroTia;
-using Spire.Barcode;
 using System.Data.SqlClient;
 
 namespace TorneVel.POS
@@ -16,7 +15,7 @@ namespace TorneVel.POS
     /// Shared print settings and state kept in static fields, so every form sees and changes the
     /// same values for the life of the process.
     /// </summary>
-    class POS_PrintMethod
+    partial class POS_PrintMethod
     {
         public static System.Boolean isPOS_PrintSlabWarpText = false;
         /// <summary>

@@ -1,9 +1,6 @@
 using WinNest.EncryptData;
 using Lotus.Data;
 using Lotus_Bill_Application;
-using Lotus.Data.FrontEndHandler;
-using Lotus.Data.Modules;
-using Lotus.Data.Inventory;
 
 namespace NORRIVIO.Common
 {

@@ -1,0 +1,15 @@
+-- Barcode label print queue (InsertPrintBarcode; emptied before each print run).
+CREATE TABLE IF NOT EXISTS PRNPrint (
+  ID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  Department VARCHAR(100) NULL,
+  Barcode VARCHAR(100) NULL,
+  PrintQty DECIMAL(10,2) NOT NULL DEFAULT 0,
+  MRP DECIMAL(10,2) NOT NULL DEFAULT 0,
+  Cat1 VARCHAR(50) NULL,
+  Cat2 VARCHAR(50) NULL,
+  Cat3 VARCHAR(50) NULL,
+  Cat4 VARCHAR(50) NULL,
+  PartyCode VARCHAR(50) NULL,
+  PNRFile VARCHAR(200) NULL
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci
+GO

@@ -1,0 +1,18 @@
+-- Lines of a stock audit (SAD_* lists of spSaveStockAuditing).
+CREATE TABLE IF NOT EXISTS StockAuditingDetail (
+  ID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  MasterID INT NOT NULL,
+  SerialNo VARCHAR(50) NULL,
+  Barcode VARCHAR(250) NULL,
+  OEM_Code VARCHAR(250) NULL,
+  Item_Detail VARCHAR(250) NULL,
+  GRPCODE VARCHAR(100) NULL,
+  UOM VARCHAR(100) NULL,
+  MRP DECIMAL(18,2) NOT NULL DEFAULT 0,
+  SystemStock DECIMAL(18,3) NOT NULL DEFAULT 0,
+  PhysicalStock DECIMAL(18,3) NOT NULL DEFAULT 0,
+  DifferenceStock DECIMAL(18,3) NOT NULL DEFAULT 0,
+  MRPValue DECIMAL(18,2) NOT NULL DEFAULT 0,
+  KEY IX_StockAuditingDetail_Master (MasterID)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci
+GO

@@ -1,0 +1,19 @@
+-- Stock audits (spSaveStockAuditing): physical count against system stock; the stock is set to
+-- the physical count.
+CREATE TABLE IF NOT EXISTS StockAuditingMaster (
+  ID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  SA_No VARCHAR(100) NULL,
+  SA_Date DATETIME NULL,
+  SA_Type VARCHAR(150) NULL,
+  SA_Name VARCHAR(250) NULL,
+  SA_PlanID INT NOT NULL DEFAULT 0,
+  SystemStock DECIMAL(18,3) NOT NULL DEFAULT 0,
+  PhysicalStock DECIMAL(18,3) NOT NULL DEFAULT 0,
+  DifferenceStock DECIMAL(18,3) NOT NULL DEFAULT 0,
+  MRP_Value DECIMAL(18,2) NOT NULL DEFAULT 0,
+  Remarks VARCHAR(250) NULL,
+  LocationCode INT NOT NULL DEFAULT 1,
+  Extinct TINYINT(1) NOT NULL DEFAULT 0,
+  CreatedDate DATETIME NULL DEFAULT CURRENT_TIMESTAMP
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci
+GO

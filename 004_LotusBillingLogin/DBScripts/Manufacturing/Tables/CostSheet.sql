@@ -1,0 +1,16 @@
+-- Labour cost of a mapped product (PNID = ProductMappingMaster.ID): ProductCost + LaborCost =
+-- NetAmount per unit.
+CREATE TABLE IF NOT EXISTS CostSheet (
+  ID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  ProductName VARCHAR(250) NULL,
+  PNID VARCHAR(100) NULL,
+  ProductCost DECIMAL(18,2) NOT NULL DEFAULT 0,
+  LaborName VARCHAR(250) NULL,
+  LNID VARCHAR(100) NULL,
+  LaborCost DECIMAL(18,2) NOT NULL DEFAULT 0,
+  NetAmount DECIMAL(18,2) NOT NULL DEFAULT 0,
+  Extinct TINYINT(1) NOT NULL DEFAULT 0,
+  CompanyCode INT NOT NULL DEFAULT 1,
+  MasterID INT NOT NULL DEFAULT 0
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_general_ci
+GO

@@ -1,0 +1,11 @@
+-- Payment cards accepted at the POS.
+CREATE TABLE IF NOT EXISTS CardDetails (
+  ID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  CardNo VARCHAR(150) NOT NULL,
+  CardName VARCHAR(150) DEFAULT '',
+  BankCommission VARCHAR(150) DEFAULT '0.00',
+  BankName VARCHAR(150) DEFAULT '',
+  Extinct CHAR(1) DEFAULT 'N',
+  UNIQUE KEY UQ_CardNo (CardNo)
+)
+GO

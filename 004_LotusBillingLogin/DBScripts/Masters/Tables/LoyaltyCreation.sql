@@ -1,0 +1,33 @@
+-- Customers (loyalty and non-loyalty). TotalPoints = OpeningPoints + earned - redeemed.
+CREATE TABLE IF NOT EXISTS LoyaltyCreation (
+  ID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  LoyaltyCardType VARCHAR(150) DEFAULT '',
+  LoyaltyCardNo VARCHAR(150) DEFAULT '',
+  CustomerName VARCHAR(150) DEFAULT '',
+  CustomerNumber VARCHAR(150) DEFAULT '',
+  Sex VARCHAR(50) DEFAULT '',
+  CustomerAddress VARCHAR(250) DEFAULT '',
+  MobileNumber VARCHAR(150) DEFAULT '',
+  LocationName VARCHAR(250) DEFAULT '',
+  Companycode INT DEFAULT 1,
+  OpeningPoints DECIMAL(18,2) DEFAULT 0,
+  TotalPoints DECIMAL(18,2) DEFAULT 0,
+  Extinct CHAR(1) DEFAULT 'N',
+  Photo LONGBLOB NULL,
+  PhotoPath VARCHAR(250) DEFAULT '',
+  EmailID VARCHAR(250) DEFAULT '',
+  GSTNo VARCHAR(250) DEFAULT '',
+  TinNo VARCHAR(250) DEFAULT '',
+  PanNo VARCHAR(250) DEFAULT '',
+  CityName VARCHAR(250) DEFAULT '',
+  StateAndCode VARCHAR(250) DEFAULT '',
+  StateCode INT DEFAULT 0,
+  ReceiverName VARCHAR(150) DEFAULT '',
+  ReceiverAddress VARCHAR(250) DEFAULT '',
+  ReceiverMobile VARCHAR(150) DEFAULT '',
+  EMIEligible TINYINT(1) DEFAULT 0,
+  EMINetAmt DECIMAL(18,2) DEFAULT 0,
+  EMIEligiblePer DECIMAL(18,2) DEFAULT 0,
+  CreatedDate DATETIME DEFAULT CURRENT_TIMESTAMP
+)
+GO

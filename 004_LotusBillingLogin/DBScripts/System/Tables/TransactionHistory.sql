@@ -1,0 +1,14 @@
+-- Audit log of user actions (InsertTransactionHistory).
+CREATE TABLE IF NOT EXISTS TransactionHistory (
+  ID INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  `Type` VARCHAR(50) DEFAULT '',
+  PassCode1 VARCHAR(50) DEFAULT '',
+  PassCode2 VARCHAR(50) DEFAULT '',
+  PassCode3 VARCHAR(50) DEFAULT '',
+  PassCode4 VARCHAR(50) DEFAULT '',
+  PassCode5 VARCHAR(50) DEFAULT '',
+  PassCode6 VARCHAR(50) DEFAULT '',
+  FinancialYearId INT DEFAULT 0,
+  EntryDate DATETIME DEFAULT CURRENT_TIMESTAMP
+)
+GO

@@ -1,0 +1,14 @@
+// Stand-in for DevExpress.Utils.KeyShortcut: a key combination.
+using System.Windows.Forms;
+
+namespace DevExpress.Utils
+{
+    public class KeyShortcut
+    {
+        public static readonly KeyShortcut Empty = new KeyShortcut(Keys.None);
+        public KeyShortcut() { }
+        public KeyShortcut(Keys key) { Key = key; }
+        public Keys Key { get; set; }
+        public bool IsExist { get { return Key != Keys.None; } }
+    }
+}

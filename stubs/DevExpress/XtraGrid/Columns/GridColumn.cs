@@ -1,0 +1,76 @@
+// Stand-in for DevExpress.XtraGrid.Columns.GridColumn: a column of a grid view (field, caption, visibility and order, format, editor, options).
+using System;
+using System.ComponentModel;
+using DevExpress.Data;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Views.Base;
+
+namespace DevExpress.XtraGrid.Columns
+{
+    public class GridColumn : Component
+    {
+        string caption = "", fieldName = "";
+        bool visible;
+        int visibleIndex = -1, width = 75;
+        RepositoryItem columnEdit;
+
+        public GridColumn() { }
+
+        public ColumnView View { get; internal set; }
+        public string Name { get; set; } = "";
+        public object Tag { get; set; }
+        public string FieldName { get { return fieldName; } set { fieldName = value ?? ""; Changed(); } }
+        public string Caption { get { return caption; } set { caption = value ?? ""; Changed(); } }
+        public string CustomizationCaption { get; set; }
+        public string ToolTip { get; set; }
+        public int Width { get { return width; } set { width = value; Changed(); } }
+        public int MinWidth { get; set; }
+        public int MaxWidth { get; set; }
+        public int AbsoluteIndex { get { return View == null ? -1 : View.Columns.IndexOf(this); } }
+        public RepositoryItem ColumnEdit { get { return columnEdit; } set { columnEdit = value; Changed(); } }
+        public RepositoryItem RealColumnEdit { get { return columnEdit; } }
+        public FormatInfo DisplayFormat { get; } = new FormatInfo();
+        public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
+        public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
+        public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
+        public UnboundColumnType UnboundType { get; set; }
+        public string UnboundExpression { get; set; }
+        public ColumnSortOrder SortOrder { get; set; }
+        public int SortIndex { get; set; } = -1;
+        public int GroupIndex { get; set; } = -1;
+        public FixedStyle Fixed { get; set; }
+        public GridColumnSummaryItem SummaryItem { get; } = new GridColumnSummaryItem();
+        public GridSummaryItemCollection Summary { get; } = new GridSummaryItemCollection();
+        public Type ColumnType { get; internal set; }
+        public string FilterString { get; set; } = "";
+
+        /// <summary>Shown in the view's column order; -1 when hidden.</summary>
+        public int VisibleIndex
+        {
+            get { return visible ? visibleIndex : -1; }
+            set { visibleIndex = value; visible = value >= 0; Changed(); }
+        }
+
+        public bool Visible
+        {
+            get { return visible; }
+            set
+            {
+                if (visible == value) return;
+                visible = value;
+                if (value && visibleIndex < 0) visibleIndex = View == null ? 0 : View.VisibleColumns.Count;
+                Changed();
+            }
+        }
+
+        public string GetTextCaption() { return caption.Length > 0 ? caption : fieldName; }
+        public string GetCaption() { return GetTextCaption(); }
+        public void BestFit() { if (View != null) View.BestFitColumns(); }
+        void Changed() { if (View != null) View.ColumnsChanged(); }
+        public override string ToString() { return GetTextCaption(); }
+    }
+
+    public enum FixedStyle { None, Left, Right }
+}

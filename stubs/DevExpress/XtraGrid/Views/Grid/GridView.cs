@@ -1,0 +1,191 @@
+// Stand-in for DevExpress.XtraGrid.Views.Grid.GridView: the table view of a GridControl (appearances, options, row styles, master-detail rows, customization).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public class GridView : ColumnView
+    {
+        public GridView() { }
+        public GridView(GridControl ownerGrid) { GridControl = ownerGrid; }
+
+        public GridViewAppearances Appearance { get; } = new GridViewAppearances();
+        public GridViewPrintAppearances AppearancePrint { get; } = new GridViewPrintAppearances();
+        public GridOptionsView OptionsView { get; } = new GridOptionsView();
+        public GridOptionsNavigation OptionsNavigation { get; } = new GridOptionsNavigation();
+        public GridOptionsCustomization OptionsCustomization { get; } = new GridOptionsCustomization();
+        public GridOptionsDetail OptionsDetail { get; } = new GridOptionsDetail();
+        public GridOptionsPrint OptionsPrint { get; } = new GridOptionsPrint();
+        public GridOptionsMenu OptionsMenu { get; } = new GridOptionsMenu();
+        public GridOptionsFind OptionsFind { get; } = new GridOptionsFind();
+        public DrawFocusRectStyle FocusRectStyle { get; set; }
+        public ScrollVisibility VertScrollVisibility { get; set; } = ScrollVisibility.Auto;
+        public ScrollVisibility HorzScrollVisibility { get; set; } = ScrollVisibility.Auto;
+        public int RowHeight { get; set; } = -1;
+        public int ColumnPanelRowHeight { get; set; } = -1;
+        public int GroupCount { get { return Columns.Count(c => c.GroupIndex >= 0); } }
+        public Rectangle CustomizationFormBounds { get; set; }
+        public Form CustomizationForm { get; private set; }
+        public string NewItemRowText { get; set; } = "";
+
+        public event RowStyleEventHandler RowStyle;
+        public event RowCellStyleEventHandler RowCellStyle;
+        public event CustomMasterRowEventHandler MasterRowExpanded;
+        public event CustomMasterRowEventHandler MasterRowCollapsed;
+        public event RowCellClickEventHandler RowCellClick;
+
+        internal override void SetupGrid(DataGridView g)
+        {
+            g.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
+            g.RowHeadersVisible = OptionsView.ShowIndicator;
+            g.MultiSelect = OptionsSelection.MultiSelect;
+            g.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+            if (OptionsView.RowAutoHeight) g.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllCells;
+            if (RowHeight > 0) g.RowTemplate.Height = RowHeight;
+            g.ScrollBars = VertScrollVisibility == ScrollVisibility.Never && HorzScrollVisibility == ScrollVisibility.Never ? ScrollBars.None : ScrollBars.Both;
+            Appearance.Row.ApplyTo(g.DefaultCellStyle);
+            Appearance.HeaderPanel.ApplyTo(g.ColumnHeadersDefaultCellStyle);
+            g.EnableHeadersVisualStyles = !Appearance.HeaderPanel.Options.UseBackColor;
+            if (OptionsView.EnableAppearanceOddRow || OptionsView.EnableAppearanceEvenRow) Appearance.OddRow.ApplyTo(g.AlternatingRowsDefaultCellStyle);
+            var sel = Appearance.FocusedRow.BackColor != Color.Empty ? Appearance.FocusedRow : Appearance.SelectedRow;
+            if (sel.BackColor != Color.Empty && sel.BackColor.A == 255) g.DefaultCellStyle.SelectionBackColor = sel.BackColor;
+            if (sel.ForeColor != Color.Empty) g.DefaultCellStyle.SelectionForeColor = sel.ForeColor;
+            if (Appearance.Empty.BackColor != Color.Empty && Appearance.Empty.BackColor.A == 255) g.BackgroundColor = Appearance.Empty.BackColor;
+        }
+
+        public override void RefreshData() { if (dgv != null) SetupGrid(dgv); base.RefreshData(); }
+
+        /// <summary>Applies RowStyle/RowCellStyle handlers' appearance to a cell being painted.</summary>
+        internal override void FormatCell(int rowHandle, GridColumn column, DataGridViewCellFormattingEventArgs e)
+        {
+            if (RowStyle != null)
+            {
+                var a = new RowStyleEventArgs(rowHandle);
+                RowStyle(this, a);
+                a.Appearance.ApplyTo(e.CellStyle);
+                if (a.Appearance.BackColor != Color.Empty && a.Appearance.BackColor.A == 255) e.CellStyle.SelectionBackColor = ControlPaint.Dark(a.Appearance.BackColor, 0.1f);
+            }
+            if (RowCellStyle != null && column != null)
+            {
+                var a = new RowCellStyleEventArgs(rowHandle, column, GetRowCellValue(rowHandle, column));
+                RowCellStyle(this, a);
+                a.Appearance.ApplyTo(e.CellStyle);
+            }
+        }
+
+        internal void RaiseRowCellClick(int rowHandle, GridColumn column, MouseEventArgs m)
+        {
+            if (RowCellClick != null) RowCellClick(this, new RowCellClickEventArgs(m, rowHandle, column));
+        }
+
+        public void BestFitColumns()
+        {
+            if (dgv == null) return;
+            dgv.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
+            foreach (DataGridViewColumn c in dgv.Columns) { var gc = c.Tag as GridColumn; if (gc != null) gc.Width = c.Width; }
+        }
+        public void BestFitColumns(bool applyAutoWidth) { BestFitColumns(); }
+
+        public void ExpandAllGroups() { }
+        public void CollapseAllGroups() { }
+        public bool IsGroupRow(int rowHandle) { return false; }
+        public bool IsValidRowHandle(int rowHandle, bool unused) { return IsValidRowHandle(rowHandle); }
+
+        // ---- master/detail: the focused master row's child rows are shown in the level's view below the master grid ----
+        readonly Dictionary<int, GridView> openDetails = new Dictionary<int, GridView>();
+        int expandedRow = GridControl.InvalidRowHandle;
+
+        DataRelation[] Relations(int rowHandle)
+        {
+            var drv = GetRow(rowHandle) as DataRowView;
+            if (drv == null) return new DataRelation[0];
+            return drv.Row.Table.ChildRelations.Cast<DataRelation>().ToArray();
+        }
+
+        public int GetRelationCount(int rowHandle) { return Relations(rowHandle).Length; }
+        public string GetRelationName(int rowHandle, int relationIndex) { var r = Relations(rowHandle); return relationIndex < r.Length ? r[relationIndex].RelationName : ""; }
+        public bool IsMasterRowEmpty(int rowHandle) { var r = Relations(rowHandle); var drv = GetRow(rowHandle) as DataRowView; return r.Length == 0 || drv == null || drv.Row.GetChildRows(r[0]).Length == 0; }
+        public bool GetMasterRowExpanded(int rowHandle) { return expandedRow == rowHandle && rowHandle != GridControl.InvalidRowHandle; }
+        public bool GetMasterRowExpandedEx(int rowHandle, int relationIndex) { return GetMasterRowExpanded(rowHandle); }
+        public void ExpandMasterRow(int rowHandle) { ExpandMasterRow(rowHandle, 0); }
+        public void SetMasterRowExpanded(int rowHandle, bool expand) { if (expand) ExpandMasterRow(rowHandle); else CollapseMasterRow(rowHandle); }
+
+        public void ExpandMasterRow(int rowHandle, int relationIndex)
+        {
+            var rels = Relations(rowHandle);
+            if (relationIndex >= rels.Length || GridControl == null) return;
+            if (FocusedRowHandle != rowHandle) FocusedRowHandle = rowHandle;
+            var drv = (DataRowView)GetRow(rowHandle);
+            var template = GridControl.LevelTemplateFor(this, rels[relationIndex].RelationName) ?? new GridView();
+            template.ParentView = this;
+            template.SourceRowHandle = rowHandle;
+            template.SourceRow = drv;
+            template.LevelName = rels[relationIndex].RelationName;
+            template.GridControl = GridControl;
+            template.SetDataSource(drv.CreateChildView(rels[relationIndex]), null);
+            expandedRow = rowHandle;
+            openDetails[relationIndex] = template;
+            GridControl.ShowDetail(this, template);
+            if (MasterRowExpanded != null) MasterRowExpanded(this, new CustomMasterRowEventArgs(rowHandle, relationIndex));
+        }
+
+        public void CollapseMasterRow(int rowHandle)
+        {
+            if (!GetMasterRowExpanded(rowHandle)) return;
+            expandedRow = GridControl.InvalidRowHandle;
+            foreach (var d in openDetails.Values) d.CollapseAllDetails();
+            openDetails.Clear();
+            if (GridControl != null) GridControl.ShowDetail(this, null);
+            if (MasterRowCollapsed != null) MasterRowCollapsed(this, new CustomMasterRowEventArgs(rowHandle, 0));
+        }
+        public void CollapseMasterRow(int rowHandle, int relationIndex) { CollapseMasterRow(rowHandle); }
+        public void CollapseAllDetails() { if (expandedRow != GridControl.InvalidRowHandle) CollapseMasterRow(expandedRow); }
+        public void ExpandAllDetails() { if (RowCount > 0) ExpandMasterRow(FocusedRowHandle < 0 ? 0 : FocusedRowHandle); }
+
+        public BaseView GetDetailView(int rowHandle, int relationIndex)
+        {
+            GridView v;
+            return GetMasterRowExpanded(rowHandle) && openDetails.TryGetValue(relationIndex, out v) ? v : null;
+        }
+        public BaseView GetVisibleDetailView(int rowHandle) { return GetDetailView(rowHandle, 0); }
+
+        /// <summary>A shown master row follows the focus to the newly focused row.</summary>
+        internal override void OnFocusedRowChangedInternal(int rowHandle)
+        {
+            if (expandedRow != GridControl.InvalidRowHandle && rowHandle != expandedRow && rowHandle >= 0)
+            {
+                CollapseMasterRow(expandedRow);
+                if (GetRelationCount(rowHandle) > 0) ExpandMasterRow(rowHandle);
+            }
+        }
+
+        // ---- customization: a list of the columns with check boxes for their visibility ----
+        public void ShowCustomization()
+        {
+            if (CustomizationForm != null && !CustomizationForm.IsDisposed) { CustomizationForm.Activate(); return; }
+            var f = new Form { Text = "Customization", FormBorderStyle = FormBorderStyle.SizableToolWindow, ShowInTaskbar = false, Size = new Size(220, 300), StartPosition = FormStartPosition.CenterParent };
+            var list = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true };
+            var cols = Columns.Where(c => c.OptionsColumn.ShowInCustomizationForm).ToList();
+            foreach (var c in cols) list.Items.Add(c, c.Visible);
+            list.ItemCheck += (s, e) => { var c = cols[e.Index]; c.Visible = e.NewValue == CheckState.Checked; };
+            f.Controls.Add(list);
+            f.FormClosed += delegate { CustomizationFormBounds = f.Bounds; CustomizationForm = null; };
+            CustomizationForm = f;
+            var owner = GridControl == null ? null : GridControl.FindForm();
+            if (owner != null) f.Show(owner); else f.Show();
+        }
+        public void HideCustomization() { if (CustomizationForm != null) CustomizationForm.Close(); }
+        public void ShowFindPanel() { }
+        public void HideFindPanel() { }
+    }
+
+    public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
+    public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
+}

@@ -5,8 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraReports.UI;
-using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraPrinting;
 using System.IO;
 using System.Runtime;

@@ -13,27 +13,13 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPivotGrid;
-using Win.DataConnection;
-using AlriTra.Email;
 using Lotus_Bill_Application;
-using Win.StoreProcedures;
-using AlriTra.Repository.Utilities;
 using System.Drawing;
 using DevExpress;
 using Microsoft.VisualBasic;
 
-using DevExpress.Dashboard;
-using DevExpress.Dashboard.Native;
-using DevExpress.DashboardCommon;
-using DevExpress.DashboardWin;
-using DevExpress.DashboardWin.Bars;
-using DevExpress.DashboardWin.Native;
 using DevExpress.LookAndFeel;
-using DevExpress.LookAndFeel.Design;
-using DevExpress.Utils.Menu;
 using DevExpress.XtraBars.Docking;
-using DevExpress.XtraGrid.Menu;
-using DevExpress.XtraPivotGrid.Menu;
 
 #endregion
 

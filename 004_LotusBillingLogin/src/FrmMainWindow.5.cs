@@ -544,20 +544,20 @@ namespace LotusBillingLogin
                 if (buttonName == "btnAccountMaster")
                     accountForm = new TorneVel.Accounts.AccountGroup();
                 else if (buttonName == "btn_generalLedger")
-                    accountForm = new TorneVel.Accounts.Ledger(TorneVel.Accounts.Ledger.LedgerType.GrouP);
+                    accountForm = new TorneVel.Accounts.Ledger(TorneVel.Accounts.Ledger.LedgerType.General);
                 else if (buttonName == "btnSubLedger")
-                    accountForm = new TorneVel.Accounts.Ledger(TorneVel.Accounts.Ledger.LedgerType.SubLedger);
+                    accountForm = new TorneVel.Accounts.Ledger(TorneVel.Accounts.Ledger.LedgerType.Sub);
                 else if (buttonName == "btn_ChartOfAccounts")
                     accountForm = new TorneVel.Analysis_Reports.Accounts.ChartOfAccount();
                 else if (buttonName == "btn_Contra" || buttonName == "btnPayment" || buttonName == "btnReceipt" || buttonName == "btnJournal" || buttonName == "btnPDCPayable" || buttonName == "btnPDCReceivable")
                 {
                     accountForm = new TorneVel.Accounts.AccountTransactionVouchers(
-                        buttonName == "btn_Contra" ? TorneVel.Accounts.AccountTransactionVouchers.Type.Contra
-                        : buttonName == "btnPayment" ? TorneVel.Accounts.AccountTransactionVouchers.Type.Payment
-                        : buttonName == "btnReceipt" ? TorneVel.Accounts.AccountTransactionVouchers.Type.Receipt
-                        : buttonName == "btnJournal" ? TorneVel.Accounts.AccountTransactionVouchers.Type.Journal
-                        : buttonName == "btnPDCPayable" ? TorneVel.Accounts.AccountTransactionVouchers.Type.PDCPayable
-                        : TorneVel.Accounts.AccountTransactionVouchers.Type.PDCReceivable);
+                        buttonName == "btn_Contra" ? 6 /* Contra */
+                        : buttonName == "btnPayment" ? 1 /* Payment */
+                        : buttonName == "btnReceipt" ? 2 /* Receipt */
+                        : buttonName == "btnJournal" ? 3 /* Journal */
+                        : buttonName == "btnPDCPayable" ? 4 /* PDC Payable */
+                        : 5 /* PDC Receivable */);
                 }
                 else if (buttonName == "btnTrialBalance" || buttonName == "btnOutstanding" || buttonName == "btnLedgerStatement" || buttonName == "btn_AsonLedgerStatement" || buttonName == "btn_AsOnOutstanding")
                 {

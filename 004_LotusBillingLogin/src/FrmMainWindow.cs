@@ -1,12 +1,4 @@
 using Lotus_Bill_Application;
-using LotusBillingLogin.AccountsReports;
-using LotusBillingLogin.HR;
-using LotusBillingLogin.Inventorys;
-using LotusBillingLogin.LoyaltyAttendanceeCard;
-using LotusBillingLogin.Mas;
-using LotusBillingLogin.POSs;
-using LotusBillingLogin.Reports;
-using LotusBillingLogin.Utillities;
 using ValroTia;
 using System;
 using System.Drawing.Drawing2D;
@@ -169,6 +161,16 @@ namespace LotusBillingLogin
 
         ValroTia.Data_File df = new ValroTia.Data_File();
         private System.ComponentModel.IContainer components = null;
+        string isAutoBackupTerminal;
+        bool isDashboardViewerShow;
+        bool isPivotSalesReport;
+
+        public class DockManager : DevExpress.XtraBars.Docking.DockManager
+        {
+            public DockManager() { }
+            public DockManager(ContainerControl form) : base(form) { }
+            public DockManager(System.ComponentModel.IContainer container) : base(container) { }
+        }
 
         public FrmMainWindow()
         {

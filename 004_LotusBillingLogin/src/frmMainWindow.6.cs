@@ -1,22 +1,13 @@
 using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using LotusBillingLogin.BillingGeneration;
 using LotusBillingLogin;
-using BillingTools;
-using DBSynchronizer;
-using DBSynchronizer.Common;
 using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using ValroTia;
-using WinEr;
-using erpVB;
-using WinErp;
-using DataServices;
 using Microsoft.VisualBasic;
-using AlriTra.License;
 using Utility;
 
 namespace LotusBillingLogin

@@ -1,6 +1,8 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using Xunit;
 
 namespace Lotus.Tests
@@ -15,16 +17,8 @@ namespace Lotus.Tests
         public static readonly string Connection = "Server=127.0.0.1," + (Environment.GetEnvironmentVariable("LOTUS_TDS_PORT") ?? "1433")
             + ";database=" + Database + ";user id=sa;password=Lotus@123";
 
-        public static string RepoRoot
-        {
-            get
-            {
-                var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-                while (dir != null && !File.Exists(Path.Combine(dir.FullName, "Lotus.slnx")))
-                    dir = dir.Parent;
-                return dir != null ? dir.FullName : Environment.CurrentDirectory;
-            }
-        }
+        public static readonly string RepoRoot = typeof(DatabaseFixture).Assembly.GetCustomAttributes(typeof(AssemblyMetadataAttribute), false)
+            .Cast<AssemblyMetadataAttribute>().Single(a => a.Key == "RepoRoot").Value;
 
         public DatabaseFixture()
         {

@@ -10,7 +10,7 @@ using DevExpress.XtraBars.Docking;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraBars.Docking2010.Views.WindowsUI;
 using DevExpress.XtraBars.Docking2010.Views;
-using Norratec_Bill_Application;
+using Lotus_Bill_Application;
 using DevExpress.XtraEditors;
 
 namespace TorneVel.Accounts

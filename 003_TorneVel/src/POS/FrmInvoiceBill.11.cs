@@ -12,8 +12,6 @@ using System.Linq;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraReports.Design;
-using DevExpress.XtraReports.UI;
 using System.Security.Principal;
 
 namespace TorneVel.POS

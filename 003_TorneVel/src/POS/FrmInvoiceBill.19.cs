@@ -5,7 +5,6 @@ namespace TorneVel.POS
     using System.Data;
     using Lotus_Bill_Application;
     using System.Windows.Forms;
-    using DevExpress.XtraPivotGrid;
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraEditors;
     using System.Data.SqlClient;

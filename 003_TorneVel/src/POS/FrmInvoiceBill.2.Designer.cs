@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using DevExpress.Printing;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
@@ -16,7 +15,6 @@ using Utility;
 using DevExpress.XtraPrinting;
 using System.Windows;
 using System.Net.Sockets;
-using DevExpress.XtraReports.UI;
 using Microsoft.VisualBasic;
 using WinNest.EncryptData;
 

@@ -9,14 +9,11 @@ using System.Media;
 using Microsoft.Win32;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
-using DevExpress.XtraReports;
 using System.Drawing.Imaging;
-using DevExpress.XtraReports.UI;
 using Lotus_Bill_Application;
 using DevExpress.XtraEditors;
 using Utility;
 
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Popup;
 

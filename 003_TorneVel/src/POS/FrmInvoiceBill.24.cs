@@ -7,7 +7,6 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraPrinting;
 using ValroTia;
 using Utility;
-using DevExpress.XtraReports.UI;
 using System.Text.RegularExpressions;
 using DevExpress.XtraEditors.Repository;
 

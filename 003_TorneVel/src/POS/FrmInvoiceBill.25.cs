@@ -10,12 +10,7 @@ using DevExpress.XtraEditors;
 using DevExpress.Data;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Views.Card.ViewInfo;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
-using DevExpress.XtraPrinting.BarCode;
 using DevExpress.XtraPrinting;
 using System.Diagnostics.Eventing.Reader;
 using System.Net.Mail;
@@ -23,12 +18,6 @@ using System.Net.NetworkInformation;
 using System.Security.Cryptography;
 using System.IO.Compression;
 using System.Media;
-using DevExpress.XtraPivotGrid.Customization;
-using DevExpress.PivotGrid.PrefilterDialog;
-using DevExpress.XtraPivotGrid.Preferences;
-using DevExpress.PivotGrid.PreferencesDialog;
-using DevExpress.XtraPivotGrid.Printing;
-using DevExpress.PivotGrid.QueryMode;
 
 namespace TorneVel.POS
 {

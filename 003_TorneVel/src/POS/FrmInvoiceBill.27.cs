@@ -5,14 +5,10 @@ using Utility;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.Nodes;
 using System.ComponentModel;
 using System.Data.SqlClient;
 using DevExpress.XtraBars;
-using DevExpress.XtraReports.UI;
 using System.Data;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.Utils;
 
 namespace TorneVel.POS

@@ -13,11 +13,9 @@ using Utility;
 using TorneVel.POS;
 using System.Globalization;
 using System.Drawing.Imaging;
-using DevExpress.XtraTreeList;
 using System.Diagnostics;
 using System.Data.OleDb;
 using System.Threading;
-using DevExpress.XtraReports.UI;
 using System.Windows;
 
 namespace TorneVel.POS

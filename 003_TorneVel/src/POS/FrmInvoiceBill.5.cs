@@ -9,7 +9,6 @@ using DevExpress.XtraGrid ;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -17,7 +16,6 @@ using Microsoft.VisualBasic;
 using System.Net.NetworkInformation;
 using Lotus_Bill_Application;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraEditors.DXErrorProvider;
 using System.Drawing.Printing;
 using System.Web;
 #endregion

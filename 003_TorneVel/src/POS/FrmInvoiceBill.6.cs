@@ -4,10 +4,7 @@ using System.Drawing;
 using System.Data.SqlClient;
 using System.Drawing.Imaging;
 using DevExpress.Utils;
-using DevExpress.XtraPivotGrid;
 using DevExpress.XtraEditors;
-using DevExpress.XtraTreeList;
-using DevExpress.XtraReports.UI;
 using System.Drawing.Printing;
 using DevExpress.XtraPrinting;
 using System.Windows.Forms;
@@ -16,7 +13,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraBars;
 namespace TorneVel.POS
 {

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors.ButtonPanel;
-using DevExpress.XtraPrinting.Control;
 using DevExpress.XtraEditors;
 using System.Drawing.Printing;
 using Font = System.Drawing.Font;

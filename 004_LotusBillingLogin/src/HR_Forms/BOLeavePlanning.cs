@@ -32,7 +32,7 @@ namespace LotusBillingLogin.HR_Forms
                     myCommand.Parameters.Add("@Year", SqlDbType.NVarChar, 150).Value = Year;
                     // The parameter name carries a trailing space after @MonthName; the name must
                     // match what the procedure accepts.
-                    myCommand.Parameters.Add("@MonthName ", SqlDbType.NVarChar, 150).Value = MonthName;
+                    myCommand.Parameters.Add("@MonthName", SqlDbType.NVarChar, 150).Value = MonthName;
                     myCommand.Parameters.Add("@MonthCount", SqlDbType.Int).Value = MonthCount;
                     myCommand.Parameters.Add("@LeaveCount", SqlDbType.Int).Value = LeaveCount;
                     myCommand.Parameters.Add("@Extinct", SqlDbType.Bit).Value = Extinct;

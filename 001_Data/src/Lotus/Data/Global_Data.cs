@@ -25,17 +25,17 @@ namespace Lotus.Data
         public static bool isLan_GoogleTranslator;
         public static string GetComparitionReportName { get; set; }
 
-        /// <summary>Report ids sent to spSelectReport as ReportID; the database uses the same numbers.</summary>
+        /// <summary>Report ids sent to spSelectReport as ReportID (the statement form uses 27); the database uses the same numbers.</summary>
         public enum ReportType
         {
             None = 0,
-            TrialBalance = 1,
-            Outstanding = 2,
-            LedgerStatement = 3,
-            AsonLedgerStatement = 4,
-            AsOnOutstanding = 5,
-            ProfitLoss = 6,
-            BalanceSheet = 7
+            AsonLedgerStatement = 15,
+            AsOnOutstanding = 16,
+            BalanceSheet = 17,
+            LedgerStatement = 18,
+            Outstanding = 19,
+            ProfitLoss = 20,
+            TrialBalance = 21
         }
 
         /// <summary>The connection string stored under key, as DBSynchronizer writes it.</summary>

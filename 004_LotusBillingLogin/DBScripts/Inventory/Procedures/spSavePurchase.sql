@@ -73,6 +73,14 @@ BEGIN
   IF EXISTS (SELECT 1 FROM tmpPurchaseLine l WHERE l.Qty <= 0) THEN
     SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Every purchase item needs a quantity above 0';
   END IF;
+  -- prices and dates the lists leave at 0 / empty are the item's own (spInventoryBarcode)
+  UPDATE tmpPurchaseLine l JOIN ItemDetail i ON i.Barcode = l.Barcode
+     SET l.Rate = IF(l.Rate = 0, i.Rate, l.Rate), l.StdRate = IF(l.StdRate = 0, i.StdRate, l.StdRate),
+         l.WSP = IF(l.WSP = 0, i.WSP, l.WSP), l.MRP = IF(l.MRP = 0, i.MRP, l.MRP),
+         l.ListedMRP = IF(l.ListedMRP = 0, i.ListedMRP, l.ListedMRP), l.TRate = IF(l.TRate = 0, i.TRate, l.TRate),
+         l.Discount = IF(l.Discount = 0, i.Discount, l.Discount), l.ExpiryDate = IFNULL(l.ExpiryDate, i.ExpiryDate),
+         l.ItemDetail = IFNULL(NULLIF(l.ItemDetail, ''), i.Item_Detail), l.OEM_Code = IFNULL(NULLIF(l.OEM_Code, ''), i.OEM_Code),
+         l.TaxName = IFNULL(NULLIF(l.TaxName, ''), i.TaxName), l.VendorName = IFNULL(NULLIF(l.VendorName, ''), i.VendorName);
   -- a line with no amount is valued at quantity x standard rate (the grid's Amount)
   UPDATE tmpPurchaseLine l SET l.NetAmount = l.Qty * l.StdRate WHERE l.NetAmount = 0;
   SELECT IFNULL(SUM(l.NetAmount), 0) INTO v_Total FROM tmpPurchaseLine l;

@@ -56,14 +56,13 @@ BEGIN
     FROM PurchaseEntryMaster m WHERE m.Extinct = 0 ORDER BY m.ID DESC;
 
   ELSEIF Type IN ('GetEmptyItemDetails', 'GetItemDetails') THEN
-    -- the purchase grid row of a barcode made by spInventoryBarcode 'SaveItemDetails'
+    -- the purchase grid row of a barcode made by spInventoryBarcode 'SaveItemDetails' (exactly the
+    -- 21 columns the grid keeps, so that the form's Merge fills them and adds none)
     SELECT i.Barcode, IFNULL(i.OEM_Code, '') AS OEM_Code, IFNULL(i.Item_Detail, '') AS Item_Detail, IFNULL(i.UOM, '') AS UOM,
            i.Rate, i.MRP, i.Qty, i.Discount, i.Amount, IFNULL(i.Cat1, '') AS cat1, IFNULL(i.Cat2, '') AS Cat2,
            IFNULL(i.Cat3, '') AS cat3, IFNULL(i.Cat4, '') AS cat4, IFNULL(i.TaxName, '') AS TaxName, i.TRate, i.TaxCode,
            i.Bags, IFNULL(i.CompanyName, '') AS CompanyName, IFNULL(i.CompanyCode, 0) AS CompanyCode,
-           IFNULL(i.VendorName, '') AS VendorName, IFNULL(i.VendorCode, '') AS VendorCode,
-           i.WSP, i.StdRate, i.ListedMRP, i.ExpiryDate, IFNULL(i.PromotionName, '') AS PromotionName,
-           IFNULL(i.HSNCode, '') AS HSNCode, IFNULL(i.GRPCODE, '') AS GRPCODE
+           IFNULL(i.VendorName, '') AS VendorName, IFNULL(i.VendorCode, '') AS VendorCode
     FROM ItemDetail i
     WHERE Type = 'GetItemDetails' AND (i.Barcode = v_P1);
 

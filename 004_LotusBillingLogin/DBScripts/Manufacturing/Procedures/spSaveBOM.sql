@@ -3,7 +3,8 @@
 -- made). Rules: each product line is received into stock at its stock point; the raw materials
 -- its product mapping names (ProductMapping Qty x product Qty) are taken out of stock, oldest
 -- stock rows of the raw material's item group first, as far as there is stock (BOMRawMaterial
--- keeps what was ordered and what could be applied). Returns the entry ID.
+-- keeps what was ordered and what could be applied). Every call makes a new entry (ID is not
+-- read). Returns the entry ID.
 DROP PROCEDURE IF EXISTS spSaveBOM
 GO
 CREATE PROCEDURE spSaveBOM(

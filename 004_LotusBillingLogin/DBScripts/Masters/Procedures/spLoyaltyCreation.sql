@@ -1,6 +1,6 @@
--- 'InsertLoyalty' adds a customer (TotalPoints starts at OpeningPoints; the card no. is the customer
--- no.) and returns its ID; 'UpdateLoyalty' changes customer ID, moving TotalPoints by the change of
--- OpeningPoints, and returns the ID.
+-- 'InsertLoyalty' adds a customer (the card no. is the customer no.) and returns its ID; 'UpdateLoyalty'
+-- changes customer ID and returns the ID. TotalPoints starts at 0: the POS adds the opening points to the
+-- points the first bill earns (FrmInvoiceBill.FillEarnBillPoints), and spSaveInvoiceBill books them.
 DROP PROCEDURE IF EXISTS spLoyaltyCreation
 GO
 CREATE PROCEDURE spLoyaltyCreation(IN `Type` VARCHAR(150), IN ID VARCHAR(150), IN LoyaltyCardType VARCHAR(150), IN CustomerName VARCHAR(150),
@@ -10,11 +10,11 @@ CREATE PROCEDURE spLoyaltyCreation(IN `Type` VARCHAR(150), IN ID VARCHAR(150), I
   IN ReceiverName VARCHAR(150), IN ReceiverAddress VARCHAR(250), IN ReceiverMobile VARCHAR(150), IN EMIEligible TINYINT(1),
   IN EMINetAmt DECIMAL(18,2), IN EMIEligiblePer DECIMAL(18,2))
 BEGIN
-  DECLARE v_Open DECIMAL(18,2) DEFAULT CAST(IFNULL(NULLIF(TRIM(OpeningPoints), ''), '0') AS DECIMAL(18,2));
-  DECLARE v_ID INT DEFAULT CAST(IFNULL(NULLIF(ID, ''), '0') AS INT);
+  DECLARE v_Open DECIMAL(18,2) DEFAULT CAST(fnTextToDecimal(OpeningPoints) AS DECIMAL(18,2));
+  DECLARE v_ID INT DEFAULT CAST(fnTextToDecimal(ID) AS INT);
   IF `Type` = 'UpdateLoyalty' THEN
     UPDATE LoyaltyCreation l
-       SET l.TotalPoints = l.TotalPoints - l.OpeningPoints + v_Open, l.OpeningPoints = v_Open,
+       SET l.OpeningPoints = v_Open,
            l.LoyaltyCardType = IFNULL(LoyaltyCardType, ''), l.CustomerName = IFNULL(CustomerName, ''),
            l.CustomerNumber = IFNULL(CustomerNumber, ''), l.Sex = IFNULL(Sex, ''), l.CustomerAddress = IFNULL(CustomerAddress, ''),
            l.MobileNumber = IFNULL(MobileNumber, ''), l.TinNo = IFNULL(TinNo, ''), l.Extinct = IFNULL(Extinct, 'N'), l.Photo = Photo,
@@ -31,7 +31,7 @@ BEGIN
     VALUES (IFNULL(LoyaltyCardType, ''), IFNULL(CustomerNumber, ''), IFNULL(CustomerName, ''), IFNULL(CustomerNumber, ''), IFNULL(Sex, ''),
         IFNULL(CustomerAddress, ''), IFNULL(MobileNumber, ''),
         IFNULL((SELECT c.CompanyName FROM CompanyMaster c WHERE c.CompanyCode = LocationCode), ''), IFNULL(LocationCode, 1),
-        v_Open, v_Open, IFNULL(Extinct, 'N'), Photo, IFNULL(PhotoPath, ''), IFNULL(EmailID, ''), IFNULL(GSTNo, ''), IFNULL(TinNo, ''),
+        v_Open, 0, IFNULL(Extinct, 'N'), Photo, IFNULL(PhotoPath, ''), IFNULL(EmailID, ''), IFNULL(GSTNo, ''), IFNULL(TinNo, ''),
         IFNULL(PanNo, ''), IFNULL(CityName, ''), IFNULL(StateAndCode, ''), IFNULL(StateCode, 0), IFNULL(ReceiverName, ''),
         IFNULL(ReceiverAddress, ''), IFNULL(ReceiverMobile, ''), IFNULL(EMIEligible, 0), IFNULL(EMINetAmt, 0), IFNULL(EMIEligiblePer, 0));
     SET v_ID = LAST_INSERT_ID();

@@ -5,7 +5,7 @@ CREATE PROCEDURE spSelectTaxMaster(IN `Type` VARCHAR(50), IN PassCode1 VARCHAR(1
 BEGIN
   IF `Type` = 'FillTaxDetails' THEN
     SELECT t.TaxCode, t.Form, t.TaxType, t.DisplayName, t.TaxName, t.InputPercen, t.OutputTaxName, t.OutputPercen, t.Extinct
-      FROM TaxMaster t WHERE t.TaxCode = CAST(IFNULL(NULLIF(PassCode1, ''), '0') AS INT);
+      FROM TaxMaster t WHERE t.TaxCode = CAST(fnTextToDecimal(PassCode1) AS INT);
   ELSE
     SELECT t.TaxCode, t.DisplayName, t.TaxName, t.InputPercen, t.OutputPercen FROM TaxMaster t ORDER BY t.TaxCode;
   END IF;

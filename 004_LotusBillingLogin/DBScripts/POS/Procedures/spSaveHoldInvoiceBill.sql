@@ -28,10 +28,10 @@ BEGIN
     SET v_ID = LAST_INSERT_ID();
   END IF;
   INSERT INTO HoldInvoiceBill (MasterID, SNo, Barcode, Item_Detail, UOM, Qty, MRP, MRPValue, SalesManCode, SalesValue, SerialNo, JWeight, MakingCharge, VendorCode)
-  SELECT v_ID, b.Idx, TRIM(b.Val), IFNULL(it.Val, ''), IFNULL(u.Val, ''), CAST(IFNULL(NULLIF(TRIM(q.Val), ''), '0') AS DECIMAL(18,3)),
-         CAST(IFNULL(NULLIF(TRIM(mr.Val), ''), '0') AS DECIMAL(18,2)), CAST(IFNULL(NULLIF(TRIM(mv.Val), ''), '0') AS DECIMAL(18,2)),
-         IFNULL(sm.Val, ''), CAST(IFNULL(NULLIF(TRIM(sv.Val), ''), '0') AS DECIMAL(18,2)), IFNULL(sn.Val, ''),
-         CAST(IFNULL(NULLIF(TRIM(jw.Val), ''), '0') AS DECIMAL(18,3)), CAST(IFNULL(NULLIF(TRIM(mc.Val), ''), '0') AS DECIMAL(18,2)), IFNULL(vc.Val, '')
+  SELECT v_ID, b.Idx, TRIM(b.Val), IFNULL(it.Val, ''), IFNULL(u.Val, ''), CAST(fnTextToDecimal(q.Val) AS DECIMAL(18,3)),
+         CAST(fnTextToDecimal(mr.Val) AS DECIMAL(18,2)), CAST(fnTextToDecimal(mv.Val) AS DECIMAL(18,2)),
+         IFNULL(sm.Val, ''), CAST(fnTextToDecimal(sv.Val) AS DECIMAL(18,2)), IFNULL(sn.Val, ''),
+         CAST(fnTextToDecimal(jw.Val) AS DECIMAL(18,3)), CAST(fnTextToDecimal(mc.Val) AS DECIMAL(18,2)), IFNULL(vc.Val, '')
     FROM JSON_TABLE(fnListToJson(IBD_Barcode), '$[*]' COLUMNS (Idx FOR ORDINALITY, Val VARCHAR(4000) PATH '$')) b
     LEFT JOIN JSON_TABLE(fnListToJson(IBD_Item_Detail), '$[*]' COLUMNS (Idx FOR ORDINALITY, Val VARCHAR(4000) PATH '$')) it ON it.Idx = b.Idx
     LEFT JOIN JSON_TABLE(fnListToJson(IBD_UOM), '$[*]' COLUMNS (Idx FOR ORDINALITY, Val VARCHAR(4000) PATH '$')) u ON u.Idx = b.Idx

@@ -99,9 +99,9 @@ BEGIN
     END IF;
   END IF;
 
-  SELECT IFNULL(SUM(CAST(IFNULL(NULLIF(TRIM(j.Val), ''), '0') AS DECIMAL(18,2))), 0) INTO v_Charges
+  SELECT IFNULL(SUM(CAST(fnTextToDecimal(j.Val) AS DECIMAL(18,2))), 0) INTO v_Charges
     FROM JSON_TABLE(fnListToJson(IBC_ChargeValue), '$[*]' COLUMNS (Idx FOR ORDINALITY, Val VARCHAR(4000) PATH '$')) j;
-  SELECT IFNULL(SUM(CAST(IFNULL(NULLIF(TRIM(j.Val), ''), '0') AS DECIMAL(18,2))), 0) INTO v_Basic
+  SELECT IFNULL(SUM(CAST(fnTextToDecimal(j.Val) AS DECIMAL(18,2))), 0) INTO v_Basic
     FROM JSON_TABLE(fnListToJson(IBD_MRPValue), '$[*]' COLUMNS (Idx FOR ORDINALITY, Val VARCHAR(4000) PATH '$')) j;
   SELECT IFNULL(MAX(r.CalValue), 0) INTO v_CalValue FROM AddRewardPointCalculation r;
 
@@ -146,14 +146,14 @@ BEGIN
       PromoPercentage, SalesManCode, SalesValue, TotalDiscount, JWeight, SerialNo, MakingCharge, VendorCode, TaxDisplayName, TaxOutputPercen,
       TaxCode, TaxAmount, StockPoint, LocationCode)
   SELECT v_ID, b.Idx, TRIM(b.Val), IFNULL((SELECT i.OEM_Code FROM ItemDetail i WHERE i.Barcode = TRIM(b.Val) LIMIT 1), ''), IFNULL(it.Val, ''), IFNULL(u.Val, ''),
-         CAST(IFNULL(NULLIF(TRIM(q.Val), ''), '0') AS DECIMAL(18,3)), CAST(IFNULL(NULLIF(TRIM(mr.Val), ''), '0') AS DECIMAL(18,2)),
-         CAST(IFNULL(NULLIF(TRIM(mv.Val), ''), '0') AS DECIMAL(18,2)), CAST(IFNULL(NULLIF(TRIM(idc.Val), ''), '0') AS DECIMAL(18,2)),
-         CAST(IFNULL(NULLIF(TRIM(md.Val), ''), '0') AS DECIMAL(18,2)), CAST(IFNULL(NULLIF(TRIM(pd.Val), ''), '0') AS DECIMAL(18,2)),
-         CAST(IFNULL(NULLIF(TRIM(pp.Val), ''), '0') AS DECIMAL(18,2)), IFNULL(sm.Val, ''),
-         CAST(IFNULL(NULLIF(TRIM(sv.Val), ''), '0') AS DECIMAL(18,2)), CAST(IFNULL(NULLIF(TRIM(td.Val), ''), '0') AS DECIMAL(18,2)),
-         CAST(IFNULL(NULLIF(TRIM(jw.Val), ''), '0') AS DECIMAL(18,3)), IFNULL(sn.Val, ''), CAST(IFNULL(NULLIF(TRIM(mc.Val), ''), '0') AS DECIMAL(18,2)),
-         IFNULL(vc.Val, ''), IFNULL(dn.Val, ''), CAST(IFNULL(NULLIF(TRIM(op.Val), ''), '0') AS DECIMAL(18,2)),
-         CAST(IFNULL(NULLIF(TRIM(tc.Val), ''), '0') AS INT), CAST(IFNULL(NULLIF(TRIM(ta.Val), ''), '0') AS DECIMAL(18,2)),
+         CAST(fnTextToDecimal(q.Val) AS DECIMAL(18,3)), CAST(fnTextToDecimal(mr.Val) AS DECIMAL(18,2)),
+         CAST(fnTextToDecimal(mv.Val) AS DECIMAL(18,2)), CAST(fnTextToDecimal(idc.Val) AS DECIMAL(18,2)),
+         CAST(fnTextToDecimal(md.Val) AS DECIMAL(18,2)), CAST(fnTextToDecimal(pd.Val) AS DECIMAL(18,2)),
+         CAST(fnTextToDecimal(pp.Val) AS DECIMAL(18,2)), IFNULL(sm.Val, ''),
+         CAST(fnTextToDecimal(sv.Val) AS DECIMAL(18,2)), CAST(fnTextToDecimal(td.Val) AS DECIMAL(18,2)),
+         CAST(fnTextToDecimal(jw.Val) AS DECIMAL(18,3)), IFNULL(sn.Val, ''), CAST(fnTextToDecimal(mc.Val) AS DECIMAL(18,2)),
+         IFNULL(vc.Val, ''), IFNULL(dn.Val, ''), CAST(fnTextToDecimal(op.Val) AS DECIMAL(18,2)),
+         CAST(fnTextToDecimal(tc.Val) AS INT), CAST(fnTextToDecimal(ta.Val) AS DECIMAL(18,2)),
          CAST(v_Loc AS CHAR), v_Loc
     FROM JSON_TABLE(fnListToJson(IBD_Barcode), '$[*]' COLUMNS (Idx FOR ORDINALITY, Val VARCHAR(4000) PATH '$')) b
     LEFT JOIN JSON_TABLE(fnListToJson(IBD_Item_Detail), '$[*]' COLUMNS (Idx FOR ORDINALITY, Val VARCHAR(4000) PATH '$')) it ON it.Idx = b.Idx
@@ -184,8 +184,8 @@ BEGIN
     ON DUPLICATE KEY UPDATE AvailableQty = InventoryStock.AvailableQty + VALUES(AvailableQty);
 
   INSERT INTO InvoiceBillCharges (MasterID, ChargeName, ChargeType, ChargeValue, ChargeID, LocationCode)
-  SELECT v_ID, n.Val, IFNULL(t.Val, ''), CAST(IFNULL(NULLIF(TRIM(cv.Val), ''), '0') AS DECIMAL(18,2)),
-         CAST(IFNULL(NULLIF(TRIM(ci.Val), ''), '0') AS INT), CAST(IFNULL(NULLIF(TRIM(cl.Val), ''), CAST(v_Loc AS CHAR)) AS INT)
+  SELECT v_ID, n.Val, IFNULL(t.Val, ''), CAST(fnTextToDecimal(cv.Val) AS DECIMAL(18,2)),
+         CAST(fnTextToDecimal(ci.Val) AS INT), IFNULL(NULLIF(CAST(fnTextToDecimal(cl.Val) AS INT), 0), v_Loc)
     FROM JSON_TABLE(fnListToJson(IBC_ChargeName), '$[*]' COLUMNS (Idx FOR ORDINALITY, Val VARCHAR(4000) PATH '$')) n
     LEFT JOIN JSON_TABLE(fnListToJson(IBC_ChargeType), '$[*]' COLUMNS (Idx FOR ORDINALITY, Val VARCHAR(4000) PATH '$')) t ON t.Idx = n.Idx
     LEFT JOIN JSON_TABLE(fnListToJson(IBC_ChargeValue), '$[*]' COLUMNS (Idx FOR ORDINALITY, Val VARCHAR(4000) PATH '$')) cv ON cv.Idx = n.Idx

@@ -11,8 +11,8 @@ GO
 CREATE PROCEDURE spSelectInvoiceBill(IN `Type` VARCHAR(150), IN PassCode1 VARCHAR(150), IN PassCode2 VARCHAR(150), IN PassCode3 VARCHAR(150),
   IN PassCode4 VARCHAR(150), IN PassCode5 VARCHAR(150), IN PassCode6 VARCHAR(150), IN PassCode7 VARCHAR(150), IN PassCode8 VARCHAR(150))
 BEGIN
-  DECLARE v_Loc INT DEFAULT IFNULL(NULLIF(CAST(IFNULL(NULLIF(TRIM(PassCode1), ''), '0') AS INT), 0), 1);
-  DECLARE v_ID INT DEFAULT CAST(IFNULL(NULLIF(TRIM(PassCode6), ''), '0') AS INT);
+  DECLARE v_Loc INT DEFAULT IFNULL(NULLIF(CAST(fnTextToDecimal(PassCode1) AS INT), 0), 1);
+  DECLARE v_ID INT DEFAULT CAST(fnTextToDecimal(PassCode6) AS INT);
   DECLARE v_Lang VARCHAR(20) DEFAULT IFNULL(NULLIF(TRIM(PassCode6), ''), '1');
   DECLARE v_c1 VARCHAR(260);
   DECLARE v_c2 VARCHAR(260);
@@ -46,7 +46,7 @@ BEGIN
     IF `Type` = 'DepartmentBindScanBarcode' THEN
       -- P1 = location, P2 = the department (InventoryStructure.ID): its newest item
       SELECT i.Barcode INTO v_Barcode FROM ItemDetail i JOIN InventoryStructure g ON g.GRPCode = i.GRPCODE
-       WHERE g.ID = CAST(IFNULL(NULLIF(TRIM(PassCode2), ''), '0') AS INT) ORDER BY i.ID DESC LIMIT 1;
+       WHERE g.ID = CAST(fnTextToDecimal(PassCode2) AS INT) ORDER BY i.ID DESC LIMIT 1;
     ELSE
       SELECT i.Barcode INTO v_Barcode FROM ItemDetail i WHERE i.Barcode = PassCode2 OR i.OEM_Code = PassCode2
        ORDER BY (i.Barcode = PassCode2) DESC, i.ID DESC LIMIT 1;
@@ -214,7 +214,7 @@ BEGIN
                                                     UNION SELECT PassCode2);
 
   ELSEIF `Type` = 'BindDiscount' THEN
-    SELECT d.ID, d.DiscountName, d.DiscountType, d.AllowChangable, d.DiscountValue FROM DiscountMaster d WHERE d.ID = CAST(IFNULL(NULLIF(TRIM(PassCode1), ''), '0') AS INT);
+    SELECT d.ID, d.DiscountName, d.DiscountType, d.AllowChangable, d.DiscountValue FROM DiscountMaster d WHERE d.ID = CAST(fnTextToDecimal(PassCode1) AS INT);
 
   ELSEIF `Type` = 'BindPromoDiscount' THEN
     SELECT p.PromotionName, p.DiscountType, p.PromotionAmount FROM ItemDetail i JOIN PromotionMaster p ON p.PromotionName = i.PromotionName
@@ -224,12 +224,12 @@ BEGIN
     -- P1 barcode, P2 the customer (LoyaltyCreation.ID)
     SELECT lp.PromotionName, lp.DiscountType, lp.PromotionAmount
       FROM ItemDetail i JOIN LoyaltyPromotion lp ON lp.PromotionName = i.PromotionName AND lp.Extinct = 0
-      JOIN LoyaltyCreation l ON l.ID = CAST(IFNULL(NULLIF(TRIM(PassCode2), ''), '0') AS INT)
+      JOIN LoyaltyCreation l ON l.ID = CAST(fnTextToDecimal(PassCode2) AS INT)
      WHERE (i.Barcode = PassCode1 OR i.OEM_Code = PassCode1) AND (lp.LoyaltyCardType = '' OR lp.LoyaltyCardType = l.LoyaltyCardType) LIMIT 1;
 
   ELSEIF `Type` = 'BindLoyalty' THEN
     SELECT l.ID, l.CustomerNumber, l.CustomerName, l.LoyaltyCardType, l.LoyaltyCardNo, l.TotalPoints, l.OpeningPoints, l.MobileNumber, l.StateCode
-      FROM LoyaltyCreation l WHERE l.ID = CAST(IFNULL(NULLIF(TRIM(PassCode1), ''), '0') AS INT);
+      FROM LoyaltyCreation l WHERE l.ID = CAST(fnTextToDecimal(PassCode1) AS INT);
 
   ELSEIF `Type` = 'POSOldCreditPending' THEN
     SELECT IFNULL(SUM(b.Balance), CAST(0 AS DECIMAL(18,2))) AS BalanceValue
@@ -277,13 +277,13 @@ BEGIN
 
   ELSEIF `Type` = 'GetPrintCount' THEN
     SELECT n.seq AS CopyNo FROM seq_1_to_9 n
-     WHERE n.seq <= IFNULL((SELECT CAST(NULLIF(s.`Value`, '') AS INT) FROM Settings s WHERE s.`Key` = 'POS_PrintCount'), 1);
+     WHERE n.seq <= IFNULL((SELECT NULLIF(CAST(fnTextToDecimal(s.`Value`) AS INT), 0) FROM Settings s WHERE s.`Key` = 'POS_PrintCount'), 1);
 
   ELSEIF `Type` = 'CancelInvoiceBill' THEN
     -- P1 bill number, P2 remarks, P5 bill date (yyyy-MM-dd): stock, points and credit are undone
     SELECT m.ID INTO v_ID FROM InvoiceBillMaster m
      WHERE m.IB_BillNo = PassCode1 AND m.Extinct = 0
-       AND (IFNULL(PassCode5, '') IN ('', '0') OR m.IB_BillDate = DATE(IFNULL(STR_TO_DATE(PassCode5, '%Y-%m-%d'), STR_TO_DATE(PassCode5, '%d/%m/%Y'))))
+       AND (IFNULL(PassCode5, '') IN ('', '0') OR m.IB_BillDate = DATE(fnTextToDate(PassCode5)))
      ORDER BY m.ID DESC LIMIT 1;
     IF v_ID > 0 THEN
       START TRANSACTION;

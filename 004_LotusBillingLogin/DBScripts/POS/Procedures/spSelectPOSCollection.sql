@@ -13,7 +13,7 @@ CREATE PROCEDURE spSelectPOSCollection(IN `Type` VARCHAR(50), IN PassCode1 VARCH
   IN PassCode4 VARCHAR(150), IN PassCode5 VARCHAR(150), IN PassCode6 VARCHAR(150), IN PassCode7 VARCHAR(150), IN PassCode8 VARCHAR(150),
   IN PassCode9 VARCHAR(150), IN PassCode10 VARCHAR(150), IN PassCode11 VARCHAR(250), IN PassCode12 VARCHAR(250))
 BEGIN
-  DECLARE v_Date DATE DEFAULT IFNULL(STR_TO_DATE(NULLIF(PassCode8, ''), '%Y-%m-%d'), STR_TO_DATE(NULLIF(PassCode8, ''), '%d/%m/%Y'));
+  DECLARE v_Date DATE DEFAULT DATE(fnTextToDate(PassCode8));
   DECLARE v_Invoice INT;
   IF `Type` = 'GetPOSPendingCustomer' THEN
     SELECT b.CustomerNo AS CustomerNumber, MAX(b.CustomerName) AS CustomerName, SUM(b.Balance) AS BalanceValue
@@ -30,7 +30,7 @@ BEGIN
     SELECT MAX(p.SalesValue) AS SalesValue, MAX(p.SalesValue) - SUM(p.CashValue) AS BalanceValue
       FROM POSCollection p WHERE p.IB_BillNo = PassCode1 AND p.CustomerNo = PassCode2 AND p.Extinct = 0 AND (v_Date IS NULL OR p.IB_BillDate = v_Date);
   ELSEIF `Type` = 'InsertPOSCollection' THEN
-    IF CAST(IFNULL(NULLIF(PassCode6, ''), '0') AS DECIMAL(18,2)) > (SELECT IFNULL(MAX(p.SalesValue) - SUM(p.CashValue), 0) FROM POSCollection p
+    IF CAST(fnTextToDecimal(PassCode6) AS DECIMAL(18,2)) > (SELECT IFNULL(MAX(p.SalesValue) - SUM(p.CashValue), 0) FROM POSCollection p
          WHERE p.IB_BillNo = PassCode4 AND p.CustomerNo = PassCode3 AND p.Extinct = 0 AND (v_Date IS NULL OR p.IB_BillDate = v_Date)) THEN
       SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'The collection is more than the bill''s balance.';
     END IF;
@@ -38,15 +38,15 @@ BEGIN
     INSERT INTO POSCollection (BillNo, CustomerNo, CustomerName, IB_BillNo, IB_BillDate, InvoiceID, SalesValue, Credit, CashValue, BalanceValue,
                                Remarks, LocationCode)
     VALUES (IFNULL(PassCode1, ''), IFNULL(PassCode3, ''), IFNULL(PassCode2, ''), IFNULL(PassCode4, ''), v_Date, IFNULL(v_Invoice, 0),
-            CAST(IFNULL(NULLIF(PassCode5, ''), '0') AS DECIMAL(18,2)), CAST(IFNULL(NULLIF(PassCode9, ''), '0') AS DECIMAL(18,2)),
-            CAST(IFNULL(NULLIF(PassCode6, ''), '0') AS DECIMAL(18,2)), CAST(IFNULL(NULLIF(PassCode7, ''), '0') AS DECIMAL(18,2)),
-            IFNULL(PassCode11, ''), IFNULL(NULLIF(CAST(IFNULL(NULLIF(PassCode10, ''), '1') AS INT), 0), 1));
+            CAST(fnTextToDecimal(PassCode5) AS DECIMAL(18,2)), CAST(fnTextToDecimal(PassCode9) AS DECIMAL(18,2)),
+            CAST(fnTextToDecimal(PassCode6) AS DECIMAL(18,2)), CAST(fnTextToDecimal(PassCode7) AS DECIMAL(18,2)),
+            IFNULL(PassCode11, ''), IFNULL(NULLIF(CAST(fnTextToDecimal(PassCode10) AS INT), 0), 1));
     SELECT p.ID, p.BillNo FROM POSCollection p WHERE p.ID = LAST_INSERT_ID();
   ELSEIF `Type` = 'UpdatePOSCollection' THEN
-    UPDATE POSCollection p SET p.CashValue = CAST(IFNULL(NULLIF(PassCode6, ''), '0') AS DECIMAL(18,2)),
-           p.BalanceValue = CAST(IFNULL(NULLIF(PassCode7, ''), '0') AS DECIMAL(18,2)), p.Remarks = IFNULL(PassCode11, '')
-     WHERE p.ID = CAST(IFNULL(NULLIF(PassCode1, ''), '0') AS INT) AND p.BillNo <> '';
-    SELECT p.ID, p.BillNo FROM POSCollection p WHERE p.ID = CAST(IFNULL(NULLIF(PassCode1, ''), '0') AS INT);
+    UPDATE POSCollection p SET p.CashValue = CAST(fnTextToDecimal(PassCode6) AS DECIMAL(18,2)),
+           p.BalanceValue = CAST(fnTextToDecimal(PassCode7) AS DECIMAL(18,2)), p.Remarks = IFNULL(PassCode11, '')
+     WHERE p.ID = CAST(fnTextToDecimal(PassCode1) AS INT) AND p.BillNo <> '';
+    SELECT p.ID, p.BillNo FROM POSCollection p WHERE p.ID = CAST(fnTextToDecimal(PassCode1) AS INT);
   ELSEIF `Type` = 'GetPOSCollection' THEN
     SELECT p.ID, p.BillNo, p.CustomerNo, p.CustomerName, p.IB_BillNo, p.CashValue FROM POSCollection p
      WHERE p.BillNo <> '' AND p.Extinct = 0 ORDER BY p.ID DESC;
@@ -54,7 +54,7 @@ BEGIN
     SELECT p.ID, p.BillNo, p.CustomerNo, p.CustomerName, p.IB_BillNo, p.IB_BillDate, p.SalesValue, p.Credit, p.CashValue, p.BalanceValue, p.Remarks,
            LENGTH(l.Photo) AS PhotoLength, l.Photo, l.PhotoPath
       FROM POSCollection p LEFT JOIN LoyaltyCreation l ON l.ID = (SELECT MIN(x.ID) FROM LoyaltyCreation x WHERE x.CustomerNumber = p.CustomerNo)
-     WHERE p.ID = CAST(IFNULL(NULLIF(PassCode1, ''), '0') AS INT);
+     WHERE p.ID = CAST(fnTextToDecimal(PassCode1) AS INT);
   ELSE
     SELECT p.ID FROM POSCollection p WHERE 1 = 0;
   END IF;

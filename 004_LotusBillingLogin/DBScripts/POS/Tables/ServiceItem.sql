@@ -8,3 +8,7 @@ CREATE TABLE IF NOT EXISTS ServiceItem (
   Extinct TINYINT(1) DEFAULT 0
 )
 GO
+INSERT IGNORE INTO ServiceItem (ID, SNo, ColumnName, Item, ItemType) VALUES
+ (1, 1, 'Power On', '', 0), (2, 2, 'Display', '', 0), (3, 3, 'Battery', '', 0), (4, 4, 'Charger', '', 0),
+ (5, 5, 'Physical Damage', '', 0), (6, 6, 'Complaint', '', 0)
+GO

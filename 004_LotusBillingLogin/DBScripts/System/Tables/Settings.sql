@@ -1,12 +1,57 @@
--- Program settings: flag keys hold 'True'/'False'.
+-- Program settings: flag keys hold 'True'/'False' (read by CommonMethod.GetSettingBooleanValue /
+-- BOSettings); AutoBackupTerminal names the terminal that backs the database up at log-out ('' = none);
+-- POS_PrintCount = copies of a POS receipt.
 CREATE TABLE IF NOT EXISTS Settings (
   `Key` VARCHAR(150) NOT NULL PRIMARY KEY,
   `Value` VARCHAR(500) DEFAULT ''
 )
 GO
 INSERT IGNORE INTO Settings (`Key`, `Value`) VALUES
- ('AutoBackupTerminal', ''), ('POS_CurrencySymbol', 'Rs.'), ('DashboardViewerShow', 'False'),
- ('PivotSalesReport', 'True'), ('Report_BackColour', 'False'), ('DeleteBill', 'True'), ('POS_RePrint', 'True'),
- ('F1_SalesMan', 'True'), ('F3_Qty', 'True'), ('F4_Price', 'True'), ('F5_Discount', 'True'), ('F6_Loyalty', 'True'),
- ('F7_PayVoucher', 'True'), ('F8_CardDetails', 'True'), ('F10_AdOnAcc', 'True'), ('DBVersion', ''), ('POS_PrintCount', '1')
+ ('AutoBackupTerminal', ''),
+ ('POS_CurrencySymbol', 'Rs.'),
+ ('POS_PrintCount', '1'),
+ ('DBVersion', ''),
+ ('PivotSalesReport', 'True'),
+ ('DeleteBill', 'True'),
+ ('POS_RePrint', 'True'),
+ ('F1_SalesMan', 'True'),
+ ('F3_Qty', 'True'),
+ ('F4_Price', 'True'),
+ ('F5_Discount', 'True'),
+ ('F6_Loyalty', 'True'),
+ ('F7_PayVoucher', 'True'),
+ ('F8_CardDetails', 'True'),
+ ('F10_AdOnAcc', 'True'),
+ ('POS_ViewCloseDrawer', 'True'),
+ ('POS_ViewDrawerDetails', 'True'),
+ ('POS_ViewAdditionalCharges', 'True'),
+ ('DashboardViewerShow', 'False'),
+ ('InvoiceDockMove', 'False'),
+ ('InvoiceRestoreLayout', 'False'),
+ ('POS_AlterBillNoShow', 'False'),
+ ('POS_BillPDFGenerate', 'False'),
+ ('POS_CustomerEMIProcess', 'False'),
+ ('POS_CustomerMandatory', 'False'),
+ ('POS_Email', 'False'),
+ ('POS_F4_PriceEdit', 'False'),
+ ('POS_Individual', 'False'),
+ ('POS_LoyaltyPromoDiscount', 'False'),
+ ('POS_MemoDiscount', 'False'),
+ ('POS_NormalDiscount', 'False'),
+ ('POS_OpenF3Qty', 'False'),
+ ('POS_PrePrintSetting', 'False'),
+ ('POS_PrintLineColor', 'False'),
+ ('POS_PrintPreview', 'False'),
+ ('POS_PrintSlabWarpText', 'False'),
+ ('POS_PrinterType', 'False'),
+ ('POS_PromoDiscount', 'False'),
+ ('POS_Qty_MsgPopup', 'False'),
+ ('POS_Qty_OverWrite', 'False'),
+ ('POS_SMS', 'False'),
+ ('POS_SeperatorBarcodeUse', 'False'),
+ ('POS_Slab', 'False'),
+ ('POS_SystemPrint_MsgPopup', 'False'),
+ ('POS_Tax_Inclusive', 'False'),
+ ('POS_ViewDepartmentImage', 'False'),
+ ('Report_BackColour', 'False')
 GO

@@ -67,7 +67,7 @@ namespace DevExpress.XtraGrid.Columns
 
         public string GetTextCaption() { return caption.Length > 0 ? caption : fieldName; }
         public string GetCaption() { return GetTextCaption(); }
-        public void BestFit() { if (View != null) View.BestFitColumns(); }
+        public void BestFit() { var gv = View as DevExpress.XtraGrid.Views.Grid.GridView; if (gv != null) gv.BestFitColumns(); }
         void Changed() { if (View != null) View.ColumnsChanged(); }
         public override string ToString() { return GetTextCaption(); }
     }

@@ -16,7 +16,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public object Tag { get; set; }
         public string ViewCaption { get; set; } = "";
         public OptionsLayoutGrid OptionsLayout { get; } = new OptionsLayoutGrid();
-        public BorderStyles BorderStyle { get; set; }
+        public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public BaseView ParentView { get; internal set; }
         public bool IsDetailView { get { return ParentView != null; } }
         public int SourceRowHandle { get; internal set; } = GridControl.InvalidRowHandle;

@@ -1,0 +1,7 @@
+// Stand-in for DevExpress.XtraEditors.Repository.RepositoryItemColorEdit: the settings of an editor that picks a colour from a drop-down. Registered on a grid's repository; only the inherited settings are used.
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItemColorEdit : RepositoryItemPopupBase
+    {
+    }
+}

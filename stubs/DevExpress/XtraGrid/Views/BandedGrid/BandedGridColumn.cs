@@ -1,0 +1,10 @@
+// Stand-in for DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn: a grid column that belongs to a band.
+namespace DevExpress.XtraGrid.Views.BandedGrid
+{
+    public class BandedGridColumn : DevExpress.XtraGrid.Columns.GridColumn
+    {
+        public GridBand OwnerBand { get; set; }
+        public int RowIndex { get; set; }
+        public int ColIndex { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+// Stand-in for DevExpress.XtraGrid.Views.BandedGrid.BandedGridView: a GridView whose columns are grouped in bands (shown as a plain grid).
+using System.Collections.ObjectModel;
+
+namespace DevExpress.XtraGrid.Views.BandedGrid
+{
+    public class BandedGridView : DevExpress.XtraGrid.Views.Grid.GridView
+    {
+        public BandedGridView() { }
+        public BandedGridView(GridControl ownerGrid) : base(ownerGrid) { }
+        public GridBandCollection Bands { get; } = new GridBandCollection();
+    }
+
+    public class GridBandCollection : Collection<GridBand>
+    {
+        public void AddRange(GridBand[] bands) { foreach (var b in bands) Add(b); }
+    }
+}

@@ -1,0 +1,30 @@
+// Stand-in for DevExpress.XtraTab.XtraTabPage: a page of an XtraTabControl whose tab can be hidden (PageVisible).
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraTab
+{
+    public class XtraTabPage : TabPage
+    {
+        bool pageVisible = true;
+        internal XtraTabControl Owner;
+
+        public XtraTabPage() { UseVisualStyleBackColor = true; }
+
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public Image Image { get; set; }
+        public string Tooltip { get { return ToolTipText; } set { ToolTipText = value; } }
+        public ToolTipIconType TooltipIconType { get; set; }
+        public string TooltipTitle { get; set; }
+        public DefaultBoolean ShowCloseButton { get; set; }
+
+        public bool PageVisible
+        {
+            get { return pageVisible; }
+            set { pageVisible = value; if (Owner != null) Owner.SetPageVisible(this, value); }
+        }
+
+        public bool PageEnabled { get { return Enabled; } set { Enabled = value; } }
+    }
+}

@@ -197,7 +197,7 @@ namespace DBSynchronizer
 
                   updateConfigFile(sConn);
                   doc.Load(xReader);
-                  doc.SelectSingleNode("ClientConfiguration/Connection/AlriTraTagERP").InnerText = sConn;
+                  doc.SelectSingleNode("ClientConfiguration/Connection/DataBaseERP").InnerText = sConn;
 
                   string sEncConn = ConvertEncrypt.ConvertEncryptString(sConn);
                   // The reader holds SettingsFilepath open, so it is closed before doc.Save writes

@@ -1,7 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using DevExpress.XtraReports.UI;
 using DevExpress.XtraBars.Docking;
 using DevExpress.XtraBars.Docking.Helpers;
 using System.Linq.Expressions;

@@ -14,7 +14,6 @@ using System.IO;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraSplashScreen;
 using DevExpress.Export;
-using DevExpress.PivotGrid;
 namespace TorneVel
 {
     public partial class FrmCollectionPurchaseAnalysisReport : DevExpress.XtraEditors.XtraForm

@@ -9,15 +9,12 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.IO;
-using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
 
 using DevExpress.XtraEditors;
 using DevExpress.Data;
-using DevExpress.Data.Filtering;
 using DevExpress.Utils;
 using DevExpress.XtraPivotGrid;
-using DevExpress.Export.Xl;
 namespace TorneVel
 {
     public partial class FrmInventoryMovementAnalysisReport : DevExpress.XtraEditors.XtraForm

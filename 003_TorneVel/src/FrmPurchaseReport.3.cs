@@ -3,7 +3,6 @@ using DevExpress.XtraPivotGrid;
 using DevExpress.Data;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraBars;
-using DevExpress.XtraPivotGrid.Printing;
 using System.Windows.Forms;
 using TorneVel.Properties;
 using DevExpress.XtraBars.Docking;

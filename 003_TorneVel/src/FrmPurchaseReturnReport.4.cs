@@ -5,15 +5,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraExport;
 using System.Data.SqlClient;
-using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraPivotGrid;
 using System.Data.OleDb;
-using DevExpress.PivotGrid.Printing;
-using DevExpress.XtraPivotGrid.Printing;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraGrid.Export;
 using System.Data.SqlTypes;
 
 namespace TorneVel

@@ -5,7 +5,6 @@ using DevExpress.XtraEditors;
 using DevExpress.Utils;
 using DevExpress.XtraPivotGrid;
 using System.Data.SqlClient;
-using DevExpress.XtraReports.UI;
 using Microsoft.VisualBasic;
 using DevExpress.XtraBars;
 using DevExpress.XtraPrinting;

@@ -5,11 +5,9 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPivotGrid;
-using DevExpress.XtraReports.UI;
 using DevExpress.XtraSplashScreen;
 using Lotus_Bill_Application;
 using ValroTia;
-using DevExpress.XtraDataLayout;
 
 namespace TorneVel
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.XtraCharts;
-using DevExpress.XtraReports.UI;
 using DevExpress.XtraPivotGrid;
 using System.Data.SqlClient;
 using DevExpress.XtraEditors;

@@ -1,5 +1,4 @@
 using DevExpress.XtraPivotGrid;
-using DevExpress.XtraPivotGrid.Data;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using System;

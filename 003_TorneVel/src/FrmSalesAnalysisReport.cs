@@ -6,7 +6,6 @@ using System.Data;
 using System.Linq;
 using System.IO;
 using System.Windows.Forms;
-using DevExpress.Printing;
 using DevExpress.XtraPrinting;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;

@@ -8,7 +8,6 @@ using System.IO.Ports;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.Data;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPivotGrid;

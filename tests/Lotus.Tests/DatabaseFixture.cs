@@ -11,9 +11,9 @@ namespace Lotus.Tests
     /// A fresh company database made from the scripts (tools/load_scripts.py, as DBSynchronizer does), reached
     /// through the SQL Server stand-in that tools/db-setup.sh started; the program's connection points at it.
     /// </summary>
-    public class DatabaseFixture
+    public class DatabaseFixture : IDisposable
     {
-        public const string Database = "LotusTest";
+        public static readonly string Database = "LotusTest" + Process.GetCurrentProcess().Id;
         public static readonly string Connection = "Server=127.0.0.1," + (Environment.GetEnvironmentVariable("LOTUS_TDS_PORT") ?? "1433")
             + ";database=" + Database + ";user id=sa;password=Lotus@123";
 
@@ -26,6 +26,11 @@ namespace Lotus.Tests
             Run("python3", Path.Combine(RepoRoot, "tools", "load_scripts.py") + " " + Database);
             Lotus.Data.Global_Data.connConfig["DataBaseERP"] = Connection;
             ValroTia.Data_File.dbConn = Connection;
+        }
+
+        public void Dispose()
+        {
+            Run("mariadb", "-e \"DROP DATABASE IF EXISTS " + Database + "\"");
         }
 
         private static void Run(string file, string args)

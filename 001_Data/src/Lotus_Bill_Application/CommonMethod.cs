@@ -61,6 +61,21 @@ namespace Lotus_Bill_Application
             MessageBox.Show("Failed. Please try again.", "Alert", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
+        /// <summary>Empties every text box and editor and clears every check box on the control and its children.</summary>
+        public static void ClearAll(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (c is DevExpress.XtraEditors.TextEdit)
+                    ((DevExpress.XtraEditors.TextEdit)c).Reset();
+                else if (c is TextBoxBase)
+                    ((TextBoxBase)c).Clear();
+                else if (c is CheckBox)
+                    ((CheckBox)c).Checked = false;
+                ClearAll(c);
+            }
+        }
+
         /// <summary>KeyPress filter: digits, one decimal point and control keys only.</summary>
         public static void CheckNumeric(object sender, KeyPressEventArgs e)
         {

@@ -2122,7 +2122,7 @@ namespace ValroTia
             {
                 string DataBasePath = Directory.GetParent(System.Windows.Forms.Application.StartupPath).FullName;                
                 // The folder is created on first use so the backup has somewhere to write.
-                DataBasePath += "WinNest_Backup\\";
+                DataBasePath += "\\WinNest_Backup\\";
                 if (!Directory.Exists(DataBasePath))
                     Directory.CreateDirectory(DataBasePath);
                    
@@ -2151,8 +2151,6 @@ namespace ValroTia
                     objCmd.CommandTimeout = 1200000;
                     SqlDataAdapter sda = new SqlDataAdapter(objCmd);
                     sda.Fill(DS);
-
-                    objCmd.ExecuteNonQuery();
             
                 retval = true;
                 }

@@ -8,7 +8,6 @@ using Utility;
 using ValroTia;
 using DevExpress.XtraBars.Docking;
 using DevExpress.XtraBars.Docking2010;
-using DevExpress.XtraBars.Docking2010.Views.WindowsUI;
 using DevExpress.XtraBars.Docking2010.Views;
 using Lotus_Bill_Application;
 using DevExpress.XtraEditors;

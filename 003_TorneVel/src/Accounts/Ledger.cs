@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Utility;
-using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraEditors;
 using Microsoft.VisualBasic;
 using System.Data;

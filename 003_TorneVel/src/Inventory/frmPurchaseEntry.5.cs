@@ -7,7 +7,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using System.Data.Sql;
 using Utility;
 using DevExpress.XtraGrid;
-using DevExpress.XtraReports.UI;
 using System.Web;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraPivotGrid;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using ValroTia;
 using Utility;
-using DevExpress.XtraReports.UI;
 using DevExpress.XtraPivotGrid;
 using System.Globalization;
 using DevExpress.Data.PivotGrid;

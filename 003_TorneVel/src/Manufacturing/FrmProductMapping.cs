@@ -14,7 +14,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraLayout;
-using DevExpress.XtraLayout.Customization;
 using Microsoft.VisualBasic;
 using DevExpress.XtraLayout.Utils;
 using Lotus_Bill_Application;

@@ -11,9 +11,6 @@ namespace TorneVel.POS
     using static Lotus_Bill_Application.CommonMethod;
     using System.Drawing;
     using ValroTia;
-    using static ValroTia.PropertisDesign.DesignData;
-    using static ValroTia.PropertisDesign.Common;
-    using static ValroTia.PropertisDesign.Print;
     #endregion
 
     public partial class FrmInvoiceBill : DevExpress.XtraEditors.XtraForm

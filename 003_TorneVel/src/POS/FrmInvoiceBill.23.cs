@@ -1,5 +1,5 @@
 using DevExpress.Data;
-using DevExpress.XtraBars.Ribbon.Gallery;
+using DevExpress.Utils.Drawing;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;

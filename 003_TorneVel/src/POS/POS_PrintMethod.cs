@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.Data.SqlClient;
 using ValroTia;
 using Lotus_Bill_Application;
 
@@ -18,11 +19,11 @@ namespace TorneVel.POS
         public static String AlterBillNo;
 
         /// <summary>
-        /// PrintPage handler of printDoc: draws the receipt of BillNo (POSDocType "InvoiceBill" or
-        /// "HoldBill") from the layout rows of this terminal and POSPrinterSize. The header fields
-        /// stand at their own X/Y; the bill lines start 20 below Line2 (plus the column's Yaxis) and
-        /// step 20 per line; every field from Line3 on is drawn its Yaxis below the field before it.
-        /// Extinct switches a field on; a field with no layout row is left off.
+        /// PrintPage handler of printDoc: draws the receipt of BillNo on the layout rows of this
+        /// terminal and POSPrinterSize. Every field whose Extinct is on is drawn at its own X/Y (a
+        /// field with no layout row is left off). The Grid* fields form the block of one bill line:
+        /// it repeats once per line, each copy below the one before, and the fields after the block
+        /// move down by the room the extra lines take.
         /// </summary>
         public static void POSPrintMethod(object sender, PrintPageEventArgs e)
         {
@@ -32,11 +33,8 @@ namespace TorneVel.POS
                 {
                     DataTable dt = BOPOSPrintMethod.spPOSPrintMethod("GetPOS_PrintMethodAll", Data_File.S_TERMINAL, POSPrinterSize, "", "", "");
                     DataTable dtCompany = BOPOSPrintMethod.spPOSPrintMethod("GetCompanyDetails", CommonMethod.isnull(CompanyCode, CommonMethod.isnull(Data_File.S_LOCCODE, "1")), "", "", "", "");
-                    // One row: the bill's header and totals. Items: one row per bill line. Slab:
-                    // the slab names and values typed on the bill.
-                    DataTable dtBill = BOPOSPrintMethod.spPOSPrintMethod("GetPOS_PrintBillDetails", BillNo, BillDate, POSDocType, "", "");
-                    DataTable dtItems = BOPOSPrintMethod.spPOSPrintMethod("GetPOS_PrintBillItems", BillNo, BillDate, POSDocType, "", "");
-                    DataTable dtSlab = BOPOSPrintMethod.spPOSPrintMethod("GetPOS_PrintBillSlab", BillNo, BillDate, POSDocType, "", "");
+                    // One row per bill line, each carrying the bill's header and totals.
+                    DataTable dtBill = BillPrint(BillNo, BillDate);
                     DataRow company = dtCompany.Rows.Count > 0 ? dtCompany.Rows[0] : null;
                     DataRow bill = dtBill.Rows.Count > 0 ? dtBill.Rows[0] : null;
 
@@ -54,27 +52,26 @@ namespace TorneVel.POS
                     Func<DataRow, Font> font = row => new Font(CommonMethod.isnull(row["FontName"], "Tahoma"), Convert.ToInt16(CommonMethod.isnull(row["FontSize"], "8")), FontStyle.Bold);
                     Func<DataRow, float> xAxis = row => Convert.ToInt16(CommonMethod.isnull(row["Xaxis"], "0"));
                     Func<DataRow, float> yAxis = row => (float)Convert.ToDouble(CommonMethod.isnull(row["Yaxis"], "0"));
-                    // A field's caption is its FieldName, its fixed text (lines, column headers,
-                    // tags) its TagName.
-                    Func<DataRow, string, string> caption = (row, value) => col(row, "FieldName") + value;
+                    // A data field prints its FieldName as caption before the value; fixed text
+                    // (lines, column headers, tags) is the row's TagName.
+                    Action<DataRow, string, float> draw = (row, value, shift) =>
+                        e.Graphics.DrawString(value == null ? col(row, "TagName") : col(row, "FieldName") + value, font(row), Brushes.Black, xAxis(row), yAxis(row) + shift);
 
                     #region Header
+                    DataRow billType = layout(Convert.ToDecimal(CommonMethod.isnull(col(bill, "NetSale"), "0")) < 0 ? "ReturnType" : "SalesType");
                     string[,] header = {
-                        { "Company", col(company, "CompanyName") }, { "FillSpace", null }, { "Address1", col(company, "Address1") },
+                        { "Header", null }, { "Company", col(company, "CompanyName") }, { "FillSpace", null }, { "Address1", col(company, "Address1") },
                         { "Address2", col(company, "Address2") }, { "PhoneNo", col(company, "PhoneNo") }, { "FaxNo", col(company, "FaxNo") },
                         { "Location", col(company, "Location") }, { "Pincode", col(company, "Pincode") }, { "TinNo", col(company, "TinNo") },
-                        { "CSTNo", col(company, "GSTNo") }, { "BillType", null }, { "BillNo", AlterBillNo != null && AlterBillNo != "" && FrmInvoiceBill.isPOS_AlterBillNoShow ? AlterBillNo : BillNo },
-                        { "BillDate", BillDate }, { "BillTime", BillTime }, { "LoginUser", col(bill, "LoginUser") },
-                        { "SpNo", col(bill, "SalesManName") }, { "Line1", null }, { "ColumnName", null }, { "Line2", null } };
-                    float lineY = 0;
+                        { "CSTNo", col(company, "GSTNo") }, { "BillType", col(billType, "TagName") },
+                        { "BillNo", AlterBillNo != null && AlterBillNo != "" && FrmInvoiceBill.isPOS_AlterBillNoShow ? AlterBillNo : BillNo },
+                        { "BillDate", BillDate }, { "BillTime", BillTime }, { "LoginUser", col(bill, "LoginUser") }, { "SpNo", col(bill, "SalesManCode") },
+                        { "Line1", null }, { "ColumnName", null }, { "Line2", null } };
                     for (int i = 0; i < header.GetLength(0); i++)
                     {
                         DataRow row = layout(header[i, 0]);
-                        if (row == null)
-                            continue;
-                        string text = header[i, 1] == null ? col(row, "TagName") : caption(row, header[i, 1]);
-                        e.Graphics.DrawString(text, font(row), Brushes.Black, xAxis(row), yAxis(row));
-                        lineY = Math.Max(lineY, yAxis(row));
+                        if (row != null)
+                            draw(row, header[i, 1], 0);
                     }
                     #endregion Header
 
@@ -83,27 +80,35 @@ namespace TorneVel.POS
                     DataRow itemLength = layout("GridItemLength");
                     int maxItem = itemLength == null ? 0 : Convert.ToInt16(CommonMethod.isnull(col(itemLength, "TagName"), "0"));
                     string[,] columns = {
-                        { "GridQty", "Qty" }, { "GridItem", "Item_Detail" }, { "GridBarcode", "Barcode" }, { "GridCategory", "Category" },
-                        { "GridEExpDate", "ExpiryDate" }, { "GridMRP", "MRP" }, { "GridDiscount", "TotalDiscount" }, { "GridSalesPrice", "SalesValue" } };
-                    float endY = lineY;
+                        { "GridQty", "Qty" }, { "GridItem", "Item_Detail" }, { "GridBarcode", "Barcode" }, { "GridMRP", "MRP" },
+                        { "GridDiscount", "Discount" }, { "GridSalesPrice", "LineValue" } };
+                    float top = float.MaxValue, bottom = float.MinValue;
+                    for (int c = 0; c < columns.GetLength(0); c++)
+                    {
+                        DataRow row = layout(columns[c, 0]);
+                        if (row != null)
+                        {
+                            top = Math.Min(top, yAxis(row));
+                            bottom = Math.Max(bottom, yAxis(row));
+                        }
+                    }
+                    // One line's block is as tall as its fields span plus one text line.
+                    float step = top == float.MaxValue ? 0 : bottom - top + 20;
                     for (int c = 0; c < columns.GetLength(0); c++)
                     {
                         DataRow row = layout(columns[c, 0]);
                         if (row == null)
                             continue;
-                        Font fontColumn = font(row);
-                        float y = lineY + 20 + yAxis(row);
-                        for (int i = 0; i < dtItems.Rows.Count; i++)
+                        for (int i = 0; i < dtBill.Rows.Count; i++)
                         {
-                            string text = columns[c, 1] == "MRP" || columns[c, 1] == "TotalDiscount" || columns[c, 1] == "SalesValue"
-                                ? amount(dtItems.Rows[i], columns[c, 1]) : col(dtItems.Rows[i], columns[c, 1]);
+                            string text = columns[c, 0] == "GridQty" || columns[c, 0] == "GridItem" || columns[c, 0] == "GridBarcode"
+                                ? col(dtBill.Rows[i], columns[c, 1]) : amount(dtBill.Rows[i], columns[c, 1]);
                             if (columns[c, 0] == "GridItem" && maxItem > 0 && text.Length > maxItem)
                                 text = text.Substring(0, maxItem);
-                            e.Graphics.DrawString(text, fontColumn, Brushes.Black, xAxis(row), y);
-                            y = y + 20;
+                            e.Graphics.DrawString(text, font(row), Brushes.Black, xAxis(row), yAxis(row) + i * step);
                         }
-                        endY = Math.Max(endY, y);
                     }
+                    float shift = dtBill.Rows.Count > 1 ? (dtBill.Rows.Count - 1) * step : 0;
                     #endregion Bill lines
 
                     #region Totals
@@ -112,27 +117,13 @@ namespace TorneVel.POS
                         { "Line3", null }, { "TotalQty", col(bill, "NetQty") }, { "TotalPrice", amount(bill, "BasicValue") }, { "Line4", null },
                         { "TotalDiscount", amount(bill, "TotalDiscount") }, { "Voucher", amount(bill, "PayVoucher") }, { "TaxValue", amount(bill, "NetTaxAmount") },
                         { "LoyaltyName", col(bill, "CustomerName") }, { "TotalPoints", col(bill, "TotalPoints") }, { "AccPoints", col(bill, "CustomerEarnPoints") },
-                        { "Line5", null }, { "BillAmount", amount(bill, "NetSale") }, { "ByCash", amount(bill, "TendeAmount") },
-                        { "BillBalance", amount(bill, "ChangeAmount") }, { "OldCredit", oldCredit }, { "Slab", null }, { "Line6", null }, { "CompanyTag", null } };
-                    float footY = endY;
+                        { "Line5", null }, { "BillAmount", amount(bill, "NetSale") }, { "ByCash", amount(bill, "TendeAmount") }, { "BillBalance", amount(bill, "ChangeAmount") },
+                        { "OldCredit", oldCredit }, { "Line6", null }, { "CompanyTag", null }, { "CompanyTagValue1", null }, { "CompanyTagValue2", null } };
                     for (int i = 0; i < footer.GetLength(0); i++)
                     {
                         DataRow row = layout(footer[i, 0]);
-                        if (row == null || (footer[i, 0] == "OldCredit" && oldCredit == "") || (footer[i, 0] == "Slab" && dtSlab.Rows.Count == 0))
-                            continue;
-                        footY = footY + yAxis(row);
-                        if (footer[i, 0] == "Slab")
-                        {
-                            // One line per slab: its name, then the value typed on the bill.
-                            for (int s = 0; s < dtSlab.Rows.Count; s++)
-                            {
-                                e.Graphics.DrawString(col(dtSlab.Rows[s], "Name") + " : " + col(dtSlab.Rows[s], "Item_Name"), font(row), Brushes.Black, xAxis(row), footY);
-                                footY = footY + 20;
-                            }
-                            continue;
-                        }
-                        string text = footer[i, 1] == null ? col(row, "TagName") : caption(row, footer[i, 1]);
-                        e.Graphics.DrawString(text, font(row), Brushes.Black, xAxis(row), footY);
+                        if (row != null && !(footer[i, 0] == "OldCredit" && oldCredit == ""))
+                            draw(row, footer[i, 1], shift);
                     }
                     #endregion Totals
                 }
@@ -145,6 +136,25 @@ namespace TorneVel.POS
             {
                 Utility.ErrorLog.WriteToFile(Data_File.errorFile, "POS_PrintMethod : POSPrintMethod", ex.Message);
             }
+        }
+
+        /// <summary>
+        /// The rows of spBillPrint for a bill number and date: one per bill line, with the bill's
+        /// header, totals and customer.
+        /// </summary>
+        static DataTable BillPrint(string billNo, string billDate)
+        {
+            DataTable dt = new DataTable();
+            using (SqlConnection con = new SqlConnection(Data_File.dbConn))
+            {
+                con.Open();
+                SqlCommand cmd = new SqlCommand("spBillPrint", con);
+                cmd.Parameters.Add("@BillNo", SqlDbType.VarChar, 150).Value = billNo;
+                cmd.Parameters.Add("@BillDate", SqlDbType.DateTime).Value = Convert.ToDateTime(billDate);
+                cmd.CommandType = CommandType.StoredProcedure;
+                new SqlDataAdapter(cmd).Fill(dt);
+            }
+            return dt;
         }
     }
 }

@@ -8,6 +8,7 @@ namespace DevExpress.LookAndFeel
         public bool UseDefaultLookAndFeel { get; set; } = true;
         public bool UseWindowsXPTheme { get; set; }
         public string SkinName { get; set; } = "";
+        public System.Drawing.Color SkinMaskColor { get; set; }
         public UserLookAndFeel ActiveLookAndFeel { get { return this; } }
         public void SetSkinStyle(string skinName) { SkinName = skinName; Style = LookAndFeelStyle.Skin; }
         public void SetFlatStyle() { Style = LookAndFeelStyle.Flat; }

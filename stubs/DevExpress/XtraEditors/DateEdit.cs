@@ -55,18 +55,20 @@ namespace DevExpress.XtraEditors
 
         protected override Control CreatePopupControl()
         {
-            var cal = new MonthCalendar { MaxSelectionCount = 1 };
+            var cal = new MonthCalendar { MaxSelectionCount = 1, Location = System.Drawing.Point.Empty };
             DateTime d = DateTime;
             if (d != DateTime.MinValue) cal.SetDate(d);
             cal.DateSelected += delegate { ClosePopup(true); };
             cal.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) ClosePopup(true); else if (e.KeyCode == Keys.Escape) ClosePopup(false); };
-            cal.Size = cal.PreferredSize;
-            return cal;
+            // The calendar sizes itself from the font it gets in the drop-down; a panel with room for it holds it.
+            var holder = new Panel { Size = new System.Drawing.Size(Math.Max(cal.Width, 250), Math.Max(cal.Height, 210)), BackColor = System.Drawing.SystemColors.Window };
+            holder.Controls.Add(cal);
+            return holder;
         }
 
         protected override object GetPopupValue(Control popup)
         {
-            DateTime picked = ((MonthCalendar)popup).SelectionStart.Date;
+            DateTime picked = ((MonthCalendar)popup.Controls[0]).SelectionStart.Date;
             DateTime old = DateTime;
             return old != DateTime.MinValue ? picked.Add(old.TimeOfDay) : picked;
         }

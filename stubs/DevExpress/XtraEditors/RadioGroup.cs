@@ -18,6 +18,8 @@ namespace DevExpress.XtraEditors
         public RadioGroup() { props.OwnerEdit = this; BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle; }
 
         public RepositoryItemRadioGroup Properties { get { return props; } }
+        public string ToolTip { get; set; }
+        public DevExpress.Utils.ToolTipIconType ToolTipIconType { get; set; }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get { return props.LookAndFeel; } }
         public bool ReadOnly { get { return props.ReadOnly; } set { props.ReadOnly = value; } }
         public event EventHandler EditValueChanged;

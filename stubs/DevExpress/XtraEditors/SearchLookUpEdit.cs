@@ -17,7 +17,7 @@ namespace DevExpress.XtraEditors
         PopupSearchLookUpEditForm popupForm;
         DataView popupRows;
 
-        public SearchLookUpEdit() { base.ReadOnly = true; BackColor = SystemColors.Window; }
+        public SearchLookUpEdit() { BoxReadOnly = true; BackColor = SystemColors.Window; }
 
         protected override RepositoryItem CreateRepositoryItem()
         {
@@ -45,7 +45,7 @@ namespace DevExpress.XtraEditors
         protected override void OnPropertiesChanged()
         {
             base.OnPropertiesChanged();
-            base.ReadOnly = true;
+            BoxReadOnly = true;
             if (!syncing) ShowValueText();
         }
 

@@ -29,6 +29,8 @@ namespace DevExpress.XtraEditors
         public BorderStyles ButtonStyle { get { return FlatStyle == FlatStyle.Flat ? BorderStyles.NoBorder : BorderStyles.Default; } set { if (value == BorderStyles.NoBorder) { FlatStyle = FlatStyle.Flat; FlatAppearance.BorderSize = 0; } } }
         public bool AllowFocus { get { return TabStop; } set { TabStop = value; } }
         public bool AllowHtmlDraw { get; set; }
+        public DefaultBoolean ShowFocusRectangle { get; set; }
+        protected override bool ShowFocusCues { get { return ShowFocusRectangle != DefaultBoolean.False && base.ShowFocusCues; } }
         public ToolTipIconType ToolTipIconType { get; set; }
         public string ToolTipTitle { get; set; }
         public SuperToolTip SuperTip { get; set; }

@@ -156,6 +156,8 @@ namespace DevExpress.XtraEditors
         }
 
         public new bool ReadOnly { get { return props.ReadOnly; } set { props.ReadOnly = value; } }
+        /// <summary>Whether the text box itself takes typing (editors that only pick values set it).</summary>
+        internal bool BoxReadOnly { set { base.ReadOnly = value; } }
 
         public void Reset() { EditValue = null; }
         public virtual bool DoValidate() { var e = new CancelEventArgs(); OnValidating(e); return !e.Cancel; }

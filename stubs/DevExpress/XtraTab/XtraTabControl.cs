@@ -17,7 +17,7 @@ namespace DevExpress.XtraTab
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public PageAppearance AppearancePage { get; } = new PageAppearance();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
-        public bool AllowGlyphSkinning { get; set; }
+        public DefaultBoolean AllowGlyphSkinning { get; set; }
         public DefaultBoolean ShowHeaderFocus { get; set; }
         public TabHeaderLocation HeaderLocation { get { return Alignment == TabAlignment.Bottom ? TabHeaderLocation.Bottom : Alignment == TabAlignment.Left ? TabHeaderLocation.Left : Alignment == TabAlignment.Right ? TabHeaderLocation.Right : TabHeaderLocation.Top; } set { Alignment = value == TabHeaderLocation.Bottom ? TabAlignment.Bottom : value == TabHeaderLocation.Left ? TabAlignment.Left : value == TabHeaderLocation.Right ? TabAlignment.Right : TabAlignment.Top; } }
         public DefaultBoolean ShowTabHeader { get; set; }

@@ -12,7 +12,7 @@ namespace DevExpress.XtraTab
 
         public XtraTabPage() { UseVisualStyleBackColor = true; }
 
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public PageAppearance Appearance { get; } = new PageAppearance();
         public Image Image { get; set; }
         public string Tooltip { get { return ToolTipText; } set { ToolTipText = value; } }
         public ToolTipIconType TooltipIconType { get; set; }

@@ -13,12 +13,9 @@ namespace TorneVel.Analysis_Reports.Accounts
     using DevExpress.XtraBars.Docking.Helpers;
     using DevExpress.XtraEditors;
     using Microsoft.VisualBasic;
-    using DevExpress.XtraGrid.Views.Layout;
     using Microsoft.VisualBasic.Devices;
     using Microsoft.VisualBasic.ApplicationServices;
-    using DevExpress.XtraReports.UI;
     using DevExpress.XtraPrinting;
-    using DevExpress.XtraReports.Parameters;
 
     public partial class RptComparitionReport : DevExpress.XtraEditors.XtraForm
     {

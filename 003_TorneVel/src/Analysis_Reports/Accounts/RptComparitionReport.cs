@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
-using DevExpress.XtraReports.Parameters;
 using System.Globalization;
 
 using Microsoft.VisualBasic;

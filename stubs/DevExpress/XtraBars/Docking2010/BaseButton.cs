@@ -19,6 +19,7 @@ namespace DevExpress.XtraBars.Docking2010
     {
         public string Caption { get; set; } = "";
         public Image Image { get; set; }
+        public string ImageUri { get; set; } = "";
         public string ToolTip { get; set; } = "";
         public bool Visible { get; set; } = true;
         public bool Enabled { get; set; } = true;

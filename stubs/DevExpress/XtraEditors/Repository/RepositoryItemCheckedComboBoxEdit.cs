@@ -1,7 +1,12 @@
-// Stand-in for DevExpress.XtraEditors.Repository.RepositoryItemCheckedComboBoxEdit: the settings of a drop-down of check boxes. Registered on a grid's repository; only the inherited settings are used.
+// Stand-in for DevExpress.XtraEditors.Repository.RepositoryItemCheckedComboBoxEdit: the items (or data source) a CheckedComboBoxEdit checks, and the separator of its value.
+using DevExpress.XtraEditors.Controls;
+
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItemCheckedComboBoxEdit : RepositoryItemPopupBase
+    public class RepositoryItemCheckedComboBoxEdit : RepositoryItemLookUpEditBase
     {
+        public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
+        public char SeparatorChar { get; set; } = ',';
+        public bool SelectAllItemVisible { get; set; } = true;
     }
 }

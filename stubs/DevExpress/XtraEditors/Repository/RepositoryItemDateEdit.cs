@@ -17,7 +17,7 @@ namespace DevExpress.XtraEditors.Repository
         public DateTime MinValue { get; set; } = DateTime.MinValue;
         public DateTime MaxValue { get; set; } = DateTime.MaxValue;
         public DateTime TodayDate { get; set; } = DateTime.Today;
-        public bool HighlightTodayCell { get; set; } = true;
+        public DefaultBoolean HighlightTodayCell { get; set; }
         public bool ShowClear { get; set; } = true;
         public bool ShowToday { get; set; } = true;
 

@@ -42,8 +42,9 @@ namespace DevExpress.XtraGrid.Views.Base
         public event EventHandler FocusedColumnChanged;
         public event EventHandler SelectionChanged;
 
-        /// <summary>The data source list the view shows.</summary>
-        public object DataSource { get { return list; } }
+        object source;
+        /// <summary>The data source the view shows, as it was given (a DataTable stays a DataTable).</summary>
+        public object DataSource { get { return source ?? list; } }
 
         internal override Control HostControl { get { EnsureGrid(); return dgv; } }
 
@@ -64,6 +65,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (dataSource is DataSet && string.IsNullOrEmpty(dataMember) && ((DataSet)dataSource).Tables.Count > 0) dataSource = ((DataSet)dataSource).Tables[0];
             if (dataSource != null) l = ListBindingHelper.GetList(dataSource, dataMember) as IList;
             list = l;
+            source = dataSource;
             EnsureGrid();
             if (Columns.Count == 0 && list != null) PopulateColumns();
             else BuildColumns();
@@ -193,7 +195,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public int FocusedRowHandle
         {
-            get { return dgv != null && dgv.CurrentCell != null ? dgv.CurrentCell.RowIndex : (RowCount > 0 && dgv == null ? 0 : GridControl.InvalidRowHandle); }
+            get { return dgv != null && dgv.CurrentCell != null ? dgv.CurrentCell.RowIndex : (RowCount > 0 ? 0 : GridControl.InvalidRowHandle); }
             set
             {
                 EnsureGrid();
@@ -308,7 +310,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var ie = new InvalidValueExceptionEventArgs(e.ErrorText, value);
             if (InvalidValueException != null) InvalidValueException(this, ie);
             if (ie.ExceptionMode == ExceptionMode.DisplayError) MessageBox.Show(ie.ErrorText, ie.WindowCaption, MessageBoxButtons.OK, MessageBoxIcon.Error);
-            return ie.ExceptionMode == ExceptionMode.Ignore || ie.ExceptionMode == ExceptionMode.NoAction && false;
+            return ie.ExceptionMode == ExceptionMode.Ignore;
         }
         internal void RaiseSelectionChanged() { if (SelectionChanged != null) SelectionChanged(this, EventArgs.Empty); }
 

@@ -1,0 +1,209 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using TorneVel.Inventory;
+using TorneVel.Manufacturing;
+using TorneVel.UtilityFolder;
+using ValroTia;
+using Xunit;
+
+namespace Lotus.Tests
+{
+    /// <summary>
+    /// The Inventory, Manufacturing and Utility forms that were missing, each shown as the main window shows
+    /// it and driven through its editors, grid and buttons; the message boxes they show are closed and kept.
+    /// </summary>
+    [Collection("Database")]
+    public class MissingOtherFormsTests
+    {
+        private readonly List<string> boxes = new List<string>();
+
+        public MissingOtherFormsTests()
+        {
+            Data_File.S_LOCCODE = "1";
+            Data_File.S_EMPID = "EMP0001";
+            Data_File.S_TERMINAL = "TERMINAL1";
+        }
+
+        private static T Get<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        private static DataTable Grid(Form form, string name)
+        {
+            object source = Get<DevExpress.XtraGrid.GridControl>(form, name).DataSource;
+            return source as DataTable ?? ((DataView)source).Table;
+        }
+
+        private void Click(Form form, string button)
+        {
+            using (var closer = new Timer { Interval = 100 })
+            {
+                closer.Tick += delegate
+                {
+                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal || f.GetType().Name.Contains("MessageBox")).ToList())
+                    {
+                        boxes.Add(string.Join("|", open.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                            .Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(open))));
+                        open.Close();
+                    }
+                };
+                closer.Start();
+                Get<Button>(form, button).PerformClick();
+            }
+        }
+
+        private static T Open<T>() where T : Form, new()
+        {
+            var form = new T();
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        private static decimal Stock(string barcode)
+        {
+            return Convert.ToDecimal(new Data_File().GetDataByCommandText("SELECT SUM(AvailableQty) AS Qty FROM InventoryStock WHERE Barcode='" + barcode + "'").Rows[0][0]);
+        }
+
+        [Fact]
+        public void PurchaseReturnLowersStockAndIsRefusedWithoutLines()
+        {
+            InventoryDatabaseTests.Purchase("MOFPR01", "Return Item MOF", 10);
+            using (var form = Open<FrmPurchaseReturn>())
+            {
+                Click(form, "btnsave");
+                Assert.Contains("mandatory", boxes.Last());
+                Get<TextBox>(form, "txtBarcode").Text = "MOFPR01";
+                Click(form, "btnAdd");
+                Grid(form, "dgvReturn").Rows[0]["ReturnQty"] = 3m;
+                Click(form, "btnsave");
+            }
+            Assert.Equal(7m, Stock("MOFPR01"));
+        }
+
+        [Fact]
+        public void StockAdjustmentChangesOnHand()
+        {
+            InventoryDatabaseTests.Purchase("MOFSA01", "Adjust Item MOF", 5);
+            using (var form = Open<FrmStockAdjustment>())
+            {
+                Get<TextBox>(form, "txtBarcode").Text = "MOFSA01";
+                Click(form, "btnLoad");
+                Grid(form, "dgvStock").Rows[0]["AdjustQty"] = -2m;
+                Click(form, "btnsave");
+            }
+            Assert.Equal(3m, Stock("MOFSA01"));
+        }
+
+        [Fact]
+        public void StockAuditPostsTheCountedQuantity()
+        {
+            InventoryDatabaseTests.Purchase("MOFAU01", "Audit Item MOF", 5);
+            using (var form = Open<FrmStockAuditing>())
+            {
+                Get<TextBox>(form, "txtPlanName").Text = "Plan MOF";
+                Get<TextBox>(form, "txtDepartment").Text = "Audit Item MOF";
+                Click(form, "btnSavePlan");
+                var plans = Get<ComboBox>(form, "cmbPlan");
+                plans.SelectedIndex = plans.FindStringExact("Plan MOF");
+                Click(form, "btnLoad");
+                Grid(form, "dgvAudit").Rows.Cast<DataRow>().Single()["PhysicalStock"] = 8m;
+                Click(form, "btnsave");
+            }
+            Assert.Equal(8m, Stock("MOFAU01"));
+        }
+
+        [Fact]
+        public void BomIsSavedIntoStockAndFoundAgain()
+        {
+            new Data_File().AddInventoryStructure("", "Garments", "Men", "Product MOF", "Tax Free", "PCS", "Cotton", "1", "", "", "", "", "1", "6205", null, "", "Production Goods");
+            Assert.Equal("Saved", BOPurchase.spInventoryBarcode("SaveItemDetails", "MOFBM01", "", "Product MOF", "PCS", "100", "250", "0", "0", "0",
+                "", "", "", "", "Tax Free", "200", "260", "100", "100", 1, "1", "Main", 1, "Acme", "V00001", "", "", "6205"));
+            using (var form = Open<FrmBOM>())
+            {
+                var products = Get<ComboBox>(form, "cmbProduct");
+                products.SelectedIndex = products.FindStringExact("Product MOF");
+                Get<TextBox>(form, "txtQty").Text = "4";
+                Click(form, "btnAdd");
+                Click(form, "btnsave");
+                Get<ComboBox>(form, "cmbBOMNo").SelectedIndex = 0;
+                Click(form, "btnView");
+                Assert.Equal("MOFBM01", Grid(form, "dgvBOM").Rows[0]["Barcode"]);
+            }
+            Assert.Equal(4m, Stock("MOFBM01"));
+        }
+
+        [Fact]
+        public void BackupWritesOneFile()
+        {
+            using (var form = Open<FrmDBBackup>())
+            {
+                int before = Grid(form, "dgvBackup").Rows.Count;
+                Click(form, "btnBackup");
+                Assert.Equal(before + 1, Grid(form, "dgvBackup").Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void PrinterLayoutChangeIsWhatTheReceiptReads()
+        {
+            using (var form = Open<FrmPOS_PrinterSettings>())
+            {
+                Get<TextBox>(form, "txtTerminalName").Text = "";
+                Click(form, "btnLoad");
+                Grid(form, "dgvPrintLayout").Rows[0]["Xaxis"] = 77;
+                Click(form, "btnsave");
+            }
+            DataTable layout = new Data_File().spPOSPrintMethod("GetPOS_PrintMethodAll", "TERMINAL1", "3Inch", "", "", "");
+            Assert.Equal(77, Convert.ToInt32(layout.Rows[0]["Xaxis"]));
+        }
+
+        [Fact]
+        public void CaptionChangeIsWhatTheMainWindowReads()
+        {
+            using (var form = Open<FrmLanguageName>())
+            {
+                var forms = Get<ComboBox>(form, "cmbFormName");
+                forms.SelectedIndex = forms.FindStringExact("MainWindow");
+                Click(form, "btnLoad");
+                Grid(form, "dgvLanguage").Rows.Cast<DataRow>().Single(r => Convert.ToString(r["ItemName"]) == "POS Billing")["LanguageName"] = "Till";
+                Click(form, "btnsave");
+            }
+            DataTable captions = new Data_File().spFormWiseLanguageName("GetLanguageName", "MainWindow", "", "", "", Data_File.S_LanguageID, 0, "");
+            Assert.Equal("Till", captions.Rows.Cast<DataRow>().Single(r => Convert.ToString(r["ItemName"]) == "POS Billing")["LanguageName"]);
+        }
+
+        [Fact]
+        public void SmsSettingsAreSavedReadBackAndGivenToSendSms()
+        {
+            using (var form = Open<FrmSMSService>())
+            {
+                Get<TextBox>(form, "txtHostLink").Text = "http://localhost:9/sms?to=";
+                Get<TextBox>(form, "txtSenderID").Text = "LOTUS";
+                Click(form, "btnsave");
+            }
+            Assert.Equal("http://localhost:9/sms?to=", Data_File.S_HostLink);
+            using (var form = Open<FrmSMSService>())
+                Assert.Equal("LOTUS", Get<TextBox>(form, "txtSenderID").Text);
+        }
+
+        [Fact]
+        public void EmailSettingsAreSavedReadBackAndGivenToTheBillMail()
+        {
+            using (var form = Open<FrmEmail>())
+            {
+                Get<TextBox>(form, "txtEmailID").Text = "shop@example.com";
+                Get<TextBox>(form, "txtPassword").Text = "secret";
+                Get<TextBox>(form, "txtPort").Text = "587";
+                Click(form, "btnsave");
+            }
+            using (var form = Open<FrmEmail>())
+                Assert.Equal("587", Get<TextBox>(form, "txtPort").Text);
+            Assert.Equal("shop@example.com", Data_File.S_CustEmailID);
+        }
+    }
+}

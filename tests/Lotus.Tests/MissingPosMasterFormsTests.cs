@@ -26,7 +26,6 @@ namespace Lotus.Tests
         public MissingPosMasterFormsTests()
         {
             Data_File.S_LOCCODE = "1";
-            Data_File.S_TERMINAL = "TERMINAL1";
         }
 
         private static object Field(Form form, string name)
@@ -104,7 +103,7 @@ namespace Lotus.Tests
             form.Close();
 
             Assert.Equal(15m, Convert.ToDecimal(Db("SELECT DiscountValue FROM DiscountMaster WHERE DiscountName='Festive'").Rows[0][0]));
-            Assert.Contains("Festive", new Data_File().spSelectInvoiceBill("GetDiscountSearch", "", "", "", "", "", "", "0.00", "").Rows
+            Assert.Contains("Festive", new Data_File().spSelectInvoiceBill("GetDiscount", "", "", "", "", "", "0", "0.00", "").Rows
                 .Cast<DataRow>().Select(r => Convert.ToString(r[1])));
         }
 

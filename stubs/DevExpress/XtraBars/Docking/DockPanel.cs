@@ -57,6 +57,25 @@ namespace DevExpress.XtraBars.Docking
 
         internal void UpdateCaption() { Padding = new Padding(0, ShowsCaption ? CaptionHeight : 0, 0, 0); Invalidate(); }
 
+        /// <summary>A panel holding dock panels (a panel container) stacks them top to bottom, each taking its share of their original heights.</summary>
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            var panels = new System.Collections.Generic.List<DockPanel>();
+            foreach (Control c in Controls) if (c is DockPanel && c.Visible) panels.Add((DockPanel)c);
+            int total = 0;
+            foreach (DockPanel p in panels) total += Math.Max(1, p.OriginalSize.Height);
+            Rectangle room = DisplayRectangle;
+            int y = room.Top;
+            foreach (DockPanel p in panels)
+            {
+                int h = room.Height * Math.Max(1, p.OriginalSize.Height) / total;
+                ((Control)p).Dock = DockStyle.None;
+                p.SetBounds(room.Left, y, room.Width, h);
+                y += h;
+            }
+        }
+
         protected override void OnControlAdded(ControlEventArgs e) { base.OnControlAdded(e); if (e.Control is ControlContainer) e.Control.Dock = DockStyle.Fill; }
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); UpdateCaption(); }
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); UpdateCaption(); }

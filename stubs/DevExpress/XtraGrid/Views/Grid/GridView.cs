@@ -89,7 +89,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (dgv == null) return;
             dgv.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
-            foreach (DataGridViewColumn c in dgv.Columns) { var gc = c.Tag as GridColumn; if (gc != null) gc.Width = c.Width; }
+            foreach (DataGridViewColumn c in dgv.Columns.Cast<DataGridViewColumn>().ToList()) { var gc = c.Tag as GridColumn; if (gc != null) gc.Width = c.Width; }
         }
         public void BestFitColumns(bool applyAutoWidth) { BestFitColumns(); }
 

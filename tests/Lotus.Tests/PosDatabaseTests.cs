@@ -1,0 +1,77 @@
+using System;
+using System.Data;
+using System.Linq;
+using TorneVel.POS;
+using ValroTia;
+using Xunit;
+
+namespace Lotus.Tests
+{
+    /// <summary>POS billing rules through the first commit's BO and Data_File methods: sale, hold bill, credit collection.</summary>
+    [Collection("Database")]
+    public class PosDatabaseTests
+    {
+        private static readonly DateTime Day = new DateTime(2026, 12, 12, 15, 0, 0);
+        private readonly Data_File df = new Data_File();
+
+        /// <summary>A bill of qty pieces at 250 (cash, or credit to a customer), as the till's save sends it.</summary>
+        private static int Sell(string barcode, int qty, string customer = "", bool credit = false)
+        {
+            decimal value = qty * 250;
+            return BOSaveInvoiceBill.spSaveInvoiceBill(0, "", Day, customer, 0, 0, qty, value, 0, "", "", new DateTime(1990, 1, 1), 0, "", "", Day, 0,
+                credit ? 0 : value, credit ? value : 0, value, 0, "admin", "", "TERMINAL1", value, 1, "POSInvoice", value, false, 1, 0, "", "Inclusive", Day, 0, "", 0,
+                credit ? value : 0, 0, barcode + "^", "Shirt^", "PCS^", qty + "^", "250^", value + "^", "0^", "0^", "0^", "^", value + "^", "0^", "0^", "1^", "0^",
+                "V00001^", "Tax Free^", "0^", "1^", "0^", "0^", "", "", "", "", "", "", "");
+        }
+
+        private string BillNo(int id)
+        {
+            return Convert.ToString(df.GetDataByCommandText("SELECT ID, IB_BillNo FROM InvoiceBillMaster").Rows.Cast<DataRow>()
+                .Single(r => Convert.ToInt32(r["ID"]) == id)["IB_BillNo"]);
+        }
+
+        [Fact]
+        public void SaleLowersStockIsReadBackAndTheNextBillTakesTheNextNumber()
+        {
+            InventoryDatabaseTests.Purchase("POST0001", "Shirt P1", 10);
+            int first = Sell("POST0001", 3), second = Sell("POST0001", 1);
+            Assert.True(first > 0 && second > first);
+
+            DataRow line = df.spSelectInvoiceBill("GetBillDetails", "1", "", "", "", "", first.ToString(), "", "").Rows.Cast<DataRow>().Single();
+            Assert.Equal(3m, line.Field<decimal>("QTY"));
+            Assert.Equal(6m, df.GetStockReport(Day.Date).Rows.Cast<DataRow>().Where(r => Convert.ToString(r["BARCODE"]) == "POST0001").Sum(r => Convert.ToDecimal(r["QTY"])));
+
+            string a = BillNo(first), b = BillNo(second);
+            Assert.Equal(a.Substring(0, 2), b.Substring(0, 2));
+            Assert.Equal(long.Parse(a.Substring(2)) + 1, long.Parse(b.Substring(2)));
+        }
+
+        [Fact]
+        public void HeldBillIsRecalledWithItsLines()
+        {
+            int held = BOHoldInvoiceBill.spSaveHoldInvoiceBill(0, "", Day, "", "", "TERMINAL1", "admin", "", 1, 500, "POSH0001^", "Cap^", "PCS^", "2^", "250^",
+                "500^", "^", "500^", "0^", "1^", "0^", "V00001^");
+            Assert.True(held > 0);
+            DataRow line = df.spSelectInvoiceBill("GetHoldBillDetails", "1", "", "", "", "", held.ToString(), "", "").Rows.Cast<DataRow>().Single();
+            Assert.Equal("POSH0001", line.Field<string>("Barcode"));
+            Assert.Equal(2m, line.Field<decimal>("QTY"));
+        }
+
+        [Fact]
+        public void CreditBillIsCollectedInPartAndACollectionAboveTheBalanceIsRefused()
+        {
+            InventoryDatabaseTests.Purchase("POSC0001", "Shirt P3", 5);
+            Assert.True(Sell("POSC0001", 2, "CUSTP3", credit: true) > 0);
+            Func<decimal> pending = () => Convert.ToDecimal(df.spSelectInvoiceBill("POSOldCreditPending", "", "", "CUSTP3", "", "", "", "0.00", "").Rows[0]["BalanceValue"]);
+            Assert.Equal(500m, pending());
+
+            DataRow bill = BOPOSCollection.spSelectPOSCollection("GetPOSCollectionBill", "CUSTP3", "", "", "", "", "", "", "", "", "", "", "").Rows[0];
+            string billNo = Convert.ToString(bill["IB_BillNo"]), billDate = Convert.ToDateTime(bill["IB_BillDate"]).ToString("yyyy-MM-dd");
+            Assert.Equal(1, BOPOSCollection.spSelectPOSCollection("InsertPOSCollection", "SC-T3", "", "CUSTP3", billNo, "500", "200", "300", billDate, "500", "1", "", "").Rows.Count);
+            Assert.Equal(300m, pending());
+
+            Assert.Equal(0, BOPOSCollection.spSelectPOSCollection("InsertPOSCollection", "SC-T3B", "", "CUSTP3", billNo, "500", "400", "0", billDate, "300", "1", "", "").Rows.Count);
+            Assert.Equal(300m, pending());
+        }
+    }
+}

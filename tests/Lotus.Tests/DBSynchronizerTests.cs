@@ -13,7 +13,17 @@ namespace Lotus.Tests
     [Collection("Database")]
     public class DBSynchronizerTests
     {
-        private const string Database = "LotusSyncTest";
+        private static readonly string Database = "LotusSyncTest" + System.Diagnostics.Process.GetCurrentProcess().Id;
+
+        private static void Drop()
+        {
+            SqlConnection.ClearAllPools();
+            using (var conn = new SqlConnection(DatabaseFixture.Connection))
+            {
+                conn.Open();
+                new SqlCommand("DROP DATABASE IF EXISTS " + Database, conn).ExecuteNonQuery();
+            }
+        }
 
         private static object Field(object form, string name)
         {
@@ -39,6 +49,7 @@ namespace Lotus.Tests
             string configText = File.ReadAllText(configFile);
             var connConfig = Lotus.Data.Global_Data.connConfig;
             string dbConn = ValroTia.Data_File.dbConn;
+            var transConn = LBA.DataObjects.DBTask.Trans_conn;
             // The form reports each step in a message box: a timer closes them as they come.
             var closer = new Timer { Interval = 300 };
             closer.Tick += delegate
@@ -48,11 +59,7 @@ namespace Lotus.Tests
             };
             try
             {
-                using (var conn = new SqlConnection(DatabaseFixture.Connection))
-                {
-                    conn.Open();
-                    new SqlCommand("DROP DATABASE IF EXISTS " + Database, conn).ExecuteNonQuery();
-                }
+                Drop();
                 var form = new FrmDBSynchronizer();
                 ((Control)Field(form, "cmbServerName")).Text = server;
                 ((TextBox)Field(form, "txtDBName")).Text = Database;
@@ -77,14 +84,17 @@ namespace Lotus.Tests
             finally
             {
                 closer.Dispose();
-                File.WriteAllText(configFile, configText);
                 if (apart)
                 {
                     File.Delete(Path.Combine(home, files[0]));
                     Directory.Delete(Path.GetDirectoryName(configFile), true);
                 }
+                else
+                    File.WriteAllText(configFile, configText);
                 Lotus.Data.Global_Data.connConfig = connConfig;
                 ValroTia.Data_File.dbConn = dbConn;
+                LBA.DataObjects.DBTask.Trans_conn = transConn;
+                Drop();
             }
         }
     }

@@ -56,8 +56,8 @@ namespace TorneVel.Inventory
             this.labHSNCode = new System.Windows.Forms.Label();
             this.ComBoxEdHSNCode = new DevExpress.XtraEditors.ComboBoxEdit();
             this.labTaxName = new System.Windows.Forms.Label();
-            this.SchLookUpTaxInfo = new DevExpress.XtraEditors.SearchLookUpEdit();
             this.txtTaxName = new DevExpress.XtraEditors.TextEdit();
+            this.SchLookUpTaxInfo = new DevExpress.XtraEditors.SearchLookUpEdit();
             this.labTaxValue = new System.Windows.Forms.Label();
             this.txtTaxValue = new DevExpress.XtraEditors.TextEdit();
             this.labTaxCode = new System.Windows.Forms.Label();
@@ -517,6 +517,13 @@ namespace TorneVel.Inventory
             this.labTaxName.Size = new System.Drawing.Size(105, 20);
             this.labTaxName.Text = "Tax Name";
             // 
+            // txtTaxName
+            // 
+            this.txtTaxName.Location = new System.Drawing.Point(118, 140);
+            this.txtTaxName.Name = "txtTaxName";
+            this.txtTaxName.Size = new System.Drawing.Size(210, 22);
+            this.txtTaxName.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtTaxName_KeyDown);
+            // 
             // SchLookUpTaxInfo
             // 
             this.SchLookUpTaxInfo.Location = new System.Drawing.Point(118, 140);
@@ -529,13 +536,6 @@ namespace TorneVel.Inventory
             this.SchLookUpTaxInfo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.SchLookUpTaxInfo_KeyDown);
             this.SchLookUpTaxInfo.AddNewValue += new DevExpress.XtraEditors.Controls.AddNewValueEventHandler(this.SchLookUpTaxInfo_AddNewValue);
             this.SchLookUpTaxInfo.Popup += new System.EventHandler(this.schlockupConlrol_Popup);
-            // 
-            // txtTaxName
-            // 
-            this.txtTaxName.Location = new System.Drawing.Point(118, 140);
-            this.txtTaxName.Name = "txtTaxName";
-            this.txtTaxName.Size = new System.Drawing.Size(210, 22);
-            this.txtTaxName.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtTaxName_KeyDown);
             // 
             // labTaxValue
             // 
@@ -1244,7 +1244,7 @@ namespace TorneVel.Inventory
             this.Error.ContainerControl = this;
             this.GCPurchaseDetails.Controls.AddRange(new System.Windows.Forms.Control[] {this.labPurchaseID, this.schLookUpPurchaseEntry, this.labPurchaseDate, this.dePurchaseDate, this.labPurchaseType, this.cmbPurchaseType, this.labVendorName, this.cmbVendorName, this.labDocumentNumber, this.txtDocumentNumber, this.labStockPoint, this.cmbStockPoint, this.labTransporterName, this.txtTransporter, this.labAgentName, this.txtAgent, this.labRemarks, this.txtRemarks, this.labTotalCreditLab, this.labTotalCredit, this.lblsave});
             this.xtpCreateItem.Controls.AddRange(new System.Windows.Forms.Control[] {this.gcItemDetails, this.GCQuantityandPrice});
-            this.gcItemDetails.Controls.AddRange(new System.Windows.Forms.Control[] {this.labBarcode, this.txtBarcode, this.labItemDescription, this.schLookUpItemDescription, this.txtItemDescription, this.labCompany, this.SchLookUpCompanyList, this.labUOM, this.SchLookUpUOM, this.labExpiryDate, this.deExpiryDate, this.labOEMCode, this.txtOEM_Code, this.labPromotion, this.SchLookUpPromotionName, this.labHSNCode, this.ComBoxEdHSNCode, this.labTaxName, this.SchLookUpTaxInfo, this.txtTaxName, this.labTaxValue, this.txtTaxValue, this.labTaxCode, this.labTaxType, this.RadGroupTaxType, this.labcat1, this.txtcat1, this.labcat2, this.txtcat2, this.labcat3, this.txtcat3, this.labcat4, this.txtcat4});
+            this.gcItemDetails.Controls.AddRange(new System.Windows.Forms.Control[] {this.labBarcode, this.txtBarcode, this.labItemDescription, this.schLookUpItemDescription, this.txtItemDescription, this.labCompany, this.SchLookUpCompanyList, this.labUOM, this.SchLookUpUOM, this.labExpiryDate, this.deExpiryDate, this.labOEMCode, this.txtOEM_Code, this.labPromotion, this.SchLookUpPromotionName, this.labHSNCode, this.ComBoxEdHSNCode, this.labTaxName, this.txtTaxName, this.SchLookUpTaxInfo, this.labTaxValue, this.txtTaxValue, this.labTaxCode, this.labTaxType, this.RadGroupTaxType, this.labcat1, this.txtcat1, this.labcat2, this.txtcat2, this.labcat3, this.txtcat3, this.labcat4, this.txtcat4});
             this.GCQuantityandPrice.Controls.AddRange(new System.Windows.Forms.Control[] {this.labQuantity, this.txtQty, this.labBags, this.txtBags, this.labNetAmountPerQty, this.txtNetAmountPerQty, this.labRate, this.txtRate, this.labTRate, this.txtTRate, this.labDiscount, this.txtDiscount, this.labDiscountType, this.RadGroupDiscountType, this.labStdRate, this.txtStdRate, this.labWSP, this.txtWSP, this.labMRP, this.txtMRP, this.labListedMRP, this.txtListedMRP, this.labCommissionType, this.cmbComisionType, this.labTotalCommission, this.txtTotalComision, this.chkRoundOff, this.rgClearLock, this.btnCreateItem});
             this.xtpImportItem.Controls.AddRange(new System.Windows.Forms.Control[] {this.labExcelPath, this.txtPath, this.btnExcelBrowser, this.labSheetName, this.cmbSelectSheet, this.btnSelectSheet, this.btnImportData, this.picRunning, this.dvgInventory});
             this.xtpAdditionalCharges.Controls.AddRange(new System.Windows.Forms.Control[] {this.labChargeName, this.schlookUpAdditionalCharges, this.labEditChargeValue, this.txtEditChargeValue, this.btnAddCharge, this.GridControlCharges});
@@ -1253,8 +1253,6 @@ namespace TorneVel.Inventory
             // 
             // FrmPurchaseEntry
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1270, 700);
             this.Controls.AddRange(new System.Windows.Forms.Control[] {this.labPurchaseEntryTop, this.GCPurchaseDetails, this.xtraTabControl2, this.dgvPurchaseDetails, this.btnSave, this.btnClear, this.btnDetete, this.btnExit});
             this.Name = "FrmPurchaseEntry";
@@ -1311,8 +1309,8 @@ namespace TorneVel.Inventory
         private System.Windows.Forms.Label labHSNCode;
         private DevExpress.XtraEditors.ComboBoxEdit ComBoxEdHSNCode;
         private System.Windows.Forms.Label labTaxName;
-        private DevExpress.XtraEditors.SearchLookUpEdit SchLookUpTaxInfo;
         private DevExpress.XtraEditors.TextEdit txtTaxName;
+        private DevExpress.XtraEditors.SearchLookUpEdit SchLookUpTaxInfo;
         private System.Windows.Forms.Label labTaxValue;
         private DevExpress.XtraEditors.TextEdit txtTaxValue;
         private System.Windows.Forms.Label labTaxCode;

@@ -84,7 +84,7 @@ namespace TorneVel.Manufacturing
                     CommonMethod.ShowMessageBoxMandatory();
                     return;
                 }
-                decimal stdRate = Convert.ToDecimal(item["StdRate"]);
+                decimal stdRate = Convert.ToDecimal(CommonMethod.isnull(item["StdRate"], "0"));
                 dtLines.Rows.Add(item["Barcode"], item["Item_Detail"], qty, item["Rate"], stdRate, item["WSP"], item["MRP"], item["ListedMRP"], qty * stdRate);
                 cmbProduct.SelectedIndex = -1;
                 txtQty.Text = "";

@@ -7,8 +7,5 @@ namespace DevExpress.Utils
         public bool StoreAllOptions { get; set; }
         public bool StoreAppearance { get; set; }
         public bool StoreFormatRules { get; set; }
-        public bool StoreDataSettings { get; set; } = true;
-        public bool StoreVisualOptions { get; set; } = true;
-        public bool StoreLayout { get; set; } = true;
     }
 }

@@ -14,8 +14,6 @@ namespace DevExpress.Utils
     {
         public ToolTipItemText Title { get; } = new ToolTipItemText();
         public ToolTipItemText Contents { get; } = new ToolTipItemText();
-        public ToolTipItemText Footer { get; } = new ToolTipItemText();
-        public bool ShowFooterSeparator { get; set; }
     }
 
     public class ToolTipItemText

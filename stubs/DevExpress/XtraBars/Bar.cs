@@ -5,9 +5,7 @@ namespace DevExpress.XtraBars
 {
     public class Bar
     {
-        public string BarName { get; set; } = "";
         public string Text { get; set; } = "";
         public bool Visible { get; set; } = true;
-        public List<BarItem> ItemLinks { get; } = new List<BarItem>();
     }
 }

@@ -27,9 +27,6 @@ namespace DevExpress.XtraEditors
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
         public BaseButtonCollection CustomHeaderButtons { get; } = new BaseButtonCollection();
         public GroupElementLocation CustomHeaderButtonsLocation { get; set; }
-        public GroupElementLocation CaptionImageLocation { get; set; }
-        public Image CaptionImage { get; set; }
-        public Locations CaptionLocation { get; set; }
         public event BaseButtonEventHandler CustomButtonClick;
         public event BaseButtonEventHandler CustomButtonChecked;
 

@@ -18,8 +18,6 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public System.Drawing.Image ContentImage { get { return BackgroundImage; } set { BackgroundImage = value; } }
-        public System.Drawing.ContentAlignment ContentImageAlignment { get; set; }
-        public bool AllowTouchScroll { get; set; }
 
         public new BorderStyles BorderStyle
         {

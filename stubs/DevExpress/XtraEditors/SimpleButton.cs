@@ -25,14 +25,11 @@ namespace DevExpress.XtraEditors
         public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
-        public SimpleButtonImageOptions ImageOptions { get; } = new SimpleButtonImageOptions();
         public BorderStyles ButtonStyle { get { return FlatStyle == FlatStyle.Flat ? BorderStyles.NoBorder : BorderStyles.Default; } set { if (value == BorderStyles.NoBorder) { FlatStyle = FlatStyle.Flat; FlatAppearance.BorderSize = 0; } } }
         public bool AllowFocus { get { return TabStop; } set { TabStop = value; } }
-        public bool AllowHtmlDraw { get; set; }
         public DefaultBoolean ShowFocusRectangle { get; set; }
         protected override bool ShowFocusCues { get { return ShowFocusRectangle != DefaultBoolean.False && base.ShowFocusCues; } }
         public ToolTipIconType ToolTipIconType { get; set; }
-        public string ToolTipTitle { get; set; }
         public SuperToolTip SuperTip { get; set; }
         public ToolTipController ToolTipController { get; set; }
         public ImageList ImageList { get { return base.ImageList; } set { base.ImageList = value; } }
@@ -66,6 +63,5 @@ namespace DevExpress.XtraEditors
         public Image Image { get; set; }
         public ImageLocation Location { get; set; }
         public ImageList Images { get; set; }
-        public int ImageIndex { get; set; } = -1;
     }
 }

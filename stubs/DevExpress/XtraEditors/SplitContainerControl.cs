@@ -7,7 +7,6 @@ namespace DevExpress.XtraEditors
     {
         public int SplitterPosition { get { return SplitterDistance; } set { try { SplitterDistance = value; } catch (System.InvalidOperationException) { } } }
         public bool Horizontal { get { return Orientation == Orientation.Vertical; } set { Orientation = value ? Orientation.Vertical : Orientation.Horizontal; } }
-        public SplitFixedPanel FixedPanel2 { get; set; }
         public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
     }

@@ -12,7 +12,6 @@ namespace DevExpress.XtraGrid
     {
         public bool StoreAllOptions { get; set; }
         public bool StoreAppearance { get; set; }
-        public bool StoreLayout { get; set; } = true;
         public bool AddNewColumns { get; set; } = true;
         public bool RemoveOldColumns { get; set; } = true;
     }

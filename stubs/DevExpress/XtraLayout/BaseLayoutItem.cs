@@ -10,7 +10,6 @@ namespace DevExpress.XtraLayout
         public string Text { get; set; } = "";
         public Point Location { get; set; }
         public Size Size { get; set; }
-        public bool TextVisible { get; set; } = true;
         public DevExpress.XtraLayout.Utils.Padding Padding { get; set; }
         public void BeginInit() { }
         public void EndInit() { }

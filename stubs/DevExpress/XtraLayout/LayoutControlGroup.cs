@@ -6,7 +6,6 @@ namespace DevExpress.XtraLayout
     public class LayoutControlGroup : BaseLayoutItem
     {
         public bool GroupBordersVisible { get; set; } = true;
-        public bool EnableIndentsWithoutBorders { get; set; }
         public List<BaseLayoutItem> Items { get; } = new List<BaseLayoutItem>();
     }
 }

@@ -28,11 +28,8 @@ namespace DevExpress.XtraPivotGrid
     public class PivotGridFieldOptionsEx
     {
         public bool AllowEdit { get; set; }
-        public bool AllowDrag { get; set; } = true;
-        public bool AllowExpand { get; set; } = true;
         public bool AllowFilter { get; set; } = true;
         public bool AllowSort { get; set; } = true;
-        public bool ShowGrandTotal { get; set; } = true;
         public bool ShowTotals { get; set; } = true;
         public bool ShowInCustomizationForm { get; set; } = true;
     }

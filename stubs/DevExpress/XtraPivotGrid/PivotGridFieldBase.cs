@@ -16,7 +16,6 @@ namespace DevExpress.XtraPivotGrid
         public string FieldName { get; set; } = "";
         public string Caption { get; set; } = "";
         public string DisplayFolder { get; set; } = "";
-        public string UnboundFieldName { get; set; } = "";
         public object Tag { get; set; }
         public int Width { get; set; } = 100;
         public int MinWidth { get; set; }
@@ -29,9 +28,6 @@ namespace DevExpress.XtraPivotGrid
         public PivotSortOrder SortOrder { get; set; }
         public FormatInfo CellFormat { get; } = new FormatInfo();
         public FormatInfo ValueFormat { get; } = new FormatInfo();
-        public FormatInfo TotalValueFormat { get; } = new FormatInfo();
-        public FormatInfo GrandTotalCellFormat { get; } = new FormatInfo();
-        public FormatInfo TotalCellFormat { get; } = new FormatInfo();
 
         public string HeaderDisplayText { get { return Caption.Length > 0 ? Caption : FieldName; } }
         void OnChanged() { if (Changed != null) Changed(); }

@@ -5,8 +5,6 @@ namespace DevExpress.XtraPrinting
 {
     public class XlsExportOptions
     {
-        public string SheetName { get; set; } = "Sheet1";
-        public bool ShowGridLines { get; set; } = true;
         public TextExportMode TextExportMode { get; set; }
     }
 

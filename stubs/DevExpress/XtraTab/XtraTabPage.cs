@@ -16,7 +16,6 @@ namespace DevExpress.XtraTab
         public Image Image { get; set; }
         public string Tooltip { get { return ToolTipText; } set { ToolTipText = value; } }
         public ToolTipIconType TooltipIconType { get; set; }
-        public string TooltipTitle { get; set; }
         public DefaultBoolean ShowCloseButton { get; set; }
 
         public bool PageVisible

@@ -17,12 +17,8 @@ namespace DevExpress.XtraWaitForm
         public string Description { get { return description.Text; } set { description.Text = value; } }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceDescription { get; } = new AppearanceObject();
         public bool ShowCaption { get { return caption.Visible; } set { caption.Visible = value; } }
         public bool ShowDescription { get { return description.Visible; } set { description.Visible = value; } }
-        public int ImageHorzOffset { get; set; }
-        public int AnimationToTextDistance { get; set; }
-        public bool ImageHorzOffsetAuto { get; set; }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
     }
 }

@@ -10,7 +10,6 @@ namespace DevExpress.XtraEditors.Controls
         public CloseUpEventArgs(object value, bool acceptValue) { Value = value; AcceptValue = acceptValue; }
         public object Value { get; set; }
         public bool AcceptValue { get; set; }
-        public PopupCloseMode CloseMode { get; set; }
     }
 
     public enum PopupCloseMode { Normal, Cancel, Immediate, ButtonClick, CloseUpKey }

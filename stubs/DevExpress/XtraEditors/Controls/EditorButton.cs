@@ -19,8 +19,6 @@ namespace DevExpress.XtraEditors.Controls
         public string ToolTip { get; set; } = "";
         public int Width { get; set; } = -1;
         public int Index { get; internal set; }
-        public bool IsLeft { get; set; }
-        public DevExpress.Utils.KeyShortcut Shortcut { get; set; }
         public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
 
         /// <summary>Text a plain button shows for this kind.</summary>

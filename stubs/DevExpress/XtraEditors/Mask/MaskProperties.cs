@@ -11,14 +11,6 @@ namespace DevExpress.XtraEditors.Mask
     {
         public MaskType MaskType { get; set; }
         public string EditMask { get; set; } = "";
-        public bool UseMaskAsDisplayFormat { get; set; }
-        public bool IgnoreMaskBlank { get; set; } = true;
-        public bool ShowPlaceHolders { get; set; } = true;
-        public bool SaveLiteral { get; set; } = true;
-        public bool BeepOnError { get; set; }
-        public char PlaceHolder { get; set; } = '_';
-        public AutoCompleteType AutoComplete { get; set; }
-        public CultureInfo Culture { get; set; }
 
         /// <summary>Whether a typed character may go into a numeric mask.</summary>
         internal bool Accepts(char c)

@@ -18,8 +18,6 @@ namespace DevExpress.XtraEditors.Repository
         }
 
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDropDown { get; } = new AppearanceObject();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
@@ -27,7 +25,6 @@ namespace DevExpress.XtraEditors.Repository
         public FormatInfo EditFormat { get; } = new FormatInfo();
         public BorderStyles BorderStyle { get; set; }
         public bool AutoHeight { get; set; } = true;
-        public bool AllowFocused { get; set; } = true;
         public string Name { get; set; } = "";
         public object Tag { get; set; }
         public virtual string NullText { get; set; } = "";

@@ -7,6 +7,5 @@ namespace DevExpress.XtraEditors.Repository
     {
         public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
         public char SeparatorChar { get; set; } = ',';
-        public bool SelectAllItemVisible { get; set; } = true;
     }
 }

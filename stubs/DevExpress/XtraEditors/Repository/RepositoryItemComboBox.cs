@@ -6,7 +6,6 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemComboBox : RepositoryItemPopupBase
     {
         public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
-        public bool Sorted { get; set; }
         public int DropDownRows { get; set; } = 7;
     }
 }

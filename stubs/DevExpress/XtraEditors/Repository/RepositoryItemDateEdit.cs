@@ -10,7 +10,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public RepositoryItemButtonEdit CalendarTimeProperties { get; } = new RepositoryItemButtonEdit();
         public DefaultBoolean VistaDisplayMode { get; set; }
-        public DefaultBoolean VistaEditTime { get; set; }
         public VistaCalendarViewStyle VistaCalendarViewStyle { get; set; }
         public VistaCalendarInitialViewStyle VistaCalendarInitialViewStyle { get; set; }
         public CalendarView CalendarView { get; set; }
@@ -18,8 +17,6 @@ namespace DevExpress.XtraEditors.Repository
         public DateTime MaxValue { get; set; } = DateTime.MaxValue;
         public DateTime TodayDate { get; set; } = DateTime.Today;
         public DefaultBoolean HighlightTodayCell { get; set; }
-        public bool ShowClear { get; set; } = true;
-        public bool ShowToday { get; set; } = true;
 
         /// <summary>The format the editor shows and reads dates in (dd/MM/yyyy unless the form sets one).</summary>
         internal string DateFormat

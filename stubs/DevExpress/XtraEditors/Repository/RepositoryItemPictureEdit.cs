@@ -7,10 +7,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         PictureSizeMode sizeMode;
         public PictureSizeMode SizeMode { get { return sizeMode; } set { sizeMode = value; OnPropertiesChanged(); } }
-        public bool ShowMenu { get; set; } = true;
-        public bool ShowCameraMenuItem { get; set; }
         public PictureStoreMode PictureStoreMode { get; set; }
-        public System.Drawing.ContentAlignment PictureAlignment { get; set; }
-        public bool ShowZoomSubMenu { get; set; }
     }
 }

@@ -9,9 +9,6 @@ namespace DevExpress.XtraEditors.Repository
         public Size PopupFormSize { get; set; }
         public Size PopupFormMinSize { get; set; }
         public bool PopupSizeable { get; set; } = true;
-        public bool ShowPopupCloseButton { get; set; } = true;
-        public bool ShowDropDown { get; set; } = true;
         public KeyShortcut CloseUpKey { get; set; } = new KeyShortcut(System.Windows.Forms.Keys.F4);
-        public bool ImmediatePopup { get; set; }
     }
 }

@@ -11,8 +11,6 @@ namespace DevExpress.XtraEditors.Repository
         public RadioGroupItemCollection Items { get; } = new RadioGroupItemCollection();
         public int Columns { get { return columns; } set { columns = value; OnPropertiesChanged(); } }
         public HorzAlignment GlyphAlignment { get; set; }
-        public bool EnableFocusRect { get; set; }
-        public HorzAlignment ItemHorzAlignment { get; set; }
         public override string GetDisplayText(object value) { int i = Items.GetItemIndexByValue(value); return i >= 0 ? Items[i].Description : base.GetDisplayText(value); }
     }
 }

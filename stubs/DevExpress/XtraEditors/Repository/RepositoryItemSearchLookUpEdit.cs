@@ -3,6 +3,5 @@ namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemSearchLookUpEdit : RepositoryItemGridLookUpEditBase
     {
-        public bool ShowFindButton { get; set; } = true;
     }
 }

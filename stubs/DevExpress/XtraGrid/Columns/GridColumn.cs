@@ -22,29 +22,18 @@ namespace DevExpress.XtraGrid.Columns
         public object Tag { get; set; }
         public string FieldName { get { return fieldName; } set { fieldName = value ?? ""; Changed(); } }
         public string Caption { get { return caption; } set { caption = value ?? ""; Changed(); } }
-        public string CustomizationCaption { get; set; }
         public string ToolTip { get; set; }
         public int Width { get { return width; } set { width = value; Changed(); } }
         public int MinWidth { get; set; }
-        public int MaxWidth { get; set; }
         public int AbsoluteIndex { get { return View == null ? -1 : View.Columns.IndexOf(this); } }
         public RepositoryItem ColumnEdit { get { return columnEdit; } set { columnEdit = value; Changed(); } }
         public RepositoryItem RealColumnEdit { get { return columnEdit; } }
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
-        public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
-        public UnboundColumnType UnboundType { get; set; }
-        public string UnboundExpression { get; set; }
         public ColumnSortOrder SortOrder { get; set; }
-        public int SortIndex { get; set; } = -1;
         public int GroupIndex { get; set; } = -1;
-        public FixedStyle Fixed { get; set; }
-        public GridColumnSummaryItem SummaryItem { get; } = new GridColumnSummaryItem();
-        public GridSummaryItemCollection Summary { get; } = new GridSummaryItemCollection();
-        public Type ColumnType { get; internal set; }
-        public string FilterString { get; set; } = "";
 
         /// <summary>Shown in the view's column order; -1 when hidden.</summary>
         public int VisibleIndex

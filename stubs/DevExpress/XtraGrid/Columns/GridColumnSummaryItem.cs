@@ -12,7 +12,6 @@ namespace DevExpress.XtraGrid.Columns
         public string FieldName { get; set; } = "";
         public string DisplayFormat { get; set; } = "";
         public object Tag { get; set; }
-        public object SummaryValue { get; internal set; }
     }
 
     public class GridSummaryItemCollection : Collection<GridColumnSummaryItem>

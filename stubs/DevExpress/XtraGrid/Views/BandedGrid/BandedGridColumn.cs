@@ -3,8 +3,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
 {
     public class BandedGridColumn : DevExpress.XtraGrid.Columns.GridColumn
     {
-        public GridBand OwnerBand { get; set; }
         public int RowIndex { get; set; }
-        public int ColIndex { get; set; }
     }
 }

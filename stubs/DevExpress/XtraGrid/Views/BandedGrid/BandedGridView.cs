@@ -7,7 +7,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
     {
         public BandedGridView() { }
         public BandedGridView(GridControl ownerGrid) : base(ownerGrid) { }
-        public GridBandCollection Bands { get; } = new GridBandCollection();
     }
 
     public class GridBandCollection : Collection<GridBand>

@@ -13,6 +13,5 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public int Width { get; set; }
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public Collection<BandedGridColumn> Columns { get; } = new Collection<BandedGridColumn>();
-        public Collection<GridBand> Children { get; } = new Collection<GridBand>();
     }
 }

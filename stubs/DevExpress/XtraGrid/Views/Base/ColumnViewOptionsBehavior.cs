@@ -10,12 +10,5 @@ namespace DevExpress.XtraGrid.Views.Base
         public DefaultBoolean AllowAddRows { get; set; }
         public DefaultBoolean AllowDeleteRows { get; set; }
         public EditorShowMode EditorShowMode { get; set; }
-        public bool AutoPopulateColumns { get; set; } = true;
-        public bool AllowIncrementalSearch { get; set; }
-        public bool AutoSelectAllInEditor { get; set; } = true;
-        public bool ImmediateUpdateRowPosition { get; set; } = true;
-        public bool FocusLeaveOnTab { get; set; }
-        public bool AutoExpandAllGroups { get; set; }
-        public bool AllowPartialGroups { get; set; }
     }
 }

@@ -6,11 +6,7 @@ namespace DevExpress.XtraGrid.Views.Base
     public class ColumnViewOptionsSelection
     {
         public bool EnableAppearanceFocusedCell { get; set; } = true;
-        public bool EnableAppearanceFocusedRow { get; set; } = true;
-        public bool EnableAppearanceHideSelection { get; set; } = true;
         public bool MultiSelect { get; set; }
-        public DevExpress.XtraGrid.Views.Grid.GridMultiSelectMode MultiSelectMode { get; set; }
         public DefaultBoolean ShowCheckBoxSelectorInColumnHeader { get; set; }
-        public bool InvertSelection { get; set; }
     }
 }

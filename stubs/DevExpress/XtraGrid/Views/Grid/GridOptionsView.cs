@@ -14,19 +14,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool EnableAppearanceOddRow { get; set; }
         public bool ShowIndicator { get; set; } = true;
         public bool ShowColumnHeaders { get; set; } = true;
-        public bool ShowAutoFilterRow { get; set; }
         public bool ShowHorzLines { get; set; } = true;
-        public bool ShowVertLines { get; set; } = true;
-        public bool ShowDetailButtons { get; set; } = true;
-        public bool ShowViewCaption { get; set; }
-        public bool ShowGroupedColumns { get; set; }
         public bool ShowIndentAsRowStyle { get; set; }
         public bool ExpandButtonCentered { get; set; }
-        public bool ShowBands { get; set; } = true;
-        public bool ShowCardCaption { get; set; } = true;
         public GridAnimationType AnimationType { get; set; }
         public NewItemRowPosition NewItemRowPosition { get; set; }
-        public DefaultBoolean ShowButtonMode { get; set; }
     }
 
     public enum NewItemRowPosition { None, Top, Bottom }
@@ -34,9 +26,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridOptionsNavigation
     {
         public bool EnterMoveNextColumn { get; set; }
-        public bool AutoMoveRowFocus { get; set; } = true;
-        public bool AutoFocusNewRow { get; set; }
-        public bool UseTabKey { get; set; } = true;
     }
 
     public class GridOptionsCustomization
@@ -48,40 +37,29 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool AllowSort { get; set; } = true;
         public bool AllowGroup { get; set; } = true;
         public bool ShowBandsInCustomizationForm { get; set; } = true;
-        public bool AllowRowSizing { get; set; }
     }
 
     public class GridOptionsDetail
     {
         public bool ShowDetailTabs { get; set; } = true;
-        public bool EnableMasterViewMode { get; set; } = true;
-        public bool AllowExpandEmptyDetails { get; set; }
-        public bool SmartDetailExpand { get; set; } = true;
     }
 
     public class GridOptionsPrint
     {
         public bool ExpandAllDetails { get; set; }
         public bool PrintDetails { get; set; }
-        public bool PrintHeader { get; set; } = true;
-        public bool PrintFooter { get; set; } = true;
-        public bool AutoWidth { get; set; } = true;
-        public bool PrintHorzLines { get; set; } = true;
-        public bool PrintVertLines { get; set; } = true;
     }
 
     public class GridOptionsMenu
     {
         public bool EnableColumnMenu { get; set; } = true;
         public bool EnableFooterMenu { get; set; } = true;
-        public bool EnableGroupPanelMenu { get; set; } = true;
         public DefaultBoolean ShowAddNewSummaryItem { get; set; }
     }
 
     public class GridOptionsFind
     {
         public bool AllowFindPanel { get; set; } = true;
-        public bool AlwaysVisible { get; set; }
         public int FindDelay { get; set; } = 1000;
     }
 }

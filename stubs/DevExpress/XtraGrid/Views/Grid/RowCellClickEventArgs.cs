@@ -11,7 +11,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public RowCellClickEventArgs(MouseEventArgs m, int rowHandle, GridColumn column) : base(m.Button, m.Clicks, m.X, m.Y, m.Delta) { RowHandle = rowHandle; Column = column; }
         public int RowHandle { get; private set; }
         public GridColumn Column { get; private set; }
-        public object CellValue { get; set; }
         public bool Handled { get; set; }
     }
 }

@@ -13,7 +13,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public RowStyleEventArgs(int rowHandle) { RowHandle = rowHandle; }
         public int RowHandle { get; private set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public bool HighPriority { get; set; }
     }
 
     public class RowCellStyleEventArgs : EventArgs

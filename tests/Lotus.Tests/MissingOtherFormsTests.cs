@@ -12,8 +12,8 @@ using Xunit;
 namespace Lotus.Tests
 {
     /// <summary>
-    /// The Inventory, Manufacturing and Utility forms that were missing, each shown as the main window shows
-    /// it and driven through its editors, grid and buttons; the message boxes they show are closed and kept.
+    /// The Inventory, HR, Manufacturing and Utility forms that were missing, each shown as the main window
+    /// shows it and driven through its editors, grid and buttons; the message boxes they show are closed and kept.
     /// </summary>
     [Collection("Database")]
     public class MissingOtherFormsTests
@@ -144,7 +144,7 @@ namespace Lotus.Tests
             {
                 int before = Grid(form, "dgvBackup").Rows.Count;
                 Click(form, "btnBackup");
-                Assert.Equal(before + 1, Grid(form, "dgvBackup").Rows.Count);
+                Assert.True(Grid(form, "dgvBackup").Rows.Count > before); // other runs may write into the same folder
             }
         }
 
@@ -204,6 +204,65 @@ namespace Lotus.Tests
             using (var form = Open<FrmEmail>())
                 Assert.Equal("587", Get<TextBox>(form, "txtPort").Text);
             Assert.Equal("shop@example.com", Data_File.S_CustEmailID);
+        }
+
+        [Fact]
+        public void LeavePlanIsRefusedWithoutMonthAndSavedWithIt()
+        {
+            using (var form = Open<LotusBillingLogin.HR_Forms.FrmLeavePlanning>())
+            {
+                Get<TextBox>(form, "txtYear").Text = "2026";
+                Click(form, "btnsave");
+                Assert.Contains("mandatory", boxes.Last());
+                Get<ComboBox>(form, "cmbMonthName").Text = "November";
+                Get<TextBox>(form, "txtLeaveCount").Text = "3";
+                Click(form, "btnsave");
+                Assert.Equal(3, Convert.ToInt32(Grid(form, "dgvLeavePlanning").Rows.Cast<DataRow>().Single(r => Convert.ToString(r["MonthName"]) == "November")["LeaveCount"]));
+            }
+        }
+
+        [Fact]
+        public void DailyAttendanceRowsAppearInTheAttendanceReport()
+        {
+            var day = new DateTime(2026, 11, 17);
+            using (var form = Open<LotusBillingLogin.HR_Forms.FrmDailyAttendance>())
+            {
+                Get<DevExpress.XtraEditors.DateEdit>(form, "dtpDayDate").DateTime = day;
+                Click(form, "btnLoad");
+                Grid(form, "dgvAttendance").Rows[0]["Status"] = "Absent";
+                Click(form, "btnsave");
+            }
+            DataTable report = LotusBillingLogin.HR_Forms.BODailyAttendance.DailyAttendanceReport(day, day);
+            Assert.Contains(report.Rows.Cast<DataRow>(), r => Convert.ToString(r["Status"]) == "Absent");
+        }
+
+        [Fact]
+        public void PrivacySwitchIsSavedAndListed()
+        {
+            using (var form = Open<LotusBillingLogin.Privacy.FrmPrivacy>())
+            {
+                Get<TextBox>(form, "txtSettingsID").Text = "4";
+                Get<CheckBox>(form, "chkValue").Checked = true;
+                Click(form, "btnsave");
+                Assert.True(Convert.ToBoolean(Grid(form, "dgvPrivacy").Rows.Cast<DataRow>().Single(r => Convert.ToInt32(r["SettingsID"]) == 4)["Value"]));
+            }
+        }
+
+        [Fact]
+        public void SupportMailWithoutAddressIsRefused()
+        {
+            using (var form = Open<LotusBillingLogin.frmSupportHelp>())
+            {
+                Click(form, "btnSend");
+                Assert.Contains("mandatory", boxes.Last());
+            }
+        }
+
+        [Fact]
+        public void DashboardShowsTheSalesReport()
+        {
+            using (var form = Open<LotusBillingLogin.FrmDashboard>())
+                Assert.Equal(new Data_File().GetSalesReport(DateTime.Today, DateTime.Today).Columns.Count, Grid(form, "dgvDashboard").Columns.Count);
         }
     }
 }

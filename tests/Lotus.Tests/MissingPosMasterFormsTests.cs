@@ -58,14 +58,14 @@ namespace Lotus.Tests
         }
 
         /// <summary>Focuses the grid row whose column holds value and double-clicks it, as the user picks a record.</summary>
-        private static void Pick(Form form, string view, string column, string value)
+        private static void Pick(Form form, string view, string column, string value, string handler = null)
         {
             var grid = (GridView)Field(form, view);
             for (int i = 0; i < grid.RowCount; i++)
                 if (Convert.ToString(grid.GetDataRow(i)[column]) == value)
                 {
                     grid.FocusedRowHandle = i;
-                    Call(form, view + "_DoubleClick");
+                    Call(form, handler ?? view + "_DoubleClick");
                     return;
                 }
             throw new Xunit.Sdk.XunitException(value + " is not in " + view);
@@ -292,6 +292,21 @@ namespace Lotus.Tests
                 Db("UPDATE FormRights SET Access=1 WHERE FormName='PromotionMaster' AND RoleName='Administrator'");
                 form.Close();
             }
+        }
+
+        [Fact]
+        public void ReprintHandsTheChosenBillOfThePeriodToTheReceiptPrint()
+        {
+            Db("INSERT INTO InvoiceBillMaster (IB_BillNo, IB_BillDate, TimeStamp, NetSale, TerminalName) VALUES ('R0000001', @Day, @Day, 150, 'TERMINAL1')",
+                "@Day", DateTime.Today);
+            Data_File.S_TERMINAL = "TERMINAL1";
+            var form = Open(new FrmPOS_Reprint());
+            // No printer here: the print itself ends in the form's error path, after the bill is handed on.
+            Pick(form, "gvBills", "IB_BillNo", "R0000001", "btnPrint_Click");
+            form.Close();
+
+            Assert.Equal(new[] { "R0000001", DateTime.Today.ToString("yyyy-MM-dd"), "3Inch", "InvoiceBill" },
+                new[] { POS_PrintMethod.BillNo, POS_PrintMethod.BillDate, POS_PrintMethod.POSPrinterSize, POS_PrintMethod.POSDocType });
         }
     }
 }

@@ -42,7 +42,7 @@ namespace TorneVel.POS
 		/// <summary>
 		/// Null until set. A path built from it before assignment will not point at any file.
 		/// </summary>
-		private string errorFile;
+		private string errorFile = ValroTia.Data_File.errorFile;
 
 		/// <summary>
 		/// Relative file name, so it resolves against the process's current working directory, not

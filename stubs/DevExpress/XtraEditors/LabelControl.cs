@@ -48,5 +48,4 @@ namespace DevExpress.XtraEditors
     }
 
     public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
-    public enum LabelLineOrientation { Default, Horizontal, Vertical }
 }

@@ -56,12 +56,4 @@ namespace DevExpress.XtraEditors
 
     /// <summary>Where a button's picture sits against its text.</summary>
     public enum ImageLocation { Default, TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight }
-
-    /// <summary>The image settings of a SimpleButton (the picture goes to the button).</summary>
-    public class SimpleButtonImageOptions
-    {
-        public Image Image { get; set; }
-        public ImageLocation Location { get; set; }
-        public ImageList Images { get; set; }
-    }
 }

@@ -11,5 +11,4 @@ namespace DevExpress.XtraEditors
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
     }
 
-    public enum SplitFixedPanel { None, Panel1, Panel2 }
 }

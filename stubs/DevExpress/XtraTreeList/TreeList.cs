@@ -37,9 +37,9 @@ namespace DevExpress.XtraTreeList
 
         public TreeListColumnCollection Columns { get; private set; }
         public TreeListNodes Nodes { get; private set; }
-        public string KeyFieldName { get; set; } = "ID";
-        public string ParentFieldName { get; set; } = "ParentID";
-        public object RootValue { get; set; } = 0;
+        string keyFieldName = "ID", parentFieldName = "ParentID";
+        public string KeyFieldName { get { return keyFieldName; } set { keyFieldName = value; if (initLock == 0 && dataSource != null) Rebuild(); } }
+        public string ParentFieldName { get { return parentFieldName; } set { parentFieldName = value; if (initLock == 0 && dataSource != null) Rebuild(); } }
         public TreeListAppearanceCollection Appearance { get; } = new TreeListAppearanceCollection();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public TreeListOptionsBehavior OptionsBehavior { get; } = new TreeListOptionsBehavior();

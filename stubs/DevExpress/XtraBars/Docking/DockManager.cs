@@ -44,7 +44,15 @@ namespace DevExpress.XtraBars.Docking
         }
 
         public void BeginInit() { }
-        public void EndInit() { foreach (var p in RootPanels) p.UpdateCaption(); }
+        /// <summary>Docks the root panels outside the form's other docked controls (the first root panel outermost), as the manager owns the form's edges.</summary>
+        public void EndInit()
+        {
+            foreach (var p in RootPanels) p.UpdateCaption();
+            for (int i = RootPanels.Count - 1; i >= 0; i--) if (RootPanels[i].Parent != null) RootPanels[i].SendToBack();
+            var parent = form as Control;
+            if (parent == null) return;
+            foreach (Control c in parent.Controls.Cast<Control>().ToList()) if (TopZIndexControls.Contains(c.GetType().FullName)) c.SendToBack();
+        }
         public void BeginUpdate() { }
         public void EndUpdate() { }
 

@@ -12,5 +12,4 @@ namespace DevExpress.XtraEditors.Controls
         public bool AcceptValue { get; set; }
     }
 
-    public enum PopupCloseMode { Normal, Cancel, Immediate, ButtonClick, CloseUpKey }
 }

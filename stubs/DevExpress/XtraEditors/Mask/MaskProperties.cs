@@ -5,7 +5,6 @@ using System.Globalization;
 namespace DevExpress.XtraEditors.Mask
 {
     public enum MaskType { None, DateTime, DateTimeAdvancingCaret, Numeric, RegEx, Regular, Simple, Custom, TimeSpan }
-    public enum AutoCompleteType { Default, None, Strong, Optimistic }
 
     public class MaskProperties
     {

@@ -61,5 +61,4 @@ namespace DevExpress.XtraGrid.Columns
         public override string ToString() { return GetTextCaption(); }
     }
 
-    public enum FixedStyle { None, Left, Right }
 }

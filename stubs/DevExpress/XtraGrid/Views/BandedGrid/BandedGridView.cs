@@ -8,9 +8,4 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public BandedGridView() { }
         public BandedGridView(GridControl ownerGrid) : base(ownerGrid) { }
     }
-
-    public class GridBandCollection : Collection<GridBand>
-    {
-        public void AddRange(GridBand[] bands) { foreach (var b in bands) Add(b); }
-    }
 }

@@ -119,8 +119,11 @@ namespace DevExpress.XtraGrid.Views.Base
                 var fields = list == null ? null : ListBindingHelper.GetListItemProperties(list);
                 foreach (var c in VisibleColumns)
                 {
-                    bool bound = fields != null && fields.Find(c.FieldName, true) != null;
-                    var col = MakeColumn(c);
+                    var field = fields == null ? null : fields.Find(c.FieldName, true);
+                    bool bound = field != null;
+                    Type type = bound ? Nullable.GetUnderlyingType(field.PropertyType) ?? field.PropertyType : null;
+                    var col = c.ColumnEdit == null && type == typeof(bool) ? new DataGridViewCheckBoxColumn() : MakeColumn(c);
+                    if (type != null && (type.IsPrimitive && type != typeof(bool) && type != typeof(char) || type == typeof(decimal))) col.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
                     col.Name = c.Name.Length > 0 ? c.Name : c.FieldName;
                     col.HeaderText = c.GetTextCaption();
                     col.Tag = c;

@@ -187,5 +187,4 @@ namespace DevExpress.XtraGrid.Views.Grid
     }
 
     public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
-    public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
 }

@@ -12,7 +12,7 @@ namespace LotusBillingLogin
     /// <summary>
     /// The log-in: checks the user name and password against UserCreation (the password compared in its
     /// encrypted form), sets the session statics of Data_File from the user, the chosen terminal and its
-    /// company, and records the log-in.
+    /// company, the financial year and the SMS and mail accounts, and records the log-in.
     /// </summary>
     public class FrmLogin : DevExpress.XtraEditors.XtraForm
     {
@@ -109,6 +109,25 @@ namespace LotusBillingLogin
                 {
                     Data_File.S_COMPANYNAME = Convert.ToString(company.Rows[0]["CompanyName"]);
                     Data_File.S_BarcodePrefix = Convert.ToString(company.Rows[0]["BarcodePrefix"]);
+                }
+                DataTable year = Query("SELECT ID FROM FinancialYear WHERE @Today BETWEEN FromDate AND ToDate", "@Today", DateTime.Today);
+                if (year.Rows.Count > 0)
+                    TORVEZA.Common.Global.FinancialYearId = Convert.ToInt32(year.Rows[0]["ID"]);
+                DataTable sms = Query("SELECT GatewayURL, SenderID, UserName, Password FROM SMSSettings WHERE Extinct = 0 ORDER BY ID");
+                if (sms.Rows.Count > 0)
+                {
+                    Data_File.S_HostLink = Convert.ToString(sms.Rows[0]["GatewayURL"]);
+                    Data_File.S_SenderID = Convert.ToString(sms.Rows[0]["SenderID"]);
+                    Data_File.S_UserName = Convert.ToString(sms.Rows[0]["UserName"]);
+                    Data_File.S_SMSPassword = Convert.ToString(sms.Rows[0]["Password"]);
+                }
+                DataTable mail = Query("SELECT EmailID, EmailPassword, SMTPHost, SMTPPort FROM EmailSettings WHERE Extinct = 0 ORDER BY ID");
+                if (mail.Rows.Count > 0)
+                {
+                    Data_File.S_CustEmailID = Convert.ToString(mail.Rows[0]["EmailID"]);
+                    Data_File.S_CustPassword = Convert.ToString(mail.Rows[0]["EmailPassword"]);
+                    Lotus_Bill_Application.CommonMethod.SmtpHost = Convert.ToString(mail.Rows[0]["SMTPHost"]);
+                    Lotus_Bill_Application.CommonMethod.SmtpPort = Convert.ToInt32(mail.Rows[0]["SMTPPort"]);
                 }
                 df.ADD_LoginDetails(Data_File.S_LOGNAME, Data_File.S_TERMINAL);
                 DialogResult = DialogResult.OK;

@@ -132,21 +132,24 @@ namespace Lotus.Tests
             using (FrmMainWindow main = Open())
             {
                 var tabs = Field<DevExpress.XtraTab.XtraTabControl>(main, "xtraTabControl1");
-                Answering(() => { foreach (DevExpress.XtraTab.XtraTabPage page in tabs.TabPages)
+                Answering(() =>
                 {
-                    tabs.SelectedTabPage = page;
-                    Application.DoEvents();
-                    foreach (SimpleButton button in All(page).OfType<SimpleButton>().Where(b => b.Visible && !b.Name.StartsWith("PanFocus")).ToList())
+                    foreach (DevExpress.XtraTab.XtraTabPage page in tabs.TabPages)
                     {
-                        int windows = Application.OpenForms.Count;
-                        button.PerformClick();
+                        tabs.SelectedTabPage = page;
                         Application.DoEvents();
-                        // POS billing and purchase entry open their shared instance as windows of their own.
-                        Assert.True(main.MdiChildren.Length == 1 || Application.OpenForms.Count > windows, button.Name + " opened nothing");
-                        foreach (Form child in main.MdiChildren) child.Close();
+                        foreach (SimpleButton button in All(page).OfType<SimpleButton>().Where(b => b.Visible && !b.Name.StartsWith("PanFocus")).ToList())
+                        {
+                            int windows = Application.OpenForms.Count;
+                            button.PerformClick();
+                            Application.DoEvents();
+                            // POS billing and purchase entry open their shared instance as windows of their own.
+                            Assert.True(main.MdiChildren.Length == 1 || Application.OpenForms.Count > windows, button.Name + " opened nothing");
+                            foreach (Form child in main.MdiChildren) child.Close();
+                        }
                     }
-                }
-                foreach (Form other in Application.OpenForms.Cast<Form>().Where(f => f != main).ToList()) other.Close(); });
+                    foreach (Form other in Application.OpenForms.Cast<Form>().Where(f => f != main).ToList()) other.Close();
+                });
             }
         }
 

@@ -116,13 +116,17 @@ namespace Lotus_Bill_Application
             return info;
         }
 
-        /// <summary>Sends a mail through the sender's own SMTP account (the host is taken from its address).</summary>
+        /// <summary>The mail server of the saved mail account (set at log-in and by the e-mail settings).</summary>
+        public static string SmtpHost = "";
+        public static int SmtpPort = 25;
+
+        /// <summary>Sends a mail through the saved mail server with the sender's account.</summary>
         public static void sendMail(string fromMail, string fromPassword, string toMail, string subject, string body)
         {
             using (var mail = new MailMessage(fromMail, toMail, subject, body))
-            using (var smtp = new SmtpClient("smtp." + fromMail.Substring(fromMail.IndexOf('@') + 1), 587))
+            using (var smtp = new SmtpClient(SmtpHost, SmtpPort))
             {
-                smtp.EnableSsl = true;
+                smtp.EnableSsl = SmtpPort != 25;
                 smtp.Credentials = new NetworkCredential(fromMail, fromPassword);
                 smtp.Send(mail);
             }

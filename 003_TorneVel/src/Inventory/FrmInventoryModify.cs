@@ -411,7 +411,7 @@ namespace TorneVel.Inventory
                 }
                 // All rows are written by one call with the same Empty flag for every row. Result_
                 // is passed in as 0 and replaced by the call's return value.
-                Result_ = BOInventoryModify.spUpdateInventoryModify(Result_, LocID, barcode, prodName, promotion, rate, wsp, rsp, mrp,
+                Result_ = BOInventoryModify.spUpdateInventoryModify(Result_, LocID, barcode, prodName, promotion, wsp, rate, rsp, mrp,
                                                                     oemcode, category1, category2, category3, category4, ID, empty, edate);
                 // Only a positive result counts as saved. Zero or a negative result keeps the grid
                 // so the user can retry.

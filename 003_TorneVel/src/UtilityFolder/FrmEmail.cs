@@ -65,6 +65,8 @@ namespace TorneVel.UtilityFolder
                 }
                 Data_File.S_CustEmailID = txtEmailID.Text.Trim();
                 Data_File.S_CustPassword = txtPassword.Text;
+                CommonMethod.SmtpHost = txtSMTPHost.Text.Trim();
+                CommonMethod.SmtpPort = Convert.ToInt32(CommonMethod.isnull(txtPort.Text, "25"));
                 MessageBox.Show("Record Save Succesfully.", "AlriTra Alert", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             catch (Exception ex)

@@ -72,6 +72,9 @@ namespace DevExpress.XtraGrid
         }
 
         public void RefreshDataSource() { Bind(); }
+
+        /// <summary>Focus given to the grid goes on to its main view's rows.</summary>
+        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); var v = FocusedView ?? mainView; if (v != null && v.HostControl.CanFocus) v.HostControl.Focus(); }
         public void ForceInitialize() { if (mainView != null) Layout(chain); }
         public void BeginUpdate() { initLock++; }
         public void EndUpdate() { if (initLock > 0 && --initLock == 0) Bind(); }

@@ -172,10 +172,11 @@ namespace DevExpress.XtraPivotGrid
             foreach (int r in rowIdx) addRow(r, rowOrder[r]);
             if (rf.Count > 0 && OptionsView.ShowRowGrandTotals && rowOrder.Count > 0) { totalRows.Add(t.Rows.Count); addRow(-1, null); }
             dataFields = df;
+            rowFields = rf;
             return t;
         }
 
-        List<PivotGridField> dataFields = new List<PivotGridField>();
+        List<PivotGridField> dataFields = new List<PivotGridField>(), rowFields = new List<PivotGridField>();
 
         static string Unique(DataTable t, string name) { if (string.IsNullOrEmpty(name)) name = " "; string n = name; int k = 2; while (t.Columns.Contains(n)) n = name + " (" + k++ + ")"; return n; }
 
@@ -208,7 +209,8 @@ namespace DevExpress.XtraPivotGrid
             {
                 c.SortMode = DataGridViewColumnSortMode.NotSortable;
                 object fi = result.Columns.Contains(c.DataPropertyName) ? result.Columns[c.DataPropertyName].ExtendedProperties["field"] : null;
-                if (fi is int && (int)fi < dataFields.Count) c.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                if (fi is int && (int)fi < dataFields.Count) { dataFields[(int)fi].Appearance.Cell.ApplyTo(c.DefaultCellStyle); c.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight; }
+                else if (c.Index < rowFields.Count) rowFields[c.Index].Appearance.Value.ApplyTo(c.DefaultCellStyle);
             }
         }
 

@@ -484,8 +484,8 @@ namespace TorneVel.Analysis_Reports.Accounts
             try
             {
 
-                // This is the only helper call that passes 27 rather than 24, so the layout is
-                // saved under the same id that the load step reads.
+                // Passes 27, so the layout is saved under the same id that the load step reads
+                // and the clear step removes.
                 CommonMethod.ExtraActionGrid("Save", gc_LStatement, gc_LStatement.FocusedView.LevelName == ""
                     ? gv_LStatement : null, 27, null, splashScreenManager1, this, gv_LStatement);
 
@@ -507,7 +507,7 @@ namespace TorneVel.Analysis_Reports.Accounts
                 // exactly as it stands.
                 CommonMethod.ExtraActionGrid("Clear Fileds", gc_LStatement,
                     gc_LStatement.FocusedView.LevelName == "" ? gv_LStatement : null,
-                    24, null, splashScreenManager1, this, gv_LStatement);
+                    27, null, splashScreenManager1, this, gv_LStatement);
             }
             catch (Exception ex)
             {

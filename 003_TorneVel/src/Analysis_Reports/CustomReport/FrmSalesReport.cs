@@ -623,7 +623,7 @@ namespace TorneVel.Analysis_Reports.CustomReport
         {
             try
             {
-                CommonMethod.ExtraActionGrid("Clear Fileds", gc_SalesReport, gc_SalesReport.FocusedView.LevelName == "" ? gv_SalesReport : null, 24, null, this.splashScreenManager1, this, gv_SalesReport, null, null, null);
+                CommonMethod.ExtraActionGrid("Clear Fileds", gc_SalesReport, gc_SalesReport.FocusedView.LevelName == "" ? gv_SalesReport : null, 28, null, this.splashScreenManager1, this, gv_SalesReport, null, null, null);
             }
             catch (Exception ex)
             {

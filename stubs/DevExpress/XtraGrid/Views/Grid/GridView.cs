@@ -101,6 +101,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         // ---- master/detail: the focused master row's child rows are shown in the level's view below the master grid ----
         readonly Dictionary<int, GridView> openDetails = new Dictionary<int, GridView>();
         int expandedRow = GridControl.InvalidRowHandle;
+        bool expanding;
 
         DataRelation[] Relations(int rowHandle)
         {
@@ -121,7 +122,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             var rels = Relations(rowHandle);
             if (relationIndex >= rels.Length || GridControl == null) return;
-            if (FocusedRowHandle != rowHandle) FocusedRowHandle = rowHandle;
+            expanding = true;
+            try { if (FocusedRowHandle != rowHandle) FocusedRowHandle = rowHandle; } finally { expanding = false; }
+            if (expandedRow != GridControl.InvalidRowHandle && expandedRow != rowHandle) CollapseMasterRow(expandedRow);
             var drv = (DataRowView)GetRow(rowHandle);
             var template = GridControl.LevelTemplateFor(this, rels[relationIndex].RelationName) ?? new GridView();
             template.ParentView = this;
@@ -159,7 +162,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>A shown master row follows the focus to the newly focused row.</summary>
         internal override void OnFocusedRowChangedInternal(int rowHandle)
         {
-            if (expandedRow != GridControl.InvalidRowHandle && rowHandle != expandedRow && rowHandle >= 0)
+            if (!expanding && expandedRow != GridControl.InvalidRowHandle && rowHandle != expandedRow && rowHandle >= 0)
             {
                 CollapseMasterRow(expandedRow);
                 if (GetRelationCount(rowHandle) > 0) ExpandMasterRow(rowHandle);

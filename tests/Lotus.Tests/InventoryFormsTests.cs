@@ -1,0 +1,349 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using TorneVel;
+using TorneVel.Inventory;
+using TorneVel.Manufacturing;
+using ValroTia;
+using Xunit;
+
+namespace Lotus.Tests
+{
+    /// <summary>
+    /// The Inventory, Manufacturing and analysis report screens as the main window opens them, driven
+    /// through their editors and buttons; message boxes are closed and kept, file dialogs are given a path.
+    /// </summary>
+    [Collection("Database")]
+    public class InventoryFormsTests
+    {
+        private static readonly List<string> boxes = new List<string>();
+        private static string dialogPath;
+        private static string billNo;
+
+        public InventoryFormsTests()
+        {
+            Data_File.S_LOCCODE = "1";
+            Data_File.S_TERMINAL = "TERMINAL1";
+            Data_File.S_ROLEName = "Administrator";
+        }
+
+        private static object Field(object form, string name)
+        {
+            return form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        }
+
+        private static T Get<T>(object form, string name) { return (T)Field(form, name); }
+
+        private static void Set(object form, string name, object value)
+        {
+            var edit = Field(form, name);
+            if (edit is TextEdit) ((TextEdit)edit).EditValue = value; else ((Control)edit).Text = Convert.ToString(value);
+            Application.DoEvents();
+        }
+
+        /// <summary>Runs a handler of the form while message boxes are closed and file dialogs answered.</summary>
+        private static void Call(object form, string handler, object sender = null, EventArgs e = null)
+        {
+            using (var closer = new Timer { Interval = 100 })
+            {
+                closer.Tick += delegate
+                {
+                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal || f.GetType().Name.Contains("MessageBox")).ToList())
+                    {
+                        var name = open.Controls.Find("fileNameComboBox", true).FirstOrDefault();
+                        var ok = Descendants(open).OfType<Button>().FirstOrDefault(b => new[] { "Save", "Open", "OK", "Print" }.Contains(b.Text.Replace("&", "")));
+                        if (name != null && dialogPath != null) { name.Text = dialogPath; ok.PerformClick(); continue; }
+                        if (open.Text == "Print" && ok != null) { ok.PerformClick(); continue; }
+                        var text = open.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        boxes.Add(text != null ? Convert.ToString(text.GetValue(open)) : open.Text);
+                        open.Close();
+                    }
+                };
+                closer.Start();
+                form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { sender, e ?? EventArgs.Empty });
+                Application.DoEvents();
+            }
+        }
+
+        private static IEnumerable<Control> Descendants(Control c)
+        {
+            foreach (Control x in c.Controls) { yield return x; foreach (var y in Descendants(x)) yield return y; }
+        }
+
+        private static T Open<T>(T form) where T : Form
+        {
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        private static DataTable Query(string sql) { return new Data_File().GetDataByCommandText(sql); }
+        private static string Value(string sql) { var t = Query(sql); return t.Rows.Count > 0 ? Convert.ToString(t.Rows[0][0]) : null; }
+
+        private static string Department(string name)
+        {
+            if (Value("SELECT GRPCode FROM InventoryStructure WHERE Department='" + name + "'") == null)
+                using (var form = Open(new FrmInventoryStructure()))
+                {
+                    Set(form, "cmbDivision", "P8 Apparel");
+                    Set(form, "cmbSection", "P8 Men");
+                    Set(form, "cmbDepartment", name);
+                    var tax = Get<SearchLookUpEdit>(form, "cmbTaxName");
+                    tax.EditValue = ((DataTable)tax.Properties.DataSource).Rows[0]["TaxCode"];
+                    Set(form, "SchLookUpUOM", "PCS");
+                    Set(form, "txtScanUnit", "1");
+                    if (name.Contains("Set")) Get<RadioGroup>(form, "RadGroupGoodsType").SelectedIndex = 1;
+                    Call(form, "btnSave_Click");
+                }
+            return Value("SELECT GRPCode FROM InventoryStructure WHERE Department='" + name + "'");
+        }
+
+        private static string Vendor()
+        {
+            string id = Value("SELECT VENDORE_ID FROM VendorMaster WHERE VENDORE_NAME='P8 Vendor'");
+            if (id != null) return id;
+            using (var form = Open(new FrmVendorMaster()))
+            {
+                Set(form, "cmbVendorType", "SUPPLIER");
+                Set(form, "txtVendorName", "P8 Vendor");
+                Set(form, "txtVendorAlis", "P8V");
+                Set(form, "richTxtAddress", "1 Market Road");
+                Call(form, "btnSave_Click");
+            }
+            return Value("SELECT VENDORE_ID FROM VendorMaster WHERE VENDORE_NAME='P8 Vendor'");
+        }
+
+        /// <summary>A purchase bill of two new items (10 shirts at 100, 5 trousers at 200) made through Purchase Entry.</summary>
+        private static string Purchase()
+        {
+            if (billNo != null) return billNo;
+            string vendor = Vendor(), shirts = Department("P8 Shirts"), trousers = Department("P8 Trousers");
+            using (var form = Open(new FrmPurchaseEntry()))
+            {
+                Set(form, "cmbVendorName", vendor);
+                Set(form, "txtDocumentNumber", "P8-INV");
+                foreach (var line in new[] { new[] { shirts, "10.00", "100.00", "150.00" }, new[] { trousers, "5.00", "200.00", "300.00" } })
+                {
+                    Set(form, "schLookUpItemDescription", line[0]);
+                    Set(form, "txtQty", line[1]);
+                    Set(form, "txtRate", line[2]);
+                    Call(form, "txtRate_Leave");
+                    Set(form, "txtWSP", line[2]);
+                    Call(form, "txtWSP_Leave");
+                    Set(form, "txtMRP", line[3]);
+                    Call(form, "txtMRP_Leave");
+                    Call(form, "btnCreateItem_Click");
+                }
+                Assert.Equal("2000.00", Get<Label>(form, "labNetValue").Text);
+                Call(form, "btnSave_Click");
+            }
+            Assert.StartsWith("Purchase Saved", boxes.Last());
+            billNo = Value("SELECT MAX(PE_BillNo) FROM PurchaseEntryMaster WHERE DocumentNumber='P8-INV'");
+            return billNo;
+        }
+
+        private static string[] Barcodes()
+        {
+            return Query("SELECT d.Barcode FROM PurchaseEntryDetail d JOIN PurchaseEntryMaster m ON m.ID=d.MasterID WHERE m.PE_BillNo='" + Purchase() + "' ORDER BY d.Barcode")
+                .Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])).ToArray();
+        }
+
+        [Fact]
+        public void InventoryStructureSavesADepartmentWithItsTaxAndWarnsOfADuplicate()
+        {
+            Department("P8 Socks");
+            Assert.Equal("1", Value("SELECT TaxCode FROM InventoryStructure WHERE Department='P8 Socks'"));
+            using (var form = Open(new FrmInventoryStructure()))
+            {
+                Set(form, "cmbDepartment", "P8 Socks");
+                Call(form, "cmbDepartment_Leave");
+            }
+            Assert.Contains("Exists Already", boxes.Last());
+        }
+
+        [Fact]
+        public void VendorIsCreatedFoundAndUpdated()
+        {
+            string id = Vendor();
+            using (var form = Open(new FrmVendorMaster()))
+            {
+                Set(form, "schLookUpVendorID", id);
+                Assert.Equal("P8 Vendor", Get<Control>(form, "txtVendorName").Text);
+                Set(form, "richTxtAddress", "2 Harbour Street");
+                Call(form, "btnSave_Click");
+            }
+            Assert.Equal("2 Harbour Street", Value("SELECT ADDRESS FROM VendorMaster WHERE VENDORE_ID='" + id + "'"));
+        }
+
+        [Fact]
+        public void PurchaseEntryGivesTheNewItemsBarcodesAndStockAndReopens()
+        {
+            var barcodes = Barcodes();
+            Assert.Equal(2, barcodes.Length);
+            Assert.Equal("10.000", Value("SELECT AvailableQty FROM InventoryStock WHERE Barcode='" + barcodes[0] + "'"));
+            Assert.Equal("5.000", Value("SELECT AvailableQty FROM InventoryStock WHERE Barcode='" + barcodes[1] + "'"));
+            using (var form = Open(new FrmPurchaseEntry()))
+            {
+                Set(form, "schLookUpPurchaseEntry", int.Parse(Value("SELECT ID FROM PurchaseEntryMaster WHERE PE_BillNo='" + Purchase() + "'")));
+                Assert.Equal(2, ((DataTable)Get<DevExpress.XtraGrid.GridControl>(form, "dgvPurchaseDetails").DataSource).Rows.Count);
+                Assert.Equal("P8 Vendor", Get<Control>(form, "cmbVendorName").Text);
+                Assert.Equal("update", Get<Label>(form, "lblsave").Text);
+            }
+        }
+
+        [Fact]
+        public void PurchaseEntryWithoutLinesIsRefused()
+        {
+            using (var form = Open(new FrmPurchaseEntry()))
+            {
+                Set(form, "cmbVendorName", Vendor());
+                Call(form, "btnSave_Click");
+            }
+            Assert.Contains("mandatory", boxes.Last());
+        }
+
+        [Fact]
+        public void PurchaseCollectionPaysPartOfAVendorsBill()
+        {
+            string bill = Purchase();
+            using (var form = Open(new FrmPurchaseCollection()))
+            {
+                Set(form, "schLookUpCustomerNo", Vendor());
+                form.GetType().GetMethod("GetBillCollectionBill").Invoke(form, null);
+                var bills = Get<SearchLookUpEdit>(form, "schlookUpBillNo");
+                Set(form, "schlookUpBillNo", ((DataTable)bills.Properties.DataSource).Rows.Cast<DataRow>().First(r => Convert.ToString(r["IB_BillNo"]) == bill)["SNo"]);
+                Set(form, "txtCashvalue", "600");
+                Assert.Equal("1400.00", Get<Control>(form, "txtBalanceValue").Text);
+                Call(form, "btnsave_Click");
+            }
+            Assert.Equal("1400.00", Value("SELECT BalanceValue FROM PurchaseCollection WHERE IB_BillNo='" + bill + "' AND CashValue=600"));
+        }
+
+        [Fact]
+        public void InventoryModifyChangesThePricesOfABarcode()
+        {
+            string barcode = Barcodes()[0];
+            using (var form = Open(new FrmInventoryModify()))
+            {
+                Set(form, "schLookUpBarcode", barcode);
+                Set(form, "txtRate", "100.00");
+                Set(form, "txtWSP", "130.00");
+                Set(form, "txtRSP", "175.00");
+                Set(form, "txtListedMRP", "175.00");
+                Set(form, "dEExpiryDate", new DateTime(2027, 12, 31));
+                Call(form, "btnApply_Click");
+                Call(form, "btnsave_Click");
+            }
+            var row = Query("SELECT WSP,Rate,RSP FROM ItemDetail WHERE Barcode='" + barcode + "'").Rows[0];
+            Assert.Equal(new[] { "130.00", "100.00", "175.00" }, row.ItemArray.Select(Convert.ToString).ToArray());
+        }
+
+        [Fact]
+        public void BarcodeStickerWritesTheLabelTextFromTheTemplateAndHistoryShowsThePurchase()
+        {
+            var barcodes = Barcodes();
+            string template = Path.Combine(Path.GetTempPath(), "p8label.prn");
+            File.WriteAllText(template, "<one>\nB20,10,0,1,2,4,50,B,\"||barcode1||\"\nA20,70,0,3,1,1,N,\"||Department1|| RSP ||MRP1||\"\n");
+            string label = Path.Combine(Application.StartupPath, "PrintBarcodeText.txt");
+            File.Delete(label);
+            using (var form = Open(new FrmPrintBarcodeSticker()))
+            {
+                var scan = Get<Control>(form, "txtScanBarcode");
+                foreach (var barcode in barcodes)
+                {
+                    scan.Text = barcode;
+                    Call(form, "txtScanBarcode_KeyDown", scan, new KeyEventArgs(Keys.Return));
+                }
+                dialogPath = template;
+                Call(form, "btnPrintBarcode_Click");
+                dialogPath = null;
+            }
+            string text = File.ReadAllText(label);
+            Assert.Contains("\"" + barcodes[0] + "\"", text);
+            Assert.Contains("P8 Trousers RSP 300.00", text);
+            using (var form = Open(new FrmBarcodeHistory()))
+            {
+                Set(form, "schLookUpBarcode", barcodes[1]);
+                Call(form, "btnProceed_Click");
+                var rows = (DataTable)Get<DevExpress.XtraGrid.GridControl>(form, "gc_BarcodeHistory").DataSource;
+                Assert.Contains(rows.Rows.Cast<DataRow>(), r => r.ItemArray.Select(Convert.ToString).Contains(Purchase()));
+            }
+        }
+
+        [Fact]
+        public void UnitOfMeasureIsAdded()
+        {
+            using (var form = Open(new FrmUOM()))
+            {
+                Get<DataTable>(form, "GetGridDate").Rows.Add(0, "P8BOX", "Boxes", false);
+                Call(form, "btnSave_Click");
+            }
+            Assert.Equal("Boxes", Value("SELECT AliasName FROM UOMDetails WHERE UOMName='P8BOX'"));
+        }
+
+        [Fact]
+        public void ProductMappingAndCostSheetAreSaved()
+        {
+            string set = Department("P8 Gift Set");
+            using (var form = Open(new FrmProductMapping()))
+            {
+                Set(form, "SchLookUpInventoryName", set);
+                foreach (var raw in new[] { Department("P8 Shirts"), Department("P8 Trousers") })
+                {
+                    Set(form, "SchLookUpProductName", raw);
+                    Call(form, "btnAddItem_Click");
+                }
+                foreach (DataRow r in Get<DataTable>(form, "dtGetProductMapping").Rows) r["Qty"] = 2m;
+                Call(form, "btnsave_Click");
+            }
+            Assert.Equal("2", Value("SELECT COUNT(*) FROM ProductMapping WHERE InventoryName='P8 Gift Set'"));
+            using (var form = Open(new FrmCostSheet()))
+            {
+                Set(form, "SchLookUpProductName", Value("SELECT ID FROM ProductMappingMaster WHERE ProductName='P8 Gift Set'"));
+                var jobber = Get<SearchLookUpEdit>(form, "SchLookUpJobberName");
+                Set(form, "SchLookUpJobberName", ((DataTable)jobber.Properties.DataSource).Rows[0][jobber.Properties.ValueMember]);
+                Call(form, "btnAddItem_Click");
+                var sheet = Get<DataTable>(form, "dtGetCostSheet").Rows[0];
+                sheet["ProductCost"] = 500m; sheet["LaborCost"] = 50m; sheet["NetAmount"] = 550m;
+                Call(form, "btnsave_Click");
+            }
+            Assert.Equal("550.00", Value("SELECT NetAmount FROM CostSheet WHERE ProductName='P8 Gift Set'"));
+        }
+
+        [Fact]
+        public void PurchaseReportPivotsThePeriodExportsAndKeepsItsLayout()
+        {
+            Purchase();
+            string export = Path.Combine(Path.GetTempPath(), "p8purchase.csv"), layout = Path.Combine(Path.GetTempPath(), "p8purchase.xml");
+            File.Delete(export);
+            File.Delete(layout);
+            using (var form = Open(new FrmPurchaseReport()))
+            {
+                Set(form, "dEFromDate", DateTime.Today.AddDays(-1));
+                Set(form, "dEToDate", DateTime.Today);
+                Call(form, "btnProceed_Click");
+                var rows = (DataTable)Get<DevExpress.XtraPivotGrid.PivotGridControl>(form, "pivGridConPurchase").DataSource;
+                Assert.Equal(2, rows.Rows.Cast<DataRow>().Count(r => Convert.ToString(r["PI_NO"]) == Purchase()));
+                dialogPath = export;
+                Call(form, "btnExportExcel_Click");
+                Assert.Contains(Purchase(), File.ReadAllText(export));
+                dialogPath = layout;
+                Call(form, "btnSavePurcLa_Click");
+                dialogPath = null;
+            }
+            Assert.Equal(File.ReadAllText(layout).Length, Value("SELECT Layout FROM ReportLayout WHERE ReportName='PurchaseReport'").Length);
+            using (var form = Open(new FrmPurchaseReport()))
+            {
+                Set(form, "dEFromDate", DateTime.Today.AddDays(1));
+                Set(form, "dEToDate", DateTime.Today.AddDays(2));
+                Call(form, "btnProceed_Click");
+                Assert.Empty(((DataTable)Get<DevExpress.XtraPivotGrid.PivotGridControl>(form, "pivGridConPurchase").DataSource).Rows);
+            }
+        }
+    }
+}

@@ -30,6 +30,7 @@ namespace Lotus.Tests
             Data_File.S_LOCCODE = "1";
             Data_File.S_TERMINAL = "TERMINAL1";
             Data_File.S_ROLEName = "Administrator";
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-GB");
         }
 
         private static object Field(object form, string name)
@@ -55,7 +56,7 @@ namespace Lotus.Tests
                 {
                     foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal || f.GetType().Name.Contains("MessageBox")).ToList())
                     {
-                        var name = open.Controls.Find("fileNameComboBox", true).FirstOrDefault();
+                        var name = Descendants(open).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
                         var ok = Descendants(open).OfType<Button>().FirstOrDefault(b => new[] { "Save", "Open", "OK", "Print" }.Contains(b.Text.Replace("&", "")));
                         if (name != null && dialogPath != null) { name.Text = dialogPath; ok.PerformClick(); continue; }
                         if (open.Text == "Print" && ok != null) { ok.PerformClick(); continue; }
@@ -248,7 +249,7 @@ namespace Lotus.Tests
         {
             var barcodes = Barcodes();
             string template = Path.Combine(Path.GetTempPath(), "p8label.prn");
-            File.WriteAllText(template, "<one>\nB20,10,0,1,2,4,50,B,\"||barcode1||\"\nA20,70,0,3,1,1,N,\"||Department1|| RSP ||MRP1||\"\n");
+            File.WriteAllText(template, "<one>\nB20,10,0,1,2,4,50,B,\"||barcode1||\"\nA20,70,0,3,1,1,N,\"||Department1||\"\nA20,100,0,3,1,1,N,\"RSP ||MRP1||\"\n");
             string label = Path.Combine(Application.StartupPath, "PrintBarcodeText.txt");
             File.Delete(label);
             using (var form = Open(new FrmPrintBarcodeSticker()))
@@ -265,7 +266,7 @@ namespace Lotus.Tests
             }
             string text = File.ReadAllText(label);
             Assert.Contains("\"" + barcodes[0] + "\"", text);
-            Assert.Contains("P8 Trousers RSP 300.00", text);
+            Assert.Contains("\"P8 Trousers\"\nA20,100,0,3,1,1,N,\"RSP 300.00\"", text.Replace("\r", ""));
             using (var form = Open(new FrmBarcodeHistory()))
             {
                 Set(form, "schLookUpBarcode", barcodes[1]);

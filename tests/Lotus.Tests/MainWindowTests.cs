@@ -86,9 +86,13 @@ namespace Lotus.Tests
             return main;
         }
 
-        /// <summary>Opens a screen from the main window's button and returns it.</summary>
+        /// <summary>Opens a screen from the main window's button, on its tab, and returns it.</summary>
         private T Screen<T>(FrmMainWindow main, string button) where T : Form
         {
+            Control page = Field<Control>(main, button);
+            while (!(page is DevExpress.XtraTab.XtraTabPage)) page = page.Parent;
+            Field<DevExpress.XtraTab.XtraTabControl>(main, "xtraTabControl1").SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)page;
+            Application.DoEvents();
             Click(main, button);
             return main.MdiChildren.OfType<T>().Single();
         }

@@ -9,9 +9,6 @@ namespace DevExpress.LookAndFeel
         public bool UseWindowsXPTheme { get; set; }
         public string SkinName { get; set; } = "";
         public System.Drawing.Color SkinMaskColor { get; set; }
-        public UserLookAndFeel ActiveLookAndFeel { get { return this; } }
-        public void SetSkinStyle(string skinName) { SkinName = skinName; Style = LookAndFeelStyle.Skin; }
-        public void SetFlatStyle() { Style = LookAndFeelStyle.Flat; }
         public void SetStyle(LookAndFeelStyle style, bool useWindowsXPTheme, bool useDefaultLookAndFeel) { Style = style; UseWindowsXPTheme = useWindowsXPTheme; UseDefaultLookAndFeel = useDefaultLookAndFeel; }
     }
 }

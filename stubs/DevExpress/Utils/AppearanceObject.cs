@@ -20,7 +20,6 @@ namespace DevExpress.Utils
         public Font Font { get { return font ?? Control.DefaultFont; } set { font = value; OnChanged(); } }
         public Image Image { get; set; }
         public FontStyle FontStyleDelta { get; set; }
-        public System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
         public AppearanceOptions Options { get; private set; }
         public TextOptions TextOptions { get; private set; }
         public bool IsFontSet { get { return font != null; } }

@@ -15,15 +15,10 @@ namespace DevExpress.Utils
         public int ReshowDelay { get { return tip.ReshowDelay; } set { tip.ReshowDelay = value; } }
         public bool Active { get { return tip.Active; } set { tip.Active = value; } }
         public bool Rounded { get; set; }
-        public bool ShowBeak { get; set; }
         public bool AllowHtmlText { get; set; }
-        public ToolTipIconType IconType { get; set; }
         public ToolTipType ToolTipType { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public void SetToolTip(Control control, string text) { tip.SetToolTip(control, text); }
-        public void SetSuperTip(Control control, SuperToolTip superTip) { tip.SetToolTip(control, superTip == null ? "" : superTip.ToString()); }
-        public void ShowHint(string text, Control control) { tip.Show(text, control, 0, control.Height, 3000); }
-        public void HideHint() { }
     }
 
     public enum ToolTipType { Default, Standard, SuperTip, Flyout }

@@ -58,6 +58,5 @@ namespace DevExpress.XtraEditors
             }
         }
 
-        public void LoadImage() { using (var d = new OpenFileDialog { Filter = "Images|*.bmp;*.jpg;*.jpeg;*.png;*.gif|All files|*.*" }) if (d.ShowDialog(FindForm()) == DialogResult.OK) Image = Image.FromFile(d.FileName); }
     }
 }

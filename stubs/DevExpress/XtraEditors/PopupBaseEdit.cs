@@ -20,7 +20,6 @@ namespace DevExpress.XtraEditors
         public event EventHandler Popup;
         public event CloseUpEventHandler CloseUp;
         public event EventHandler Closed;
-        public event CancelEventHandler QueryCloseUp;
 
         public bool IsPopupOpen { get { return dropDown != null && dropDown.Visible; } }
 
@@ -49,7 +48,6 @@ namespace DevExpress.XtraEditors
 
         /// <summary>Closes the pop-up, taking its value when accept is true.</summary>
         public virtual void ClosePopup() { ClosePopup(true); }
-        public void CancelPopup() { ClosePopup(false); }
 
         internal void ClosePopup(bool accept)
         {

@@ -33,8 +33,6 @@ namespace DevExpress.XtraEditors
         /// <summary>The pop-up now shown (null when closed).</summary>
         public PopupSearchLookUpEditForm PopupForm { get { return IsPopupOpen ? popupForm : null; } }
 
-        public object GetSelectedDataRow() { var r = Properties.GetRowByKeyValue(EditValue); var drv = r as DataRowView; return drv != null ? drv : r; }
-        public object GetColumnValue(string fieldName) { return RepositoryItemLookUpEditBase.Field(Properties.GetRowByKeyValue(EditValue), fieldName); }
 
         protected override string GetDisplayText(object value)
         {

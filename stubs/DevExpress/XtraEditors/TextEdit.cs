@@ -34,8 +34,6 @@ namespace DevExpress.XtraEditors
         public string ErrorText { get; set; }
         public bool IsModified { get; set; }
         public bool EnterMoveNextControl { get; set; }
-        public virtual bool IsEditorActive { get { return Focused; } }
-        public virtual string EditorTypeName { get { return GetType().Name; } }
         public object OldEditValue { get; private set; }
 
         public event EventHandler EditValueChanged;
@@ -160,8 +158,6 @@ namespace DevExpress.XtraEditors
         internal bool BoxReadOnly { set { base.ReadOnly = value; } }
 
         public void Reset() { EditValue = null; }
-        public virtual bool DoValidate() { var e = new CancelEventArgs(); OnValidating(e); return !e.Cancel; }
-        public void SendKey(object message, KeyEventArgs e) { }
         public virtual void BeginInit() { }
         public virtual void EndInit() { OnPropertiesChanged(); props.ApplyAppearance(); }
     }

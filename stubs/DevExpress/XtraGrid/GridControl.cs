@@ -16,7 +16,6 @@ namespace DevExpress.XtraGrid
     {
         public const int InvalidRowHandle = int.MinValue;
         public const int NewItemRowHandle = int.MinValue + 1;
-        public const int AutoFilterRowHandle = int.MinValue + 2;
 
         object dataSource;
         string dataMember = "";
@@ -36,10 +35,7 @@ namespace DevExpress.XtraGrid
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public ControlNavigator EmbeddedNavigator { get; } = new ControlNavigator();
-        public bool UseEmbeddedNavigator { get; set; }
-        public bool ShowOnlyPredefinedDetails { get; set; }
         public BaseView DefaultView { get { return MainView; } }
-        public bool IsPrintingAvailable { get { return true; } }
 
         public BaseView MainView
         {
@@ -71,11 +67,9 @@ namespace DevExpress.XtraGrid
             Layout(chain);
         }
 
-        public void RefreshDataSource() { Bind(); }
 
         /// <summary>Focus given to the grid goes on to its main view's rows.</summary>
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); var v = FocusedView ?? mainView; if (v != null && v.HostControl.CanFocus) v.HostControl.Focus(); }
-        public void ForceInitialize() { if (mainView != null) Layout(chain); }
         public void BeginUpdate() { initLock++; }
         public void EndUpdate() { if (initLock > 0 && --initLock == 0) Bind(); }
         public void BeginInit() { initLock++; }

@@ -326,6 +326,5 @@ namespace DevExpress.XtraPivotGrid
             var owner = FindForm();
             if (!customizationForm.Visible) { if (owner != null) customizationForm.Owner = owner; }
         }
-        public void DestroyCustomization() { if (customizationForm != null) customizationForm.Close(); }
     }
 }

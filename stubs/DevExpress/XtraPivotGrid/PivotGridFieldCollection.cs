@@ -11,7 +11,6 @@ namespace DevExpress.XtraPivotGrid
         public PivotGridField this[string fieldName] { get { return this.FirstOrDefault(f => f.FieldName == fieldName) ?? this.FirstOrDefault(f => f.Name == fieldName); } }
         public void AddRange(PivotGridField[] fields) { foreach (var f in fields) Add(f); }
         public PivotGridField Add(string fieldName, PivotArea area) { var f = new PivotGridField(fieldName, area); Add(f); return f; }
-        public PivotGridField GetFieldByName(string name) { return this.FirstOrDefault(f => f.Name == name); }
         protected override void InsertItem(int index, PivotGridField item) { item.PivotGrid = owner; item.Changed = owner.FieldsChanged; base.InsertItem(index, item); owner.FieldsChanged(); }
         protected override void RemoveItem(int index) { this[index].Changed = null; base.RemoveItem(index); owner.FieldsChanged(); }
         protected override void ClearItems() { foreach (var f in this) f.Changed = null; base.ClearItems(); owner.FieldsChanged(); }

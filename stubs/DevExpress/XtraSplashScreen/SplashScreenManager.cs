@@ -18,7 +18,6 @@ namespace DevExpress.XtraSplashScreen
         public SplashScreenManager(IContainer container) { }
 
         public int ClosingDelay { get; set; }
-        public Type ActiveSplashFormTypeInfo { get { return formType; } }
         public bool IsSplashFormVisible { get { return shown != null && !shown.IsDisposed && shown.Visible; } }
 
         /// <summary>Creates the wait form and shows it, not modal, above the parent form.</summary>
@@ -49,11 +48,6 @@ namespace DevExpress.XtraSplashScreen
 
         public void SetWaitFormCaption(string caption) { var w = shown as WaitForm; if (w != null) { w.SetCaption(caption); w.Refresh(); } }
         public void SetWaitFormDescription(string description) { var w = shown as WaitForm; if (w != null) { w.SetDescription(description); w.Refresh(); } }
-        public void SendCommand(Enum cmd, object arg) { var w = shown as WaitForm; if (w != null) w.ProcessCommand(cmd, arg); }
 
-        public static void ShowForm(Type formType) { Default = new SplashScreenManager(null, formType, true, true); Default.ShowWaitForm(); }
-        public static void CloseForm() { CloseForm(false); }
-        public static void CloseForm(bool throwIfNotOpened) { if (Default != null && Default.IsSplashFormVisible) Default.CloseWaitForm(); }
-        public static SplashScreenManager Default { get; private set; }
     }
 }

@@ -59,7 +59,6 @@ namespace DevExpress.XtraTreeList
         public void EndInit() { if (initLock > 0 && --initLock == 0) Rebuild(); }
         public void BeginUpdate() { initLock++; }
         public void EndUpdate() { EndInit(); }
-        public void RefreshDataSource() { Rebuild(); }
         internal void ColumnsChanged() { if (initLock == 0) Rebuild(); }
 
         /// <summary>Builds the node tree from the rows (a row whose parent key is not a key in the list is a root).</summary>
@@ -119,8 +118,6 @@ namespace DevExpress.XtraTreeList
         public void ExpandAll() { SetAll(Nodes, true); ShowNodes(); }
         public void CollapseAll() { SetAll(Nodes, false); ShowNodes(); }
         static void SetAll(TreeListNodes ns, bool expanded) { foreach (var n in ns) { n.expanded = expanded; SetAll(n.Nodes, expanded); } }
-        public TreeListNode FindNodeByKeyID(object keyID) { return AllNodes().FirstOrDefault(n => Convert.ToString(n[KeyFieldName]) == Convert.ToString(keyID)); }
-        public TreeListNode FindNodeByFieldValue(string fieldName, object value) { return AllNodes().FirstOrDefault(n => Equals(Convert.ToString(n[fieldName]), Convert.ToString(value))); }
         IEnumerable<TreeListNode> AllNodes() { var st = new Stack<TreeListNode>(Nodes.Reverse()); while (st.Count > 0) { var n = st.Pop(); yield return n; foreach (var c in n.Nodes.Reverse()) st.Push(c); } }
 
         void OnCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
@@ -163,7 +160,6 @@ namespace DevExpress.XtraTreeList
         public AppearanceObject SelectedRow { get; } = new AppearanceObject();
         public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
         public AppearanceObject Empty { get; } = new AppearanceObject();
-        public AppearanceObject TreeLine { get; } = new AppearanceObject();
         public AppearanceObject HideSelectionRow { get; } = new AppearanceObject();
     }
 
@@ -174,7 +170,6 @@ namespace DevExpress.XtraTreeList
         public bool AutoChangeParent { get; set; } = true;
         public bool ExpandNodesOnIncrementalSearch { get; set; }
         public bool PopulateServiceColumns { get; set; }
-        public bool AllowIncrementalSearch { get; set; }
     }
 
     public class TreeListOptionsView
@@ -183,10 +178,8 @@ namespace DevExpress.XtraTreeList
         public bool EnableAppearanceOddRow { get; set; }
         public bool ExpandButtonCentered { get; set; } = true;
         public bool ShowHorzLines { get; set; } = true;
-        public bool ShowVertLines { get; set; } = true;
         public bool ShowIndentAsRowStyle { get; set; }
         public bool ShowIndicator { get; set; } = true;
-        public bool ShowColumns { get; set; } = true;
     }
 
     public class TreeListOptionsCustomization

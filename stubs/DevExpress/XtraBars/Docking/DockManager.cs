@@ -34,14 +34,6 @@ namespace DevExpress.XtraBars.Docking
 
         internal bool CanShowCaption(DockPanel panel) { return LayoutManager.CaptionHelper.CanShowCaption(panel); }
 
-        public DockPanel AddPanel(DockingStyle dock)
-        {
-            var p = new DockPanel { Dock = dock, Text = "Panel" };
-            p.Controls.Add(new ControlContainer());
-            RootPanels.Add(p);
-            if (form != null) form.Controls.Add(p);
-            return p;
-        }
 
         public void BeginInit() { }
         /// <summary>Docks the root panels outside the form's other docked controls (the first root panel outermost), as the manager owns the form's edges.</summary>
@@ -105,8 +97,6 @@ namespace DevExpress.XtraBars.Docking
         public bool ShowCaptionOnMouseHover { get; set; }
         public bool ShowCloseButton { get; set; } = true;
         public bool ShowAutoHideButton { get; set; } = true;
-        public bool ShowMaximizeButton { get; set; } = true;
         public bool FloatOnDblClick { get; set; } = true;
-        public bool HideImmediatelyOnAutoHide { get; set; }
     }
 }

@@ -22,13 +22,11 @@ namespace DevExpress.XtraBars.Docking
         public Guid ID { get; set; }
         public Size OriginalSize { get; set; }
         public Size FloatSize { get; set; }
-        public Point FloatLocation { get; set; }
         public bool FloatVertical { get; set; }
         public DockPanelOptions Options { get; } = new DockPanelOptions();
         public DockManager DockManager { get; internal set; }
         public ControlContainer ControlContainer { get { foreach (Control c in Controls) if (c is ControlContainer) return (ControlContainer)c; return null; } }
         public Image Image { get; set; }
-        public string TabText { get; set; }
 
         public new DockingStyle Dock
         {
@@ -50,7 +48,6 @@ namespace DevExpress.XtraBars.Docking
 
         public DockVisibility Visibility { get { return visibility; } set { visibility = value; Visible = value != DockVisibility.Hidden; } }
         public void Show() { Visibility = DockVisibility.Visible; }
-        public void HideImmediately() { Visibility = DockVisibility.Hidden; }
         public void Close() { Visibility = DockVisibility.Hidden; }
 
         bool ShowsCaption { get { return DockManager == null || DockManager.CanShowCaption(this); } }
@@ -95,8 +92,6 @@ namespace DevExpress.XtraBars.Docking
         public DevExpress.XtraBars.Docking.Helpers.ResizeDirection ResizeDirection { get; set; }
         public bool ShowCloseButton { get; set; } = true;
         public bool ShowAutoHideButton { get; set; } = true;
-        public bool ShowMaximizeButton { get; set; }
-        public bool AllowFloating { get; set; } = true;
         public bool FloatOnDblClick { get; set; } = true;
     }
 }

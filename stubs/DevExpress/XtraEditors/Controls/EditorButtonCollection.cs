@@ -10,7 +10,6 @@ namespace DevExpress.XtraEditors.Controls
         internal bool HoldsDefault;
         /// <summary>Adds buttons; the default button an editor starts with gives way to the designer's list.</summary>
         public void AddRange(EditorButton[] buttons) { if (HoldsDefault) { HoldsDefault = false; Clear(); } foreach (var b in buttons) Add(b); }
-        public EditorButton VisibleButton(int index) { int i = 0; foreach (var b in this) if (b.Visible && i++ == index) return b; return null; }
         protected override void InsertItem(int index, EditorButton item) { base.InsertItem(index, item); Renumber(); }
         protected override void RemoveItem(int index) { base.RemoveItem(index); Renumber(); }
         protected override void ClearItems() { base.ClearItems(); Renumber(); }

@@ -14,7 +14,6 @@ namespace DevExpress.XtraEditors.Repository
         public object DataSource { get { return dataSource; } set { dataSource = value; OnDataChanged(); } }
         public string ValueMember { get { return valueMember; } set { valueMember = value ?? ""; OnDataChanged(); } }
         public string DisplayMember { get { return displayMember; } set { displayMember = value ?? ""; OnDataChanged(); } }
-        public bool ThrowExceptionOnInvalidLookUpEditValueType { get; set; }
 
         internal virtual void OnDataChanged() { OnPropertiesChanged(); }
 
@@ -62,13 +61,6 @@ namespace DevExpress.XtraEditors.Repository
             return r == null ? null : Field(r, string.IsNullOrEmpty(displayMember) ? valueMember : displayMember);
         }
 
-        public object GetKeyValueByDisplayText(string text)
-        {
-            var l = List;
-            if (l == null) return null;
-            foreach (var r in l) if (SameValue(Field(r, string.IsNullOrEmpty(displayMember) ? valueMember : displayMember), text)) return Field(r, valueMember);
-            return null;
-        }
 
         public override string GetDisplayText(object value)
         {

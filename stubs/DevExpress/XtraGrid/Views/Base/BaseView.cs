@@ -18,11 +18,9 @@ namespace DevExpress.XtraGrid.Views.Base
         public OptionsLayoutGrid OptionsLayout { get; } = new OptionsLayoutGrid();
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public BaseView ParentView { get; internal set; }
-        public bool IsDetailView { get { return ParentView != null; } }
         public int SourceRowHandle { get; internal set; } = GridControl.InvalidRowHandle;
         public object SourceRow { get; internal set; }
         public virtual string LevelName { get; internal set; } = "";
-        public bool IsLoading { get { return updateLock > 0; } }
 
         public GridControl GridControl
         {
@@ -61,14 +59,10 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public virtual void BeginUpdate() { updateLock++; }
         public virtual void EndUpdate() { if (updateLock > 0) updateLock--; if (updateLock == 0) RefreshData(); }
-        public void BeginDataUpdate() { BeginUpdate(); }
-        public void EndDataUpdate() { EndUpdate(); }
         public void BeginInit() { updateLock++; }
         public void EndInit() { if (updateLock > 0) updateLock--; if (updateLock == 0) RefreshData(); }
         public virtual void RefreshData() { }
-        public virtual void LayoutChanged() { RefreshData(); }
         public void Focus() { if (HostControl != null) HostControl.Focus(); }
-        public bool IsFocusedView { get { return grid != null && grid.FocusedView == this; } }
 
         public void SaveLayoutToXml(string xmlFile) { using (var s = File.Create(xmlFile)) SaveLayoutToStream(s); }
         public void SaveLayoutToXml(string xmlFile, OptionsLayoutBase options) { SaveLayoutToXml(xmlFile); }

@@ -50,7 +50,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal void EnsureGrid()
         {
-            if (dgv != null) return;
+            if (dgv != null && !dgv.IsDisposed) return;
             dgv = new ViewGrid(this);
             SetupGrid(dgv);
             BuildColumns();
@@ -100,7 +100,6 @@ namespace DevExpress.XtraGrid.Views.Base
             dgv.Invalidate();
         }
 
-        public void RefreshRow(int rowHandle) { if (dgv != null) dgv.InvalidateRow(RowIndex(rowHandle) < 0 ? 0 : RowIndex(rowHandle)); }
 
         /// <summary>The visible columns in display order.</summary>
         public List<GridColumn> VisibleColumns { get { return Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList(); } }
@@ -189,12 +188,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public int RowCount { get { return dgv == null ? (list == null ? 0 : list.Count) : dgv.Rows.Count; } }
         public int DataRowCount { get { return RowCount; } }
         public bool IsValidRowHandle(int rowHandle) { return RowIndex(rowHandle) >= 0; }
-        public bool IsNewItemRow(int rowHandle) { return rowHandle == GridControl.NewItemRowHandle; }
-        public bool IsDataRow(int rowHandle) { return rowHandle >= 0; }
-        public int GetVisibleIndex(int rowHandle) { return rowHandle; }
-        public int GetVisibleRowHandle(int visibleIndex) { return visibleIndex; }
-        public int GetRowHandle(int dataSourceIndex) { if (list == null || dgv == null) return GridControl.InvalidRowHandle; object o = dataSourceIndex >= 0 && dataSourceIndex < list.Count ? list[dataSourceIndex] : null; for (int i = 0; i < dgv.Rows.Count; i++) if (ReferenceEquals(dgv.Rows[i].DataBoundItem, o)) return i; return GridControl.InvalidRowHandle; }
-        public int GetDataSourceRowIndex(int rowHandle) { object o = GetRow(rowHandle); return list == null || o == null ? -1 : list.IndexOf(o); }
 
         public int FocusedRowHandle
         {
@@ -246,11 +239,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public object GetRowCellValue(int rowHandle, GridColumn column) { return column == null ? null : GetRowCellValue(rowHandle, column, column.FieldName); }
         public object GetFocusedRowCellValue(string fieldName) { return GetRowCellValue(FocusedRowHandle, fieldName); }
         public object GetFocusedRowCellValue(GridColumn column) { return GetRowCellValue(FocusedRowHandle, column); }
-        public string GetFocusedRowCellDisplayText(string fieldName) { return GetRowCellDisplayText(FocusedRowHandle, fieldName); }
-        public string GetFocusedRowCellDisplayText(GridColumn column) { return GetRowCellDisplayText(FocusedRowHandle, column); }
-        public object GetFocusedValue() { var c = FocusedColumn; return c == null ? null : GetFocusedRowCellValue(c); }
-        public string GetFocusedDisplayText() { var c = FocusedColumn; return c == null ? "" : GetRowCellDisplayText(FocusedRowHandle, c); }
-        public object EditingValue { get { return dgv != null && dgv.IsCurrentCellInEditMode ? dgv.EditingControl == null ? null : dgv.EditingControl.Text : GetFocusedValue(); } set { var c = FocusedColumn; if (c != null) SetRowCellValue(FocusedRowHandle, c, value); } }
 
         object GetRowCellValue(int rowHandle, GridColumn column, string fieldName)
         {
@@ -279,9 +267,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public void SetRowCellValue(int rowHandle, string fieldName, object value) { SetRowCellValue(rowHandle, Columns.ColumnByFieldName(fieldName), value, fieldName); }
         public void SetRowCellValue(int rowHandle, GridColumn column, object value) { if (column != null) SetRowCellValue(rowHandle, column, value, column.FieldName); }
-        public void SetFocusedRowCellValue(string fieldName, object value) { SetRowCellValue(FocusedRowHandle, fieldName, value); }
-        public void SetFocusedRowCellValue(GridColumn column, object value) { SetRowCellValue(FocusedRowHandle, column, value); }
-        public void SetFocusedValue(object value) { var c = FocusedColumn; if (c != null) SetRowCellValue(FocusedRowHandle, c, value); }
 
         void SetRowCellValue(int rowHandle, GridColumn column, object value, string fieldName)
         {
@@ -335,39 +320,18 @@ namespace DevExpress.XtraGrid.Views.Base
             else if (o != null && list != null && !list.IsReadOnly && !list.IsFixedSize) list.Remove(o);
             FireFocusedRowChanged();
         }
-        public void DeleteSelectedRows() { foreach (int h in GetSelectedRows().OrderByDescending(h => h)) DeleteRow(h); }
-        public int[] GetSelectedRows()
-        {
-            if (dgv == null) return new int[0];
-            var r = dgv.SelectedRows.Cast<DataGridViewRow>().Select(x => x.Index).ToList();
-            if (r.Count == 0 && dgv.CurrentCell != null) r.Add(dgv.CurrentCell.RowIndex);
-            r.Sort();
-            return r.ToArray();
-        }
         public void SelectRow(int rowHandle) { int i = RowIndex(rowHandle); if (i >= 0) dgv.Rows[i].Selected = true; }
-        public void UnselectRow(int rowHandle) { int i = RowIndex(rowHandle); if (i >= 0) dgv.Rows[i].Selected = false; }
         public void ClearSelection() { if (dgv != null) dgv.ClearSelection(); }
         public void SelectAll() { if (dgv != null) dgv.SelectAll(); }
-        public bool IsRowSelected(int rowHandle) { int i = RowIndex(rowHandle); return i >= 0 && dgv.Rows[i].Selected; }
-        public void MoveFirst() { FocusedRowHandle = 0; }
         public void MoveLast() { FocusedRowHandle = RowCount - 1; }
         public void MoveLastVisible() { MoveLast(); }
         public void MoveNext() { if (FocusedRowHandle < RowCount - 1) FocusedRowHandle = FocusedRowHandle + 1; }
         public void MovePrev() { if (FocusedRowHandle > 0) FocusedRowHandle = FocusedRowHandle - 1; }
-        public void MoveBy(int delta) { int r = Math.Max(0, Math.Min(RowCount - 1, FocusedRowHandle + delta)); FocusedRowHandle = r; }
 
         public void ShowEditor() { if (dgv != null && dgv.CurrentCell != null) { dgv.Focus(); dgv.BeginEdit(true); } }
-        public void CloseEditor() { if (dgv != null && dgv.IsCurrentCellInEditMode) dgv.EndEdit(); }
-        public void HideEditor() { if (dgv != null && dgv.IsCurrentCellInEditMode) dgv.CancelEdit(); }
         public bool PostEditor() { if (dgv != null && dgv.IsCurrentCellInEditMode) return dgv.EndEdit(); return true; }
         public bool UpdateCurrentRow() { PostEditor(); var drv = GetFocusedRow() as DataRowView; if (drv != null && drv.IsEdit) drv.EndEdit(); return true; }
-        public void CancelUpdateCurrentRow() { var drv = GetFocusedRow() as DataRowView; if (drv != null && drv.IsEdit) drv.CancelEdit(); }
-        public bool IsEditing { get { return dgv != null && dgv.IsCurrentCellInEditMode; } }
-        public object ActiveEditor { get { return dgv == null ? null : dgv.EditingControl; } }
 
-        public void ClearColumnsFilter() { ActiveFilterString = ""; }
-        public void ClearSorting() { if (list is IBindingList && ((IBindingList)list).SupportsSorting) ((IBindingList)list).RemoveSort(); }
-        public void SortBy(GridColumn column, ListSortDirection dir) { var v = list as DataView; if (v != null) v.Sort = "[" + column.FieldName + "] " + (dir == ListSortDirection.Ascending ? "ASC" : "DESC"); }
 
         void ApplyFilter()
         {

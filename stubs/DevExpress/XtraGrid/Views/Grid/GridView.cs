@@ -29,11 +29,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public ScrollVisibility VertScrollVisibility { get; set; } = ScrollVisibility.Auto;
         public ScrollVisibility HorzScrollVisibility { get; set; } = ScrollVisibility.Auto;
         public int RowHeight { get; set; } = -1;
-        public int ColumnPanelRowHeight { get; set; } = -1;
-        public int GroupCount { get { return Columns.Count(c => c.GroupIndex >= 0); } }
         public Rectangle CustomizationFormBounds { get; set; }
         public Form CustomizationForm { get; private set; }
-        public string NewItemRowText { get; set; } = "";
 
         public event RowStyleEventHandler RowStyle;
         public event RowCellStyleEventHandler RowCellStyle;
@@ -93,9 +90,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
         public void BestFitColumns(bool applyAutoWidth) { BestFitColumns(); }
 
-        public void ExpandAllGroups() { }
-        public void CollapseAllGroups() { }
-        public bool IsGroupRow(int rowHandle) { return false; }
         public bool IsValidRowHandle(int rowHandle, bool unused) { return IsValidRowHandle(rowHandle); }
 
         // ---- master/detail: the focused master row's child rows are shown in the level's view below the master grid ----
@@ -111,12 +105,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         public int GetRelationCount(int rowHandle) { return Relations(rowHandle).Length; }
-        public string GetRelationName(int rowHandle, int relationIndex) { var r = Relations(rowHandle); return relationIndex < r.Length ? r[relationIndex].RelationName : ""; }
-        public bool IsMasterRowEmpty(int rowHandle) { var r = Relations(rowHandle); var drv = GetRow(rowHandle) as DataRowView; return r.Length == 0 || drv == null || drv.Row.GetChildRows(r[0]).Length == 0; }
         public bool GetMasterRowExpanded(int rowHandle) { return expandedRow == rowHandle && rowHandle != GridControl.InvalidRowHandle; }
         public bool GetMasterRowExpandedEx(int rowHandle, int relationIndex) { return GetMasterRowExpanded(rowHandle); }
         public void ExpandMasterRow(int rowHandle) { ExpandMasterRow(rowHandle, 0); }
-        public void SetMasterRowExpanded(int rowHandle, bool expand) { if (expand) ExpandMasterRow(rowHandle); else CollapseMasterRow(rowHandle); }
 
         public void ExpandMasterRow(int rowHandle, int relationIndex)
         {
@@ -157,7 +148,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             GridView v;
             return GetMasterRowExpanded(rowHandle) && openDetails.TryGetValue(relationIndex, out v) ? v : null;
         }
-        public BaseView GetVisibleDetailView(int rowHandle) { return GetDetailView(rowHandle, 0); }
 
         /// <summary>A shown master row follows the focus to the newly focused row.</summary>
         internal override void OnFocusedRowChangedInternal(int rowHandle)
@@ -184,9 +174,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             var owner = GridControl == null ? null : GridControl.FindForm();
             if (owner != null) f.Show(owner); else f.Show();
         }
-        public void HideCustomization() { if (CustomizationForm != null) CustomizationForm.Close(); }
-        public void ShowFindPanel() { }
-        public void HideFindPanel() { }
     }
 
     public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }

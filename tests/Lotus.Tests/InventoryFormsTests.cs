@@ -30,7 +30,6 @@ namespace Lotus.Tests
             Data_File.S_LOCCODE = "1";
             Data_File.S_TERMINAL = "TERMINAL1";
             Data_File.S_ROLEName = "Administrator";
-            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-GB");
         }
 
         private static object Field(object form, string name)

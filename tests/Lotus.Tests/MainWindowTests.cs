@@ -209,10 +209,10 @@ namespace Lotus.Tests
         public void SalaryAndAttendanceReportsShowThePeriodExportAndKeepTheirLayout()
         {
             Db("INSERT INTO UserCreation (UserId, UserName, SalaryAmount, LeaveBank) VALUES ('EMPH03', 'Arun', 20000, 0)");
-            Db("INSERT INTO EmployeeSalaryDetails (EmployeeID, EmployeeName, EmployeeSalary, MonthName, SalaryAmount, SalaryDate, TakeHomeSalary) "
-                + "VALUES ('EMPH03', 'Arun', 20000, 'September-2025', 20000, '2025-09-30', 20000)");
             for (int d = 1; d <= 3; d++)
                 BODailyAttendance.spDailyAttendance("Save", 0, d.ToString("00") + "/09/2025", "EMPH03", "", "", "09:00", "18:00", "Present", "1");
+            Db("INSERT INTO EmployeeSalaryDetails (EmployeeID, EmployeeName, EmployeeSalary, MonthName, SalaryAmount, SalaryDate, TakeHomeSalary) "
+                + "VALUES ('EMPH03', 'Arun', 20000, 'September-2025', 20000, '2025-09-30', 20000)");
             string dir = Path.Combine(Path.GetTempPath(), "lotus-hr-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             using (FrmMainWindow main = Open())

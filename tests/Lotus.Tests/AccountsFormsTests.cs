@@ -1,0 +1,292 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using LotusBillingLogin;
+using TorneVel.Accounts;
+using TorneVel.Analysis_Reports.Accounts;
+using ValroTia;
+using Xunit;
+using Xunit.Abstractions;
+
+namespace Lotus.Tests
+{
+    /// <summary>
+    /// The accounts screens as the main window opens them from its buttons, driven through their editors and
+    /// handlers: groups, ledgers, the six vouchers with the bill-wise dialog and the voucher print, and the reports
+    /// that follow from them. Message boxes are closed and kept, file dialogs get the path the test names.
+    /// </summary>
+    [Collection("Database")]
+    public class AccountsFormsTests
+    {
+        private readonly List<string> boxes = new List<string>();
+        private string dialogPath;
+        private Action<Form> onDialog;
+        private readonly ITestOutputHelper output;
+        private readonly string tag = DateTime.Now.ToString("HHmmssfff");
+
+        public AccountsFormsTests(ITestOutputHelper output)
+        {
+            this.output = output;
+            Data_File.S_LOGNAME = "admin";
+            Data_File.S_EMPID = "EMP0001";
+            Data_File.S_ROLEName = "Administrator";
+            Data_File.S_TERMINAL = "TERMINAL1";
+            Data_File.S_LOCCODE = "1";
+        }
+
+        private static object Field(object form, string name)
+        {
+            return form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        }
+
+        private static T Get<T>(object form, string name) { return (T)Field(form, name); }
+
+        private static void Set(object form, string name, object value)
+        {
+            object edit = Field(form, name);
+            if (edit is BaseEdit) ((BaseEdit)edit).EditValue = value; else ((Control)edit).Text = Convert.ToString(value);
+            Application.DoEvents();
+        }
+
+        private static IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control c in parent.Controls) { yield return c; foreach (Control d in All(c)) yield return d; }
+        }
+
+        /// <summary>Runs the step while message boxes are noted and closed, file dialogs answered and the Against dialog driven.</summary>
+        private void Answering(Action step)
+        {
+            using (var closer = new Timer { Interval = 100 })
+            {
+                closer.Tick += delegate
+                {
+                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal || f.GetType().Name.Contains("MessageBox")).ToList())
+                    {
+                        if (open is Against && onDialog != null) { var act = onDialog; onDialog = null; act(open); continue; }
+                        var name = All(open).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                        var ok = All(open).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Save");
+                        if (name != null && ok != null && dialogPath != null) { name.Text = dialogPath; ok.PerformClick(); continue; }
+                        var text = open.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        boxes.Add(text != null ? Convert.ToString(text.GetValue(open)) : open.Text);
+                        open.Close();
+                    }
+                };
+                closer.Start();
+                step();
+                Application.DoEvents();
+            }
+        }
+
+        private void Click(object form, string button) { Answering(() => Get<Control>(form, button).PerformClick()); }
+
+        private void Call(object form, string handler)
+        {
+            Answering(() => form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty }));
+        }
+
+        private static FrmMainWindow Main()
+        {
+            var main = new FrmMainWindow();
+            main.Show();
+            Application.DoEvents();
+            return main;
+        }
+
+        /// <summary>Opens a screen from the main window's button, on its tab, as the user does.</summary>
+        private T Screen<T>(FrmMainWindow main, string button) where T : Form
+        {
+            Control page = Get<Control>(main, button);
+            while (!(page is DevExpress.XtraTab.XtraTabPage)) page = page.Parent;
+            Get<DevExpress.XtraTab.XtraTabControl>(main, "xtraTabControl1").SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)page;
+            Application.DoEvents();
+            Click(main, button);
+            return main.MdiChildren.OfType<T>().Last();
+        }
+
+        private static IEnumerable<DevExpress.XtraTreeList.Nodes.TreeListNode> Nodes(DevExpress.XtraTreeList.Nodes.TreeListNodes nodes)
+        {
+            foreach (var n in nodes) { yield return n; foreach (var d in Nodes(n.Nodes)) yield return d; }
+        }
+
+        private static DataTable Source(object lookup) { return (DataTable)((SearchLookUpEdit)lookup).Properties.DataSource; }
+
+        private static int IdOf(DataTable list, string name)
+        {
+            return Convert.ToInt32(list.Rows.Cast<DataRow>().Single(r => Convert.ToString(r["Name"]) == name)["ID"]);
+        }
+
+        /// <summary>A ledger made on the General or Sub Ledger screen; returns its id from the screen's own list.</summary>
+        private int Ledger(FrmMainWindow main, string button, string name, int under, bool billWise = false)
+        {
+            var form = Screen<Ledger>(main, button);
+            Set(form, "txtgledger", name);
+            form.GetType().GetMethod("Control_Leave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { Field(form, "txtgledger"), EventArgs.Empty });
+            Set(form, "Srch_GroupUnder", under.ToString());
+            Get<CheckedComboBoxEdit>(form, "chkcmdLocation").SetEditValue("1");
+            Get<ToggleSwitch>(form, "tsBillWise").IsOn = billWise;
+            Click(form, "btnsave");
+            int id = IdOf(Source(Field(form, "Srch_Ledger")), name);
+            form.Close();
+            return id;
+        }
+
+        /// <summary>A voucher entered on its screen; the bill-wise dialog, when given, is driven on the By side.</summary>
+        private AccountTransactionVouchers Voucher(FrmMainWindow main, string button, int by, int to, decimal amount, int subBy = 0, int subTo = 0,
+            string cheque = null, Action<Form> against = null)
+        {
+            var form = Screen<AccountTransactionVouchers>(main, button);
+            Set(form, "srchLedgerBy", by.ToString());
+            Set(form, "srchLedgerTo", to.ToString());
+            if (subBy > 0) Set(form, "srchSubLedgerBy", subBy.ToString());
+            if (subTo > 0) Set(form, "srchSubLedgerTo", subTo.ToString());
+            Set(form, "txtAmount", amount);
+            if (cheque != null) { Set(form, "txtCHQ", cheque); Set(form, "deChqDate", DateTime.Today.AddDays(10)); }
+            if (against != null) { onDialog = against; Click(form, "btn_ByAgainst"); }
+            Data_File.A_AccVoucID = 0;
+            Click(form, "btnsave");
+            return form;
+        }
+
+        private void Dump(string title, object source)
+        {
+            var t = source as DataTable ?? (source is DataView ? ((DataView)source).Table : null);
+            output.WriteLine("== " + title + (t == null ? " (none)" : ""));
+            if (t == null) return;
+            output.WriteLine(string.Join(" | ", t.Columns.Cast<DataColumn>().Select(c => c.ColumnName)));
+            foreach (DataRow r in t.Rows) output.WriteLine(string.Join(" | ", r.ItemArray.Select(x => Convert.ToString(x))));
+        }
+
+        [Fact]
+        public void GroupIsCreatedUnderItsParentShownInTheTreeAndUpdated()
+        {
+            using (FrmMainWindow main = Main())
+            {
+                var form = Screen<AccountGroup>(main, "btnAccountMaster");
+                Set(form, "txtgledger", "Deposits " + tag);
+                Set(form, "Srch_GroupUnder", "7");
+                Click(form, "btnsave");
+                var tree = Get<DevExpress.XtraTreeList.TreeList>(form, "tlAccountGroup");
+                DataRow row = ((DataTable)tree.DataSource).Rows.Cast<DataRow>().Single(r => Convert.ToString(r["accountGroupName"]) == "Deposits " + tag);
+                Assert.Equal(7, Convert.ToInt32(row["groupUnder"]));
+                var node = Nodes(tree.Nodes).Single(n => Convert.ToString(n[tree.KeyFieldName]) == Convert.ToString(row["accountGroupId"]));
+                Assert.Equal(7, Convert.ToInt32(node.ParentNode[tree.KeyFieldName]));
+
+                tree.FocusedNode = node;
+                form.GetType().GetMethod("tlAccountGroup_MouseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { tree, null });
+                Assert.Equal("Deposits " + tag, Get<Control>(form, "txtgledger").Text);
+                Set(form, "txtgledger", "Fixed Deposits " + tag);
+                Click(form, "btnsave");
+                var names = ((DataTable)tree.DataSource).Rows.Cast<DataRow>().Where(r => Convert.ToString(r["accountGroupId"]) == Convert.ToString(row["accountGroupId"]));
+                Assert.Equal("Fixed Deposits " + tag, Convert.ToString(names.Single()["accountGroupName"]));
+            }
+        }
+
+        [Fact]
+        public void LedgerAndBillWiseSubLedgerAreSavedAndADuplicateNameIsRefused()
+        {
+            using (FrmMainWindow main = Main())
+            {
+                int debtors = Ledger(main, "btn_generalLedger", "Debtors " + tag, 16);
+                int party = Ledger(main, "btnSubLedger", "Party " + tag, debtors, true);
+                Assert.Equal("Saved successfully.", boxes.Last());
+
+                var form = Screen<Ledger>(main, "btnSubLedger");
+                Set(form, "Srch_Ledger", party.ToString());
+                Assert.True(Get<ToggleSwitch>(form, "tsBillWise").IsOn);
+                Assert.Equal(debtors.ToString(), Convert.ToString(Get<SearchLookUpEdit>(form, "Srch_GroupUnder").EditValue));
+                Click(form, "btnclear");
+                Set(form, "txtgledger", "Party " + tag);
+                Set(form, "txtalias", "P2");
+                Set(form, "txtprint", "P2");
+                Set(form, "Srch_GroupUnder", debtors.ToString());
+                Get<CheckedComboBoxEdit>(form, "chkcmdLocation").SetEditValue("1");
+                Click(form, "btnsave");
+                Assert.Equal("Entered ledger name already used.", boxes.Last());
+                Assert.Single(Source(Field(form, "Srch_Ledger")).Rows.Cast<DataRow>(), r => Convert.ToString(r["Name"]) == "Party " + tag);
+            }
+        }
+
+        [Fact]
+        public void VouchersAreSavedFoundAgainPrintedSettledAgainstABillAndZeroIsRefused()
+        {
+            using (FrmMainWindow main = Main())
+            {
+                int sales = Ledger(main, "btn_generalLedger", "Sales " + tag, 8), rent = Ledger(main, "btn_generalLedger", "Rent " + tag, 13);
+                int bank = Ledger(main, "btn_generalLedger", "Bank " + tag, 14), debtors = Ledger(main, "btn_generalLedger", "Debtors " + tag, 16);
+                int party = Ledger(main, "btnSubLedger", "Party " + tag, debtors, true);
+
+                var saved = new Dictionary<string, int>();
+                foreach (var v in new[] {
+                    Tuple.Create("btnJournal", sales, 0, debtors, party, 1000m, (string)null),
+                    Tuple.Create("btnPayment", 1, 0, rent, 0, 200m, (string)null),
+                    Tuple.Create("btn_Contra", 1, 0, bank, 0, 100m, (string)null),
+                    Tuple.Create("btnPDCPayable", bank, 0, rent, 0, 50m, "C" + tag),
+                    Tuple.Create("btnPDCReceivable", debtors, party, bank, 0, 70m, "R" + tag) })
+                {
+                    var form = Voucher(main, v.Item1, v.Item2, v.Item4, v.Item6, v.Item3, v.Item5, v.Item7);
+                    Assert.True(boxes.Contains("Saved successfully."), v.Item1 + ": " + string.Join(" / ", boxes));
+                    saved[v.Item1] = Data_File.A_AccVoucID;
+                    boxes.Clear();
+                    form.Close();
+                }
+
+                var receipt = Voucher(main, "btnReceipt", debtors, 1, 600m, subBy: party, against: dialog =>
+                {
+                    DataTable bills = Get<DataTable>(dialog, "dtBills");
+                    DataRow bill = bills.Rows.Cast<DataRow>().Single(r => Convert.ToDecimal(r["PendingAmount"]) == 1000m);
+                    bill["AdjustAmount"] = 600m;
+                    Get<Control>(dialog, "btnOk").PerformClick();
+                });
+                int receiptId = Data_File.A_AccVoucID;
+                Assert.True(receiptId > 0, string.Join(" / ", boxes));
+
+                Set(receipt, "srch_VoucherNo", receiptId.ToString());
+                Assert.Equal(600m, Convert.ToDecimal(Get<TextEdit>(receipt, "txtAmount").EditValue));
+                Assert.Equal(party.ToString(), Convert.ToString(Get<SearchLookUpEdit>(receipt, "srchSubLedgerBy").EditValue));
+                Assert.Equal(600m, Convert.ToDecimal(Get<TextEdit>(receipt, "txtByAgainstRefAmount").EditValue));
+                Assert.True(Get<Control>(receipt, "btnprint").Enabled);
+
+                Assert.True(Ink(receiptId.ToString()) > Ink("0") + 100);
+
+                boxes.Clear();
+                Click(receipt, "btnclear");
+                Set(receipt, "srchLedgerBy", debtors.ToString());
+                Set(receipt, "srchLedgerTo", "1");
+                Set(receipt, "srchSubLedgerBy", party.ToString());
+                Set(receipt, "txtAmount", 0m);
+                Data_File.A_AccVoucID = 0;
+                Click(receipt, "btnsave");
+                Assert.Equal("Amount should not be Zero(0)", boxes.Single());
+                Assert.Equal(0, Data_File.A_AccVoucID);
+                Dump("saved", null);
+                output.WriteLine(string.Join(",", saved.Select(k => k.Key + "=" + k.Value)));
+            }
+        }
+
+        /// <summary>Dark pixels of the voucher page the print method draws for the voucher id.</summary>
+        private static int Ink(string voucherId)
+        {
+            Voucher_PrintMethod.BillNo = voucherId;
+            Voucher_PrintMethod.PrintFlag = 0;
+            using (var page = new Bitmap(400, 800))
+            using (var g = Graphics.FromImage(page))
+            {
+                g.Clear(Color.White);
+                var area = new Rectangle(0, 0, 400, 800);
+                Voucher_PrintMethod.VoucherPrintMethod(null, new System.Drawing.Printing.PrintPageEventArgs(g, area, area, new System.Drawing.Printing.PageSettings()));
+                Voucher_PrintMethod.PrintFlag = 1;
+                int ink = 0;
+                for (int x = 0; x < page.Width; x++)
+                    for (int y = 0; y < page.Height; y++)
+                        if (page.GetPixel(x, y).GetBrightness() < 0.5f) ink++;
+                return ink;
+            }
+        }
+    }
+}

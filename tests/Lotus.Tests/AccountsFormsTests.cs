@@ -50,7 +50,8 @@ namespace Lotus.Tests
         private static void Set(object form, string name, object value)
         {
             object edit = Field(form, name);
-            if (edit is BaseEdit) ((BaseEdit)edit).EditValue = value; else ((Control)edit).Text = Convert.ToString(value);
+            var prop = edit.GetType().GetProperty("EditValue");
+            if (prop != null) prop.SetValue(edit, value); else ((Control)edit).Text = Convert.ToString(value);
             Application.DoEvents();
         }
 
@@ -83,7 +84,7 @@ namespace Lotus.Tests
             }
         }
 
-        private void Click(object form, string button) { Answering(() => Get<Control>(form, button).PerformClick()); }
+        private void Click(object form, string button) { Answering(() => Get<Button>(form, button).PerformClick()); }
 
         private void Call(object form, string handler)
         {
@@ -241,7 +242,7 @@ namespace Lotus.Tests
                     DataTable bills = Get<DataTable>(dialog, "dtBills");
                     DataRow bill = bills.Rows.Cast<DataRow>().Single(r => Convert.ToDecimal(r["PendingAmount"]) == 1000m);
                     bill["AdjustAmount"] = 600m;
-                    Get<Control>(dialog, "btnOk").PerformClick();
+                    Get<Button>(dialog, "btnOk").PerformClick();
                 });
                 int receiptId = Data_File.A_AccVoucID;
                 Assert.True(receiptId > 0, string.Join(" / ", boxes));

@@ -154,16 +154,21 @@ namespace Lotus.Tests
         }
 
         [Fact]
-        public void InventoryStructureSavesADepartmentWithItsTaxAndWarnsOfADuplicate()
+        public void InventoryStructureSavesFindsAndUpdatesADepartmentAndWarnsOfADuplicate()
         {
-            Department("P8 Socks");
+            Assert.StartsWith("GRP", Department("P8 Socks"));
             Assert.Equal("1", Value("SELECT TaxCode FROM InventoryStructure WHERE Department='P8 Socks'"));
             using (var form = Open(new FrmInventoryStructure()))
             {
                 Set(form, "cmbDepartment", "P8 Socks");
                 Call(form, "cmbDepartment_Leave");
+                Assert.Contains("Exists Already", boxes.Last());
+                Set(form, "SchLookUpGRPCode", Value("SELECT ID FROM InventoryStructure WHERE Department='P8 Socks'"));
+                Assert.Equal("P8 Apparel", Get<Control>(form, "cmbDivision").Text);
+                Set(form, "txtHSNCode", "6115");
+                Call(form, "btnSave_Click");
             }
-            Assert.Contains("Exists Already", boxes.Last());
+            Assert.Equal("6115", Value("SELECT HSN_Code FROM InventoryStructure WHERE Department='P8 Socks'"));
         }
 
         [Fact]

@@ -25,7 +25,6 @@ namespace DevExpress.Utils
         public bool IsFontSet { get { return font != null; } }
 
         public void Reset() { backColor = backColor2 = foreColor = borderColor = Color.Empty; font = null; OnChanged(); }
-        public void Assign(AppearanceObject source)
         {
             if (source == null) return;
             backColor = source.backColor; backColor2 = source.backColor2; foreColor = source.foreColor; font = source.font;

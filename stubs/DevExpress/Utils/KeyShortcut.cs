@@ -9,6 +9,5 @@ namespace DevExpress.Utils
         public KeyShortcut() { }
         public KeyShortcut(Keys key) { Key = key; }
         public Keys Key { get; set; }
-        public bool IsExist { get { return Key != Keys.None; } }
     }
 }

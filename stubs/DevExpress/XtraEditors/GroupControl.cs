@@ -28,7 +28,6 @@ namespace DevExpress.XtraEditors
         public BaseButtonCollection CustomHeaderButtons { get; } = new BaseButtonCollection();
         public GroupElementLocation CustomHeaderButtonsLocation { get; set; }
         public event BaseButtonEventHandler CustomButtonClick;
-        public event BaseButtonEventHandler CustomButtonChecked;
 
         public bool ShowCaption
         {

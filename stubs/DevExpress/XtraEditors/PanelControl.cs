@@ -17,7 +17,6 @@ namespace DevExpress.XtraEditors
 
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
-        public System.Drawing.Image ContentImage { get { return BackgroundImage; } set { BackgroundImage = value; } }
 
         public new BorderStyles BorderStyle
         {

@@ -16,7 +16,6 @@ namespace DevExpress.XtraGrid
         public GridLevelNodeCollection ChildNodes { get { return Nodes; } }
         public GridLevelNode FirstChild { get { return Nodes.Count > 0 ? Nodes[0] : null; } }
         public bool HasChildren { get { return Nodes.Count > 0; } }
-        public bool IsRootLevel { get { return Parent == null; } }
 
         internal GridLevelNode Find(string relationName)
         {

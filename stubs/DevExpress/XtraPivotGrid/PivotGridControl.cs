@@ -257,7 +257,6 @@ namespace DevExpress.XtraPivotGrid
         public void ExportToHtml(string filePath) { TableExport.Html(Shown(), filePath); }
         public void ExportToPdf(string filePath) { TableExport.Pdf(Shown(), filePath); }
         public void ShowRibbonPrintPreview() { TablePrint.Preview(Shown(), FindForm() == null ? Name : FindForm().Text, FindForm()); }
-        public void ShowPrintPreview() { ShowRibbonPrintPreview(); }
         public void Print() { TablePrint.Print(Shown(), FindForm() == null ? Name : FindForm().Text); }
 
         // ---- layout ----

@@ -35,7 +35,15 @@ namespace DevExpress.XtraTab
             previous = now;
         }
 
-        internal void AddPage(XtraTabPage page) { if (!allPages.Contains(page)) allPages.Add(page); page.Owner = this; if (page.PageVisible && !base.TabPages.Contains(page)) base.TabPages.Add(page); }
+        internal void AddPage(XtraTabPage page) { if (!allPages.Contains(page)) allPages.Add(page); page.Owner = this; ShowImage(page); if (page.PageVisible && !base.TabPages.Contains(page)) base.TabPages.Add(page); }
+        /// <summary>Puts the page's image into the header's image list.</summary>
+        internal void ShowImage(XtraTabPage page)
+        {
+            if (page.Image == null) return;
+            if (ImageList == null) ImageList = new ImageList();
+            ImageList.Images.Add(page.Image);
+            page.ImageIndex = ImageList.Images.Count - 1;
+        }
         internal void RemovePage(XtraTabPage page) { allPages.Remove(page); base.TabPages.Remove(page); }
         internal IList<XtraTabPage> AllPages { get { return allPages; } }
 

@@ -13,7 +13,9 @@ namespace DevExpress.XtraTab
         public XtraTabPage() { UseVisualStyleBackColor = true; }
 
         public PageAppearance Appearance { get; } = new PageAppearance();
-        public Image Image { get; set; }
+        Image image;
+        /// <summary>The picture shown in the page's tab header.</summary>
+        public Image Image { get { return image; } set { image = value; if (Owner != null) Owner.ShowImage(this); } }
         public string Tooltip { get { return ToolTipText; } set { ToolTipText = value; } }
         public ToolTipIconType TooltipIconType { get; set; }
         public DefaultBoolean ShowCloseButton { get; set; }
@@ -24,6 +26,5 @@ namespace DevExpress.XtraTab
             set { pageVisible = value; if (Owner != null) Owner.SetPageVisible(this, value); }
         }
 
-        public bool PageEnabled { get { return Enabled; } set { Enabled = value; } }
     }
 }

@@ -18,7 +18,6 @@ namespace DevExpress.XtraWaitForm
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
         public bool ShowCaption { get { return caption.Visible; } set { caption.Visible = value; } }
-        public bool ShowDescription { get { return description.Visible; } set { description.Visible = value; } }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
     }
 }

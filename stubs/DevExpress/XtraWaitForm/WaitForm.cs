@@ -14,11 +14,7 @@ namespace DevExpress.XtraWaitForm
             ControlBox = false;
         }
 
-        public ShowFormOnTopMode ShowOnTopMode { get; set; }
         public virtual void SetCaption(string caption) { }
         public virtual void SetDescription(string description) { }
-        public virtual void ProcessCommand(Enum cmd, object arg) { }
     }
-
-    public enum ShowFormOnTopMode { Default, ObsoleteAboveParent, AboveParent, AboveAll }
 }

@@ -29,7 +29,6 @@ namespace DevExpress.XtraEditors.Repository
         public object Tag { get; set; }
         public virtual string NullText { get; set; } = "";
         public bool ReadOnly { get { return readOnly; } set { readOnly = value; OnPropertiesChanged(); } }
-        public virtual string EditorTypeName { get { return GetType().Name.Replace("RepositoryItem", ""); } }
 
         public event EventHandler EditValueChanged;
         public event ChangingEventHandler EditValueChanging;

@@ -25,9 +25,7 @@ namespace DevExpress.XtraGrid.Columns
         public string ToolTip { get; set; }
         public int Width { get { return width; } set { width = value; Changed(); } }
         public int MinWidth { get; set; }
-        public int AbsoluteIndex { get { return View == null ? -1 : View.Columns.IndexOf(this); } }
         public RepositoryItem ColumnEdit { get { return columnEdit; } set { columnEdit = value; Changed(); } }
-        public RepositoryItem RealColumnEdit { get { return columnEdit; } }
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();

@@ -535,14 +535,11 @@ namespace LotusBillingLogin
                 Boolean B_PointOfSale74 = Convert.ToBoolean(CommonMethod.isnull(Convert.ToString(dtFormNames74.Rows[0]["Access"]), ""));
                 btn_AsonLedgerStatement.Visible = B_PointOfSale74;
 
-                // This block writes the same button as the 'As On Ledger Statement' block just
-                // above. Because it runs later, its value is the one left on
-                // btn_AsonLedgerStatement.
                 DataView dtFormName75 = new DataView(dtrights, "", "", DataViewRowState.CurrentRows);
                 dtFormName75.RowFilter = "FormName='As On Outstanding'";
                 DataTable dtFormNames75 = dtFormName75.ToTable(true);
                 Boolean B_PointOfSale75 = Convert.ToBoolean(CommonMethod.isnull(Convert.ToString(dtFormNames75.Rows[0]["Access"]), ""));
-                btn_AsonLedgerStatement.Visible = B_PointOfSale75;
+                btn_AsOnOutstanding.Visible = B_PointOfSale75;
 
 
                 // The Manufacturing page right is read separately from its buttons.

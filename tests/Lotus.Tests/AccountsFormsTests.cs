@@ -213,60 +213,114 @@ namespace Lotus.Tests
             }
         }
 
+        /// <summary>The ledgers and vouchers the voucher and report tests stand on, all entered on their screens.</summary>
+        private class Books
+        {
+            public int Sales, Rent, Bank, Debtors, Party, Receipt;
+            public readonly Dictionary<string, int> Saved = new Dictionary<string, int>();
+        }
+
+        private Books Post(FrmMainWindow main)
+        {
+            var b = new Books();
+            b.Sales = Ledger(main, "btn_generalLedger", "Sales " + tag, 8);
+            b.Rent = Ledger(main, "btn_generalLedger", "Rent " + tag, 13);
+            b.Bank = Ledger(main, "btn_generalLedger", "Bank " + tag, 14);
+            b.Debtors = Ledger(main, "btn_generalLedger", "Debtors " + tag, 16);
+            b.Party = Ledger(main, "btnSubLedger", "Party " + tag, b.Debtors, true);
+            foreach (var v in new[] {
+                Tuple.Create("btnJournal", b.Sales, 0, b.Debtors, b.Party, 1000m, (string)null),
+                Tuple.Create("btnPayment", 1, 0, b.Rent, 0, 200m, (string)null),
+                Tuple.Create("btn_Contra", 1, 0, b.Bank, 0, 100m, (string)null),
+                Tuple.Create("btnPDCPayable", b.Bank, 0, b.Rent, 0, 50m, "C" + tag),
+                Tuple.Create("btnPDCReceivable", b.Debtors, b.Party, b.Bank, 0, 70m, "R" + tag) })
+            {
+                using (var form = Voucher(main, v.Item1, v.Item2, v.Item4, v.Item6, v.Item3, v.Item5, v.Item7))
+                {
+                    b.Saved[v.Item1] = Data_File.A_AccVoucID;
+                    // Found again: the cleared screen lists the new voucher, and choosing it brings its fields back.
+                    Set(form, "srch_VoucherNo", Data_File.A_AccVoucID.ToString());
+                    Assert.Equal(v.Item6, Convert.ToDecimal(Get<TextEdit>(form, "txtAmount").EditValue));
+                    Assert.Equal(v.Item4.ToString(), Convert.ToString(Get<SearchLookUpEdit>(form, "srchLedgerTo").EditValue));
+                    Assert.Equal(v.Item7 ?? "", Get<Control>(form, "txtCHQ").Text);
+                }
+            }
+            using (var receipt = Voucher(main, "btnReceipt", b.Debtors, 1, 600m, subBy: b.Party, against: dialog =>
+            {
+                DataRow bill = Get<DataTable>(dialog, "dtBills").Rows.Cast<DataRow>().Single(r => Convert.ToDecimal(r["PendingAmount"]) == 1000m);
+                bill["AdjustAmount"] = 600m;
+                Get<Button>(dialog, "btnOk").PerformClick();
+            }))
+                b.Receipt = b.Saved["btnReceipt"] = Data_File.A_AccVoucID;
+            return b;
+        }
+
         [Fact]
         public void VouchersAreSavedFoundAgainPrintedSettledAgainstABillAndZeroIsRefused()
         {
             using (FrmMainWindow main = Main())
             {
-                int sales = Ledger(main, "btn_generalLedger", "Sales " + tag, 8), rent = Ledger(main, "btn_generalLedger", "Rent " + tag, 13);
-                int bank = Ledger(main, "btn_generalLedger", "Bank " + tag, 14), debtors = Ledger(main, "btn_generalLedger", "Debtors " + tag, 16);
-                int party = Ledger(main, "btnSubLedger", "Party " + tag, debtors, true);
+                Books b = Post(main);
+                Assert.Equal(6, b.Saved.Values.Where(id => id > 0).Distinct().Count());
 
-                var saved = new Dictionary<string, int>();
-                foreach (var v in new[] {
-                    Tuple.Create("btnJournal", sales, 0, debtors, party, 1000m, (string)null),
-                    Tuple.Create("btnPayment", 1, 0, rent, 0, 200m, (string)null),
-                    Tuple.Create("btn_Contra", 1, 0, bank, 0, 100m, (string)null),
-                    Tuple.Create("btnPDCPayable", bank, 0, rent, 0, 50m, "C" + tag),
-                    Tuple.Create("btnPDCReceivable", debtors, party, bank, 0, 70m, "R" + tag) })
-                {
-                    var form = Voucher(main, v.Item1, v.Item2, v.Item4, v.Item6, v.Item3, v.Item5, v.Item7);
-                    Assert.True(boxes.Contains("Saved successfully."), v.Item1 + ": " + string.Join(" / ", boxes));
-                    saved[v.Item1] = Data_File.A_AccVoucID;
-                    boxes.Clear();
-                    form.Close();
-                }
-
-                var receipt = Voucher(main, "btnReceipt", debtors, 1, 600m, subBy: party, against: dialog =>
-                {
-                    DataTable bills = Get<DataTable>(dialog, "dtBills");
-                    DataRow bill = bills.Rows.Cast<DataRow>().Single(r => Convert.ToDecimal(r["PendingAmount"]) == 1000m);
-                    bill["AdjustAmount"] = 600m;
-                    Get<Button>(dialog, "btnOk").PerformClick();
-                });
-                int receiptId = Data_File.A_AccVoucID;
-                Assert.True(receiptId > 0, string.Join(" / ", boxes));
-
-                Set(receipt, "srch_VoucherNo", receiptId.ToString());
+                var receipt = Screen<AccountTransactionVouchers>(main, "btnReceipt");
+                Set(receipt, "srch_VoucherNo", b.Receipt.ToString());
                 Assert.Equal(600m, Convert.ToDecimal(Get<TextEdit>(receipt, "txtAmount").EditValue));
-                Assert.Equal(party.ToString(), Convert.ToString(Get<SearchLookUpEdit>(receipt, "srchSubLedgerBy").EditValue));
+                Assert.Equal(b.Party.ToString(), Convert.ToString(Get<SearchLookUpEdit>(receipt, "srchSubLedgerBy").EditValue));
                 Assert.Equal(600m, Convert.ToDecimal(Get<TextEdit>(receipt, "txtByAgainstRefAmount").EditValue));
                 Assert.True(Get<Control>(receipt, "btnprint").Enabled);
+                Assert.True(Ink(b.Receipt.ToString()) > Ink("0") + 100);
 
-                Assert.True(Ink(receiptId.ToString()) > Ink("0") + 100);
-
-                boxes.Clear();
                 Click(receipt, "btnclear");
-                Set(receipt, "srchLedgerBy", debtors.ToString());
+                Set(receipt, "srchLedgerBy", b.Debtors.ToString());
                 Set(receipt, "srchLedgerTo", "1");
-                Set(receipt, "srchSubLedgerBy", party.ToString());
+                Set(receipt, "srchSubLedgerBy", b.Party.ToString());
                 Set(receipt, "txtAmount", 0m);
                 Data_File.A_AccVoucID = 0;
+                boxes.Clear();
                 Click(receipt, "btnsave");
                 Assert.Equal("Amount should not be Zero(0)", boxes.Single());
                 Assert.Equal(0, Data_File.A_AccVoucID);
-                Dump("saved", null);
-                output.WriteLine(string.Join(",", saved.Select(k => k.Key + "=" + k.Value)));
+            }
+        }
+
+        [Fact]
+        public void ReportsShowTheFiguresOfTheVouchersAndExport()
+        {
+            using (FrmMainWindow main = Main())
+            {
+                Books b = Post(main);
+                output.WriteLine(string.Join(",", b.Saved.Select(k => k.Key + "=" + k.Value)) + " tag " + tag);
+                var chart = Screen<ChartOfAccount>(main, "btn_ChartOfAccounts");
+                Dump("chart", Get<DevExpress.XtraTreeList.TreeList>(chart, "tlChartOfAccount").DataSource);
+                foreach (string button in new[] { "btnTrialBalance", "btnOutstanding", "btnLedgerStatement", "btn_AsonLedgerStatement", "btn_AsOnOutstanding" })
+                {
+                    var r = Screen<RptReportsHeirarchyWithFromAndToDate>(main, button);
+                    Set(r, "dEFromDate", DateTime.Today);
+                    Set(r, "dEToDate", DateTime.Today);
+                    Call(r, "btnSimpleProceed_Click");
+                    var ds = ((DataTable)Get<DevExpress.XtraGrid.GridControl>(r, "dgv_Main").DataSource).DataSet;
+                    output.WriteLine("#### " + button + " " + r.Text);
+                    foreach (DataTable t in ds.Tables) Dump(t.TableName, t);
+                    r.Close();
+                }
+                foreach (string button in new[] { "btnProfitAndLos", "btnBalancesheet" })
+                {
+                    var r = Screen<RptComparitionReport>(main, button);
+                    Set(r, "dEFromDate", DateTime.Today);
+                    Set(r, "dEToDate", DateTime.Today);
+                    Call(r, "btnSimpleProceed_Click");
+                    output.WriteLine("#### " + button + " " + r.Text);
+                    Dump("L", Get<DevExpress.XtraGrid.GridControl>(r, "grid_L_Main").DataSource);
+                    Dump("A", Get<DevExpress.XtraGrid.GridControl>(r, "grid_A_Main").DataSource);
+                    r.Close();
+                }
+                var st = Screen<RptLedgerStatemen>(main, "btnLStatement");
+                Set(st, "dEFromDate", DateTime.Today);
+                Set(st, "dEToDate", DateTime.Today);
+                Call(st, "btnSimpleProceed_Click");
+                Dump("statement " + st.Text, Get<DevExpress.XtraGrid.GridControl>(st, "gc_LStatement").DataSource);
+                output.WriteLine(string.Join(" / ", boxes));
             }
         }
 

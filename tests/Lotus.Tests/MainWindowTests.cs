@@ -102,7 +102,7 @@ namespace Lotus.Tests
         {
             Db("DELETE FROM FormRights WHERE RoleName='Cashier'");
             Db("INSERT INTO FormRights (Pindex, ModuleName, Cindex, FormName, RoleName, Access) SELECT Pindex, ModuleName, Cindex, FormName, 'Cashier', "
-                + "CASE WHEN FormName IN ('HR Process','Tax Creation') THEN 0 ELSE 1 END FROM FormRights WHERE RoleName='Administrator'");
+                + "CASE WHEN FormName IN ('HR Process','Tax Creation','As On Outstanding') THEN 0 ELSE 1 END FROM FormRights WHERE RoleName='Administrator'");
             Data_File.S_ROLEName = "Cashier";
             using (FrmMainWindow main = Open())
             {
@@ -115,6 +115,10 @@ namespace Lotus.Tests
                 Application.DoEvents();
                 Assert.False(Field<Control>(main, "btnTaxCreation").Visible);
                 Assert.True(Field<Control>(main, "btnCompanyMaster").Visible);
+                tabs.SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(main, "xtpAccountsReport");
+                Application.DoEvents();
+                Assert.False(Field<Control>(main, "btn_AsOnOutstanding").Visible);
+                Assert.True(Field<Control>(main, "btn_AsonLedgerStatement").Visible);
 
                 DataTable captions = new Data_File().spFormWiseLanguageName("GetLanguageName", "MainWindow", "", "", "", Data_File.S_LanguageID, 0, "");
                 Assert.Equal(captions.Rows.Cast<DataRow>().Single(r => Convert.ToString(r["ItemName"]) == "POS Billing")["LanguageName"], Field<Control>(main, "btnSales").Text);

@@ -24,14 +24,6 @@ namespace DevExpress.Utils
         public TextOptions TextOptions { get; private set; }
         public bool IsFontSet { get { return font != null; } }
 
-        public void Reset() { backColor = backColor2 = foreColor = borderColor = Color.Empty; font = null; OnChanged(); }
-        {
-            if (source == null) return;
-            backColor = source.backColor; backColor2 = source.backColor2; foreColor = source.foreColor; font = source.font;
-            TextOptions.HAlignment = source.TextOptions.HAlignment; TextOptions.VAlignment = source.TextOptions.VAlignment;
-            OnChanged();
-        }
-
         void OnChanged() { if (Changed != null) Changed(this, EventArgs.Empty); }
 
         /// <summary>Applies the set colours and font to a control (colours a control can't take are skipped).</summary>

@@ -128,6 +128,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     col.Tag = c;
                     if (bound) col.DataPropertyName = fields.Find(c.FieldName, true).Name;
                     col.Width = Math.Max(c.Width, 20);
+                    col.FillWeight = Math.Max(1, c.Width);
                     col.ReadOnly = !CanEdit(c);
                     col.Resizable = c.OptionsColumn.AllowSize && !c.OptionsColumn.FixedWidth ? DataGridViewTriState.True : DataGridViewTriState.False;
                     if (col.SortMode != DataGridViewColumnSortMode.NotSortable && c.OptionsColumn.AllowSort == DevExpress.Utils.DefaultBoolean.False) col.SortMode = DataGridViewColumnSortMode.NotSortable;

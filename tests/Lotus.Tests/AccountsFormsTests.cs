@@ -9,10 +9,10 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using LotusBillingLogin;
 using TorneVel.Accounts;
+using TorneVel.POS;
 using TorneVel.Analysis_Reports.Accounts;
 using ValroTia;
 using Xunit;
-using Xunit.Abstractions;
 
 namespace Lotus.Tests
 {
@@ -27,12 +27,11 @@ namespace Lotus.Tests
         private readonly List<string> boxes = new List<string>();
         private string dialogPath;
         private Action<Form> onDialog;
-        private readonly ITestOutputHelper output;
-        private readonly string tag = DateTime.Now.ToString("HHmmssfff");
+        private static readonly string tag = DateTime.Now.ToString("HHmmssfff");
+        private static Books books;
 
-        public AccountsFormsTests(ITestOutputHelper output)
+        public AccountsFormsTests()
         {
-            this.output = output;
             Data_File.S_LOGNAME = "admin";
             Data_File.S_EMPID = "EMP0001";
             Data_File.S_ROLEName = "Administrator";
@@ -154,14 +153,6 @@ namespace Lotus.Tests
             return form;
         }
 
-        private void Dump(string title, object source)
-        {
-            var t = source as DataTable ?? (source is DataView ? ((DataView)source).Table : null);
-            output.WriteLine("== " + title + (t == null ? " (none)" : ""));
-            if (t == null) return;
-            output.WriteLine(string.Join(" | ", t.Columns.Cast<DataColumn>().Select(c => c.ColumnName)));
-            foreach (DataRow r in t.Rows) output.WriteLine(string.Join(" | ", r.ItemArray.Select(x => Convert.ToString(x))));
-        }
 
         [Fact]
         public void GroupIsCreatedUnderItsParentShownInTheTreeAndUpdated()
@@ -193,8 +184,8 @@ namespace Lotus.Tests
         {
             using (FrmMainWindow main = Main())
             {
-                int debtors = Ledger(main, "btn_generalLedger", "Debtors " + tag, 16);
-                int party = Ledger(main, "btnSubLedger", "Party " + tag, debtors, true);
+                int debtors = Ledger(main, "btn_generalLedger", "Trade Debtors " + tag, 16);
+                int party = Ledger(main, "btnSubLedger", "Client " + tag, debtors, true);
                 Assert.Equal("Saved successfully.", boxes.Last());
 
                 var form = Screen<Ledger>(main, "btnSubLedger");
@@ -202,14 +193,14 @@ namespace Lotus.Tests
                 Assert.True(Get<ToggleSwitch>(form, "tsBillWise").IsOn);
                 Assert.Equal(debtors.ToString(), Convert.ToString(Get<SearchLookUpEdit>(form, "Srch_GroupUnder").EditValue));
                 Click(form, "btnclear");
-                Set(form, "txtgledger", "Party " + tag);
+                Set(form, "txtgledger", "Client " + tag);
                 Set(form, "txtalias", "P2");
                 Set(form, "txtprint", "P2");
                 Set(form, "Srch_GroupUnder", debtors.ToString());
                 Get<CheckedComboBoxEdit>(form, "chkcmdLocation").SetEditValue("1");
                 Click(form, "btnsave");
                 Assert.Equal("Entered ledger name already used.", boxes.Last());
-                Assert.Single(Source(Field(form, "Srch_Ledger")).Rows.Cast<DataRow>(), r => Convert.ToString(r["Name"]) == "Party " + tag);
+                Assert.Single(Source(Field(form, "Srch_Ledger")).Rows.Cast<DataRow>(), r => Convert.ToString(r["Name"]) == "Client " + tag);
             }
         }
 
@@ -222,7 +213,8 @@ namespace Lotus.Tests
 
         private Books Post(FrmMainWindow main)
         {
-            var b = new Books();
+            if (books != null) return books;
+            var b = books = new Books();
             b.Sales = Ledger(main, "btn_generalLedger", "Sales " + tag, 8);
             b.Rent = Ledger(main, "btn_generalLedger", "Rent " + tag, 13);
             b.Bank = Ledger(main, "btn_generalLedger", "Bank " + tag, 14);
@@ -284,43 +276,145 @@ namespace Lotus.Tests
             }
         }
 
+        /// <summary>The row of a report table that names the ledger.</summary>
+        private static DataRow Row(object table, string name)
+        {
+            return ((DataTable)table).Rows.Cast<DataRow>().Single(r => r.ItemArray.Any(v => Convert.ToString(v) == name));
+        }
+
+        private static decimal Num(DataRow row, string column) { return Convert.ToDecimal(row[column]); }
+
+        /// <summary>Runs a dated report screen from the main window for today and returns it.</summary>
+        private T Report<T>(FrmMainWindow main, string button) where T : Form
+        {
+            var form = Screen<T>(main, button);
+            Set(form, "dEFromDate", DateTime.Today);
+            Set(form, "dEToDate", DateTime.Today);
+            Call(form, "btnSimpleProceed_Click");
+            return form;
+        }
+
+        private string Export(Form form, string handler)
+        {
+            dialogPath = Path.Combine(Path.GetTempPath(), "lotus-acc-" + Guid.NewGuid().ToString("N") + ".csv");
+            Call(form, handler);
+            return File.ReadAllText(dialogPath);
+        }
+
         [Fact]
-        public void ReportsShowTheFiguresOfTheVouchersAndExport()
+        public void OpeningBalanceCustomerInfoAndDrawerHistoryShowTheirEntries()
+        {
+            BOLoyalty.spLoyaltyCreation("InsertLoyalty", 0, "LOYALTY CUSTOMER", "Info " + tag, "CI" + tag, "Male", "1 Road", "9000000077", "", "0", "0",
+                new byte[6], "", "", "", "", "", 0, 1, "", "", "", "", false, 0, 0);
+            Assert.Equal("Saved", new Data_File().AddCloseDrawer("500.00", "0.00", "0.00", "0.00", "0.00", "TERMINAL1", "Drawer " + tag, "float", "", "",
+                "0.00", "", "0.00", "0.00", "0.00", DateTime.Now.ToString("dd-MM-yyyy hh:mm:ss tt")));
+            using (FrmMainWindow main = Main())
+            {
+                Post(main);
+                var ob = Screen<FrmOpeningBalance>(main, "btnOpeningBalance");
+                Set(ob, "SchLookupOBType", "General Ledger");
+                Set(ob, "dtOpeningDate", DateTime.Today.AddDays(1));
+                Call(ob, "btnSimpleProceed_Click");
+                var grid = Get<DevExpress.XtraGrid.GridControl>(ob, "gc_OpeningBalance");
+                Assert.Equal(400m, Num(Row(grid.DataSource, "Debtors " + tag), "Debit"));
+                Assert.Equal(1000m, Num(Row(grid.DataSource, "Sales " + tag), "Credit"));
+                Assert.Contains("Debtors " + tag, Export(ob, "btnExportExcelOB_Click"));
+                Set(ob, "SchLookupOBType", "Bill Wise");
+                Call(ob, "btnSimpleProceed_Click");
+                Assert.Equal(400m, Num(Row(grid.DataSource, "Party " + tag), "Pending Amount"));
+
+                var info = Screen<FrmCustomerInfoReport>(main, "btnCustomerInfoReport");
+                Call(info, "btnSimpleProceed_Click");
+                Assert.Equal("9000000077", Row(Get<DevExpress.XtraGrid.GridControl>(info, "gc_CustomerInfo").DataSource, "Info " + tag)["Mobile"]);
+
+                var drawer = Report<FrmDrawerHistoryReport>(main, "btnDrawerHistoryReport");
+                Assert.Contains(((DataTable)Get<DevExpress.XtraGrid.GridControl>(drawer, "gc_DrawerHistory").DataSource).Rows.Cast<DataRow>(),
+                    r => Convert.ToString(r["User Name"]) == "Drawer " + tag && Num(r, "Day Opening") == 500m);
+            }
+        }
+
+        [Fact]
+        public void ChartAndAccountReportsShowTheFiguresOfTheVouchersAndExport()
         {
             using (FrmMainWindow main = Main())
             {
-                Books b = Post(main);
-                output.WriteLine(string.Join(",", b.Saved.Select(k => k.Key + "=" + k.Value)) + " tag " + tag);
+                Post(main);
                 var chart = Screen<ChartOfAccount>(main, "btn_ChartOfAccounts");
-                Dump("chart", Get<DevExpress.XtraTreeList.TreeList>(chart, "tlChartOfAccount").DataSource);
-                foreach (string button in new[] { "btnTrialBalance", "btnOutstanding", "btnLedgerStatement", "btn_AsonLedgerStatement", "btn_AsOnOutstanding" })
+                var tree = Get<DevExpress.XtraTreeList.TreeList>(chart, "tlChartOfAccount");
+                var party = Nodes(tree.Nodes).Single(n => Convert.ToString(n["Name"]) == "Party " + tag);
+                Assert.Equal("Debtors " + tag, party.ParentNode["Name"]);
+                Assert.Equal("Sundry Debtors", party.ParentNode.ParentNode["Name"]);
+
+                Func<Form, DataSet> tables = r => ((DataTable)Get<DevExpress.XtraGrid.GridControl>(r, "dgv_Main").DataSource).DataSet;
+                // The cheques of the PDC vouchers are not in the books yet; the receipt settled 600 of the 1000 bill.
+                var tb = Report<RptReportsHeirarchyWithFromAndToDate>(main, "btnTrialBalance");
+                DataRow total = tables(tb).Tables[0].Rows.Cast<DataRow>().Single(r => Convert.ToString(r["Group Name"]) == "Total");
+                Assert.Equal(Num(total, "Debit"), Num(total, "Credit"));
+                Assert.Equal(1000m, Num(Row(tables(tb).Tables[1], "Sales " + tag), "Credit"));
+                Assert.Equal(400m, Num(Row(tables(tb).Tables[1], "Debtors " + tag), "Debit"));
+                Assert.Equal(100m, Num(Row(tables(tb).Tables[1], "Bank " + tag), "Debit"));
+                Assert.Equal(400m, Num(Row(tables(tb).Tables[2], "Party " + tag), "Debit"));
+                Assert.Contains("Indirect Expenses", Export(tb, "btnExportExcel_Click"));
+
+                foreach (string button in new[] { "btnOutstanding", "btn_AsOnOutstanding" })
                 {
-                    var r = Screen<RptReportsHeirarchyWithFromAndToDate>(main, button);
-                    Set(r, "dEFromDate", DateTime.Today);
-                    Set(r, "dEToDate", DateTime.Today);
-                    Call(r, "btnSimpleProceed_Click");
-                    var ds = ((DataTable)Get<DevExpress.XtraGrid.GridControl>(r, "dgv_Main").DataSource).DataSet;
-                    output.WriteLine("#### " + button + " " + r.Text);
-                    foreach (DataTable t in ds.Tables) Dump(t.TableName, t);
-                    r.Close();
+                    var os = Report<RptReportsHeirarchyWithFromAndToDate>(main, button);
+                    DataRow bill = Row(tables(os).Tables[1], "Party " + tag);
+                    Assert.Equal(new[] { 1000m, 600m, 400m }, new[] { Num(bill, "Bill Amount"), Num(bill, "Adjusted Amount"), Num(bill, "Pending Amount") });
                 }
-                foreach (string button in new[] { "btnProfitAndLos", "btnBalancesheet" })
+                foreach (string button in new[] { "btnLedgerStatement", "btn_AsonLedgerStatement" })
                 {
-                    var r = Screen<RptComparitionReport>(main, button);
-                    Set(r, "dEFromDate", DateTime.Today);
-                    Set(r, "dEToDate", DateTime.Today);
-                    Call(r, "btnSimpleProceed_Click");
-                    output.WriteLine("#### " + button + " " + r.Text);
-                    Dump("L", Get<DevExpress.XtraGrid.GridControl>(r, "grid_L_Main").DataSource);
-                    Dump("A", Get<DevExpress.XtraGrid.GridControl>(r, "grid_A_Main").DataSource);
-                    r.Close();
+                    var ls = Report<RptReportsHeirarchyWithFromAndToDate>(main, button);
+                    DataRow rent = Row(tables(ls).Tables[0], "Rent " + tag);
+                    Assert.Equal(new object[] { 200m, "Dr" }, new object[] { Num(rent, "Closing Balance"), rent["Closing Dr/Cr"] });
                 }
-                var st = Screen<RptLedgerStatemen>(main, "btnLStatement");
-                Set(st, "dEFromDate", DateTime.Today);
-                Set(st, "dEToDate", DateTime.Today);
-                Call(st, "btnSimpleProceed_Click");
-                Dump("statement " + st.Text, Get<DevExpress.XtraGrid.GridControl>(st, "gc_LStatement").DataSource);
-                output.WriteLine(string.Join(" / ", boxes));
+
+                Lotus.Data.Global_Data.GetComparitionReportName = "";
+                var pl = Report<RptComparitionReport>(main, "btnProfitAndLos");
+                Assert.StartsWith("Profit And Loss", pl.Text);
+                DataSet pls = ((DataTable)Get<DevExpress.XtraGrid.GridControl>(pl, "grid_L_Main").DataSource).DataSet;
+                Assert.Equal(200m, Num(Row(pls.Tables[1], "Rent " + tag), "AMOUNT"));
+                Assert.Equal(1000m, Num(Row(pls.Tables[4], "Sales " + tag), "AMOUNT"));
+                Assert.Equal(Num(Row(pls.Tables[0], "Total"), "AMOUNT"), Num(Row(pls.Tables[3], "Total"), "AMOUNT"));
+                var bs = Report<RptComparitionReport>(main, "btnBalancesheet");
+                Assert.StartsWith("Balance Sheet", bs.Text);
+                DataSet bss = ((DataTable)Get<DevExpress.XtraGrid.GridControl>(bs, "grid_L_Main").DataSource).DataSet;
+                Assert.Equal(400m, Num(Row(bss.Tables[5], "Party " + tag), "AMOUNT"));
+                Assert.Equal(Num(Row(bss.Tables[0], "Total"), "AMOUNT"), Num(Row(bss.Tables[3], "Total"), "AMOUNT"));
+
+                var st = Report<RptLedgerStatemen>(main, "btnLStatement");
+                var lines = ((DataTable)Get<DevExpress.XtraGrid.GridControl>(st, "gc_LStatement").DataSource).Rows.Cast<DataRow>()
+                    .Where(r => Convert.ToString(r["Ledger"]) == "Debtors " + tag).ToList();
+                Assert.Equal(new[] { "JOU", "REC" }, lines.Select(r => Convert.ToString(r["Voucher No"])).Where(n => n != "").Select(n => n.Substring(0, 3)));
+                Assert.Equal(400m, Num(lines.Last(), "Balance"));
+                Assert.Contains("Party " + tag, Export(st, "btnExportExcel_Click"));
+            }
+        }
+
+        [Fact]
+        public void SalesReportAndForecastShowTheBillSold()
+        {
+            InventoryDatabaseTests.Purchase("ACF" + tag, "Forecast " + tag, 10);
+            Assert.True(PosDatabaseTests.Sell("ACF" + tag, 3) > 0);
+            DateTime day = new DateTime(2026, 12, 12);
+            using (FrmMainWindow main = Main())
+            {
+                // The custom report is the one the main window opens while the pivot sales report setting is off.
+                main.GetType().GetField("isPivotSalesReport", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(main, false);
+                var sales = Screen<TorneVel.Analysis_Reports.CustomReport.FrmSalesReport>(main, "btnSalesAnalysisReport");
+                Set(sales, "dtFromDate", day);
+                Set(sales, "dEToDate", day);
+                Call(sales, "btnProceed_Click");
+                DataRow line = Row(Get<DevExpress.XtraGrid.GridControl>(sales, "gc_SalesReport").DataSource, "ACF" + tag);
+                Assert.Equal(new[] { 3m, 750m }, new[] { Num(line, "Qty"), Num(line, "Sales Value") });
+                Assert.Contains("ACF" + tag, Export(sales, "btnExportExcel_Click"));
+
+                var forecast = Screen<TorneVel.Analysis_Reports.Sales_Forecasting.FrmSalesForecasting>(main, "btnSalesForecasting");
+                Set(forecast, "dEToDate", day);
+                Set(forecast, "txtPercentage", 10m);
+                Call(forecast, "btnProceed_Click");
+                DataRow group = Row(Get<DevExpress.XtraGrid.GridControl>(forecast, "gc_SalesForecasting").DataSource, "Forecast " + tag);
+                Assert.Equal(new[] { 3m, 1.1m, 7m }, new[] { Num(group, "Qty Month-1"), Num(group, "Forecast Qty"), Num(group, "Stock Qty") });
             }
         }
 

@@ -15,7 +15,7 @@ namespace Lotus.Tests
         private readonly Data_File df = new Data_File();
 
         /// <summary>A bill of qty pieces at 250 (cash, or credit to a customer), as the till's save sends it.</summary>
-        private static int Sell(string barcode, int qty, string customer = "", bool credit = false)
+        internal static int Sell(string barcode, int qty, string customer = "", bool credit = false)
         {
             decimal value = qty * 250;
             return BOSaveInvoiceBill.spSaveInvoiceBill(0, "", Day, customer, 0, 0, qty, value, 0, "", "", new DateTime(1990, 1, 1), 0, "", "", Day, 0,

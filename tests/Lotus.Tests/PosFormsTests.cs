@@ -24,6 +24,7 @@ namespace Lotus.Tests
     public class PosFormsTests
     {
         private static readonly List<string> boxes = new List<string>();
+        private static string answer;
 
         public PosFormsTests()
         {
@@ -33,6 +34,7 @@ namespace Lotus.Tests
             Data_File.S_TERMINAL = "TERMINAL1";
             Data_File.S_LOCCODE = "1";
             boxes.Clear();
+            answer = null;
         }
 
         private static object Field(object form, string name)
@@ -67,12 +69,13 @@ namespace Lotus.Tests
                     {
                         var text = open.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                         boxes.Add(text != null ? Convert.ToString(text.GetValue(open)) : open.Text);
-                        open.Close();
+                        var button = Descendants(open).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == answer);
+                        if (button != null) button.PerformClick(); else open.Close();
                     }
                 };
                 closer.Start();
-                form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
-                    .Invoke(form, handler.Contains("_") ? new object[] { sender, e ?? EventArgs.Empty } : new object[0]);
+                MethodInfo method = form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                method.Invoke(form, method.GetParameters().Length == 2 ? new object[] { sender, e ?? EventArgs.Empty } : new object[0]);
                 Application.DoEvents();
             }
         }
@@ -113,11 +116,43 @@ namespace Lotus.Tests
             return (DataTable)Get<DevExpress.XtraGrid.GridControl>(till, "dgvSalesDetails").DataSource;
         }
 
+        /// <summary>
+        /// Renders the receipt of the bill the till last handed to POS_PrintMethod on a bitmap page, as the print
+        /// document would, and finds each item drawn where the 3Inch layout puts that bill line (the line block
+        /// starts at 310, its item at 325, and each line comes 125 below the one before).
+        /// </summary>
+        private static void AssertReceiptShowsItsLines(string[] items)
+        {
+            Func<Action<Graphics>, Bitmap> page = draw =>
+            {
+                var bitmap = new Bitmap(300, 1000);
+                using (var g = Graphics.FromImage(bitmap)) { g.Clear(Color.White); draw(g); }
+                return bitmap;
+            };
+            POS_PrintMethod.PrintFlag = 0;
+            Bitmap receipt = page(g => POS_PrintMethod.POSPrintMethod(null, new PrintPageEventArgs(g, new Rectangle(0, 0, 300, 1000), new Rectangle(0, 0, 300, 1000), new PageSettings())));
+            for (int i = 0; i < items.Length; i++)
+            {
+                int y = 325 + i * 125;
+                Bitmap expected = page(g => g.DrawString(items[i], new Font("Tahoma", 8, FontStyle.Bold), Brushes.Black, 5, y));
+                for (int x = 0; x < 300; x++)
+                    for (int dy = 0; dy < 12; dy++)
+                        Assert.True(expected.GetPixel(x, y + dy) == receipt.GetPixel(x, y + dy), items[i] + " is not on receipt line " + (i + 1));
+            }
+        }
+
         [Fact]
         public void TillSellsScannedItemsWithQtyDiscountAndCustomerAndPrintsTheBill()
         {
             InventoryDatabaseTests.Purchase("POSF0001", "Shirt F1", 10);
             InventoryDatabaseTests.Purchase("POSF0002", "Cap F2", 10);
+            var discount = new FrmDiscountMaster();
+            discount.Show();
+            Set(discount, "txtDiscountName", "Ten F1");
+            Set(discount, "txtDiscountValue", "10");
+            Call(discount, "btnsave_Click");
+            discount.Close();
+            Customer("LCF0001", "Ravi F1");
             FrmMainWindow main;
             var till = Till(out main);
             try
@@ -133,13 +168,294 @@ namespace Lotus.Tests
                 Set(till, "txt_EditQty", "3");
                 Key(till, "txt_EditQty", Keys.Return);
                 Assert.Equal(new[] { 1m, 3m }, Lines(till).Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["QTY"])).ToArray());
-                Console.WriteLine("net " + Get<Control>(till, "labNetPayable").Text + " boxes " + string.Join("|", boxes));
+
+                Key(till, "txtScanBarcodeField", Keys.F5);
+                Set(till, "schLookUpItemDiscount", Convert.ToInt32(Value("SELECT ID FROM DiscountMaster WHERE DiscountName='Ten F1'")));
+                Key(till, "txtItemDiscount", Keys.Return);
+                Key(till, "txtScanBarcodeField", Keys.F6);
+                Set(till, "schlockupCustomerLoyalty", Convert.ToInt32(Value("SELECT ID FROM LoyaltyCreation WHERE CustomerNumber='LCF0001'")));
+                Assert.Equal("900.00", Get<Control>(till, "labNetPayable").Text);
+
+                string billNo = Get<Control>(till, "labBillno").Text;
+                Key(till, "txtScanBarcodeField", Keys.F12);
+                Set(till, "txtByCash", "1000");
+                Key(till, "txtByCash", Keys.F12);
+                DataRow bill = Query("SELECT IB_BillNo, CustomerCode, NetSale FROM InvoiceBillMaster ORDER BY ID DESC").Rows[0];
+                Assert.Equal(new object[] { billNo, "LCF0001", 900m }, new object[] { bill[0], bill[1], Convert.ToDecimal(bill[2]) });
+                Assert.Equal(long.Parse(billNo.Substring(2)) + 1, long.Parse(Get<Control>(till, "labBillno").Text.Substring(2)));
+                Assert.Contains("Do You Want to Print.", boxes);
+                Assert.Equal(billNo, POS_PrintMethod.BillNo);
+                AssertReceiptShowsItsLines(new[] { "Shirt F1", "Cap F2" });
+                Assert.Equal(9m, Stock("POSF0001"));
+                Assert.Equal(7m, Stock("POSF0002"));
             }
             finally
             {
                 till.Close();
                 main.Close();
             }
+        }
+    
+        [Fact]
+        public void TillHoldsAndRecallsABillTakesAReturnReprintsModifiesAndCancels()
+        {
+            InventoryDatabaseTests.Purchase("POSG0001", "Shirt G1", 10);
+            FrmMainWindow main;
+            var till = Till(out main);
+            try
+            {
+                Scan(till, "POSG0001");
+                Scan(till, "POSG0001");
+                Call(till, "btnHold_Click");
+                Assert.Contains("Hold Bill Save Succesfully.", boxes);
+                Assert.Equal(0, Lines(till).Rows.Count);
+                DataRow held = Query("SELECT ID, IB_BillNo, IB_BillDate FROM HoldInvoiceBillMaster ORDER BY ID DESC").Rows[0];
+                // The hold bill's print, as the hold hands it to the print document.
+                POS_PrintMethod.POSDocType = "HoldBill";
+                POS_PrintMethod.BillNo = Convert.ToString(held["IB_BillNo"]);
+                POS_PrintMethod.BillDate = Convert.ToDateTime(held["IB_BillDate"]).ToString("yyyy-MM-dd");
+                AssertReceiptShowsItsLines(new[] { "Shirt G1" });
+
+                Call(till, "btnHold_Click");
+                Set(till, "SchLookUpHoldBill", Convert.ToInt32(held["ID"]));
+                Assert.Equal(2m, Convert.ToDecimal(Lines(till).Rows.Cast<DataRow>().Single()["QTY"]));
+                Key(till, "txtScanBarcodeField", Keys.F12);
+                Set(till, "txtByCash", "500");
+                Key(till, "txtByCash", Keys.F12);
+                Assert.Equal(0, Query("SELECT ID FROM HoldInvoiceBillMaster WHERE ID=" + held["ID"]).Rows.Count);
+                DataRow sale = Query("SELECT ID, IB_BillNo, NetSale FROM InvoiceBillMaster ORDER BY ID DESC").Rows[0];
+                Assert.Equal(500m, Convert.ToDecimal(sale["NetSale"]));
+                Assert.Equal(8m, Stock("POSG0001"));
+
+                Key(till, "txtScanBarcodeField", Keys.R | Keys.Alt);
+                Set(till, "txtReturnScanBarcode", "POSG0001");
+                Key(till, "txtReturnScanBarcode", Keys.Return);
+                Assert.Equal(-1m, Convert.ToDecimal(Lines(till).Rows.Cast<DataRow>().Single()["QTY"]));
+                Key(till, "txtScanBarcodeField", Keys.F12);
+                Key(till, "txtByCash", Keys.F12);
+                Assert.Equal(-250m, Convert.ToDecimal(Value("SELECT NetSale FROM InvoiceBillMaster ORDER BY ID DESC")));
+                Assert.Equal(9m, Stock("POSG0001"));
+
+                boxes.Clear();
+                Key(till, "txtScanBarcodeField", Keys.D | Keys.Alt);
+                Set(till, "schlookupRePrint", Convert.ToInt32(sale["ID"]));
+                Key(till, "schlookupRePrint", Keys.Return);
+                Assert.Contains("Do You Want to Print.", boxes);
+                Assert.Equal(sale["IB_BillNo"], POS_PrintMethod.BillNo);
+                AssertReceiptShowsItsLines(new[] { "Shirt G1" });
+
+                Key(till, "txtScanBarcodeField", Keys.M | Keys.Alt);
+                Set(till, "schlookupBillModify", Convert.ToInt32(sale["ID"]));
+                Key(till, "txtScanBarcodeField", Keys.F3);
+                Set(till, "txt_EditQty", "1");
+                Key(till, "txt_EditQty", Keys.Return);
+                Key(till, "txtScanBarcodeField", Keys.F12);
+                Set(till, "txtByCash", "250");
+                Key(till, "txtByCash", Keys.F12);
+                DataRow modified = Query("SELECT NetSale, NetQty FROM InvoiceBillMaster WHERE ID=" + sale["ID"]).Rows[0];
+                Assert.Equal(new[] { 250m, 1m }, new[] { Convert.ToDecimal(modified[0]), Convert.ToDecimal(modified[1]) });
+                Assert.Equal(10m, Stock("POSG0001"));
+
+                answer = "Yes";
+                Call(till, "btnVoidBill_Click");
+                Set(till, "schLookUpDeleteBill", Convert.ToInt32(sale["ID"]));
+                Key(till, "schLookUpDeleteBill", Keys.Return);
+                Assert.Contains("Bill Canceled Successfully.", boxes);
+                Assert.True(Convert.ToBoolean(Value("SELECT Extinct FROM InvoiceBillMaster WHERE ID=" + sale["ID"])));
+                Assert.Equal(11m, Stock("POSG0001"));
+            }
+            finally
+            {
+                till.Close();
+                main.Close();
+            }
+        }
+    
+        [Fact]
+        public void DrawerTakesDayOpeningPayInPayOutClosesByDenominationAndPrintsTheHandover()
+        {
+            FrmMainWindow main;
+            var till = Till(out main);
+            try
+            {
+                Set(till, "txtDayOpen", "1000");
+                Set(till, "txtDayOpenRemarks", "Float");
+                Set(till, "txtPayIn", "200");
+                Set(till, "txtPayInRemarks", "Change");
+                Set(till, "txtPayOut", "300");
+                Set(till, "txtPayOutRemarks", "Tea");
+                Call(till, "btnDrawerPayDetails_Click");
+                Assert.Contains("Drawer Pay Details Enter Succesfully.", boxes);
+                DataRow pay = Query("SELECT DayOpening, PayIn, PayOut, DayOpenRemarks FROM CloseDrawer WHERE UserName='admin' AND DayOpening=1000").Rows.Cast<DataRow>().Single();
+                Assert.Equal(new object[] { 200m, 300m, "Float" }, new object[] { Convert.ToDecimal(pay["PayIn"]), Convert.ToDecimal(pay["PayOut"]), pay["DayOpenRemarks"] });
+
+                var denominations = Get<DevExpress.XtraGrid.Views.Grid.GridView>(till, "grid_Denomination");
+                var notes = Get<DataTable>(till, "GetLoad_Denomination");
+                denominations.FocusedRowHandle = 0;
+                denominations.SetRowCellValue(0, "Factor", 2);
+                denominations.SetRowCellValue(0, "Denomination", notes.Rows[0]["Denomination"]);
+                decimal counted = 2 * Convert.ToDecimal(notes.Rows[0]["Denomination"]);
+                Assert.Equal(counted, Convert.ToDecimal(Get<Control>(till, "labDenominCash").Text));
+
+                answer = "No";
+                Call(till, "btnCloseDrawer_Click");
+                Assert.Contains("Drawer Closed : Do You Want to Print.", boxes);
+                Assert.True(till.IsDisposed);
+                Assert.Equal(counted, Convert.ToDecimal(Value("SELECT SUM(DrawerAmount) FROM CloseDrawerDenomination")));
+
+                // No printer here: the handover slip of the closed drawer is drawn as the print document draws it.
+                Assert.True(Prints(till, "PrintPageHandover", Field(till, "printDocHandover")));
+
+                // The closed session is in the drawer history of the next till.
+                till = Till(out main);
+                Call(till, "btnDrawerHistory_Click");
+                Assert.Contains(((DataTable)Get<DevExpress.XtraGrid.GridControl>(till, "gcDrawerHistory").DataSource).Rows.Cast<DataRow>(),
+                    r => Convert.ToString(r["TerminalName"]) == "TERMINAL1" && !(r["CloseDate"] is DBNull));
+            }
+            finally
+            {
+                till.Close();
+                main.Close();
+            }
+        }
+    
+        /// <summary>A loyalty customer, saved as the loyalty screen saves one.</summary>
+        private static void Customer(string number, string name)
+        {
+            Assert.True(BOLoyalty.spLoyaltyCreation("InsertLoyalty", 0, "LOYALTY CUSTOMER", name, number, "Male", "1 Road", "", "", "0", "N",
+                new byte[6], "", "", "", "", "", 0, 1, "", "", "", "", false, 0, 0) > 0);
+        }
+
+        /// <summary>
+        /// Draws a page through the form's PrintPage handler on a bitmap, as the print document would; true when
+        /// something was drawn and the handler logged no error (the log is shared, so only its own tag counts).
+        /// </summary>
+        private static bool Prints(object form, string handler, object document)
+        {
+            long logged = new System.IO.FileInfo(Data_File.errorFile).Length;
+            using (var page = new Bitmap(400, 1200))
+            using (var g = Graphics.FromImage(page))
+            {
+                g.Clear(Color.White);
+                Call(form, handler, document, new PrintPageEventArgs(g, new Rectangle(0, 0, 400, 1200), new Rectangle(0, 0, 400, 1200), new PageSettings()));
+                string log = System.IO.File.ReadAllText(Data_File.errorFile).Substring((int)logged);
+                return !log.Contains(": " + handler + " |")
+                    && Enumerable.Range(0, 1200).Any(y => Enumerable.Range(0, 400).Any(x => page.GetPixel(x, y).ToArgb() != Color.White.ToArgb()));
+            }
+        }
+
+        [Fact]
+        public void ServiceBillIsSavedWithItsChecklistAndPrinted()
+        {
+            Customer("LCS0001", "Service Customer");
+            var main = new FrmMainWindow();
+            main.Show();
+            Call(main, "btnServiceBilling_Click");
+            var form = main.MdiChildren.OfType<FrmServiceBilling>().Single();
+            try
+            {
+                // Typed as the editors' dd/MM/yyyy mask takes them.
+                Get<Control>(form, "dateTimePicBillDate").Text = DateTime.Today.ToString("dd'/'MM'/'yyyy");
+                Get<Control>(form, "dateTimePicDeliveryDate").Text = DateTime.Today.AddDays(2).ToString("dd'/'MM'/'yyyy");
+                Set(form, "SchLookUpCustomer", "LCS0001");
+                Set(form, "schlookupServiceEngineer", "EMP0001");
+                var checklist = Get<DataTable>(form, "dtService");
+                checklist.Rows[0]["ItemType"] = true;
+                Call(form, "btnSave_Click");
+                Assert.Contains("Do You Want to Print.", boxes);
+                DataRow bill = Query("SELECT ID, BillNo, CustomerNumber, DeliveryDate FROM ServiceBillMaster ORDER BY ID DESC").Rows[0];
+                Assert.Equal("LCS0001", bill["CustomerNumber"]);
+                Assert.Equal(DateTime.Today.AddDays(2), Convert.ToDateTime(bill["DeliveryDate"]));
+                DataTable lines = Query("SELECT ItemType FROM ServiceBill WHERE MasterID=" + bill["ID"] + " ORDER BY SNo");
+                Assert.Equal(checklist.Rows.Count, lines.Rows.Count);
+                Assert.True(Convert.ToBoolean(lines.Rows[0][0]));
+
+                Assert.Equal(bill["BillNo"], Get<string>(form, "PrintBillNo"));
+
+                // The bill found again fills the screen that the print reads.
+                Set(form, "schlookupBillNo", Convert.ToInt32(bill["ID"]));
+                Assert.Equal("LCS0001", Get<TextEdit>(form, "SchLookUpCustomer").EditValue);
+                Assert.True(Prints(form, "PrintPage", Field(form, "printDoc")));
+            }
+            finally
+            {
+                form.Close();
+                main.Close();
+            }
+        }
+    
+        /// <summary>
+        /// A master screen opened from the main window's button: saving with the mandatory field empty is refused,
+        /// then the record is saved, found again through the screen's lookup and updated. select reads the record's
+        /// lookup value and the updated column back by name (@Name).
+        /// </summary>
+        private static void Master(string button, string save, string clear, object[] fields, string mandatory, string name, string select,
+            string lookup, string edit, string value)
+        {
+            var main = new FrmMainWindow();
+            main.Show();
+            Call(main, button);
+            Form form = main.MdiChildren.Single();
+            try
+            {
+                for (int i = 0; i < fields.Length; i += 2) Set(form, (string)fields[i], fields[i + 1]);
+                Call(form, save);
+                Assert.Contains("Please fill the mandatory fields.", boxes);
+                Set(form, mandatory, name);
+                Call(form, save);
+                Assert.Contains("Record Save Succesfully.", boxes);
+                Func<DataTable> record = () => Query(select.Replace("@Name", "'" + name + "'"));
+                Assert.Equal(1, record().Rows.Count);
+
+                Call(form, clear);
+                Assert.Equal("", Get<Control>(form, mandatory).Text);
+                Set(form, lookup, record().Rows[0][0]);
+                Assert.Equal(name, Get<Control>(form, mandatory).Text);
+                Set(form, edit, value);
+                Call(form, save);
+                Assert.Contains("Record Update Succesfully.", boxes);
+                Assert.Equal(value, Convert.ToString(record().Rows.Cast<DataRow>().Single()[1]));
+            }
+            finally
+            {
+                form.Close();
+                main.Close();
+            }
+        }
+
+        [Fact]
+        public void LoyaltyCustomerIsCreatedFoundAndUpdated()
+        {
+            Master("btnLoyaltyCreation_Click", "btnsave_Click", "btnclear_Click", new object[] { "cmbLoyaltyType", "LOYALTY CUSTOMER", "txtMobileNo", "9000000055" },
+                "txtCustomerName", "Lakshmi", "SELECT ID, MobileNumber FROM LoyaltyCreation WHERE CustomerName=@Name", "schLookUpLoyaltyCardNo", "txtMobileNo", "9000000056");
+        }
+
+        [Fact]
+        public void PaymentVoucherIsCreatedFoundAndUpdated()
+        {
+            Master("btnPaymentVoucher_Click", "btnsave_Click", "btnclear_Click", new object[] { "cmbFestivalType", "Diwali", "txtVoucherAmount", "500", "txtVoucherExpDate", DateTime.Today.AddMonths(1) },
+                "txtVoucherName", "Gift 500", "SELECT VoucherNo, VoucherAmount FROM PaymentVoucher WHERE VoucherName=@Name", "schLookUpVoucherNo", "txtVoucherAmount", "750.00");
+        }
+
+        [Fact]
+        public void CardIsCreatedFoundAndUpdated()
+        {
+            Master("btnCardCreation_Click", "btnsave_Click", "btnclear_Click", new object[] { "txtBankCommission", "1.5", "txtBankName", "State Bank" },
+                "txtCardName", "Visa", "SELECT CardNo, BankName FROM CardDetails WHERE CardName=@Name", "schLookUpCardNo", "txtBankName", "City Bank");
+        }
+
+        [Fact]
+        public void CompanyIsCreatedFoundAndUpdated()
+        {
+            Master("btnCompanyMaster_Click", "btnsave_Click", "btnclear_Click", new object[] { "txtInitial", "BR", "txtBarcodePrefix", "BR", "txtStateCode", "33" },
+                "txtCompanyName", "Branch Two", "SELECT CompanyCode, Location FROM CompanyMaster WHERE CompanyName=@Name", "schLookUpCompany", "txtLocation", "Madurai");
+        }
+
+        [Fact]
+        public void TaxIsCreatedFoundAndUpdated()
+        {
+            Master("btnTaxCreation_Click", "btnSave_Click", "btnClear_Click", new object[] { "txtForm", "VAT", "txtTaxName", "VAT 5", "txtInputPerc", "5", "txtOutTaxName", "VAT 5", "txtOutputPerc", "5" },
+                "txtDisplayName", "VAT Five", "SELECT TaxCode, OutputPercen FROM TaxMaster WHERE DisplayName=@Name", "schLookupGetTax", "txtOutputPerc", "6.00");
         }
     }
 }

@@ -59,9 +59,12 @@ namespace DevExpress.XtraEditors
 
         protected override void OnKeyDown(KeyEventArgs e) { base.OnKeyDown(e); if (!e.Handled) props.RaiseKeyDown(this, e); }
 
+        /// <summary>The text shown beside the box.</summary>
+        protected virtual string ShownCaption { get { return Properties.Caption; } }
+
         void IPropertiesOwner.PropertiesChanged()
         {
-            if (!syncing) { syncing = true; base.Text = Properties.Caption; syncing = false; }
+            if (!syncing) { syncing = true; base.Text = ShownCaption; syncing = false; }
             AutoCheck = !props.ReadOnly;
         }
 

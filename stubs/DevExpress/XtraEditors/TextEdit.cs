@@ -133,9 +133,20 @@ namespace DevExpress.XtraEditors
             base.OnLeave(e);
             props.RaiseLeave(this);
             ShowValueText();
+            Invalidate();
         }
 
-        protected override void OnEnter(EventArgs e) { base.OnEnter(e); props.RaiseEnter(this); }
+        protected override void OnEnter(EventArgs e) { base.OnEnter(e); props.RaiseEnter(this); Invalidate(); }
+
+        /// <summary>An empty editor out of focus shows its Properties.NullText greyed over the box.</summary>
+        protected override void WndProc(ref Message m)
+        {
+            base.WndProc(ref m);
+            if (m.Msg != 0x000F || Focused || base.Text.Length > 0 || string.IsNullOrEmpty(props.NullText) || !IsHandleCreated) return;
+            using (Graphics g = CreateGraphics())
+                TextRenderer.DrawText(g, props.NullText, Font, Rectangle.Inflate(ClientRectangle, -2, -1), SystemColors.GrayText,
+                    TextFormatFlags.NoPrefix | TextFormatFlags.EndEllipsis | (Multiline ? TextFormatFlags.Top : TextFormatFlags.VerticalCenter));
+        }
 
         void IPropertiesOwner.PropertiesChanged() { OnPropertiesChanged(); }
 

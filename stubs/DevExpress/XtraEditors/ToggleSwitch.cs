@@ -11,6 +11,7 @@ namespace DevExpress.XtraEditors
         public event EventHandler Toggled;
         public bool IsOn { get { return Checked; } set { Checked = value; } }
         public void Toggle() { Checked = !Checked; }
+        protected override string ShownCaption { get { return Checked ? Properties.OnText : Properties.OffText; } }
 
         protected override void OnCheckedChanged(EventArgs e)
         {

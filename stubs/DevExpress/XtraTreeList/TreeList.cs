@@ -27,6 +27,7 @@ namespace DevExpress.XtraTreeList
             Nodes = new TreeListNodes(null);
             Controls.Add(grid);
             grid.CellFormatting += OnCellFormatting;
+            grid.CellPainting += OnCellPainting;
             grid.CellClick += (s, e) => { if (e.RowIndex >= 0 && e.ColumnIndex == 0) Toggle(e.RowIndex); };
             grid.CurrentCellChanged += delegate { if (FocusedNodeChanged != null) FocusedNodeChanged(this, EventArgs.Empty); };
             grid.KeyDown += (s, e) => { OnKeyDown(e); if (!e.Handled && FocusedNode != null && (e.KeyCode == Keys.Add || e.KeyCode == Keys.Right || e.KeyCode == Keys.Subtract || e.KeyCode == Keys.Left)) { FocusedNode.Expanded = e.KeyCode == Keys.Add || e.KeyCode == Keys.Right; e.Handled = true; } };
@@ -119,6 +120,21 @@ namespace DevExpress.XtraTreeList
         public void CollapseAll() { SetAll(Nodes, false); ShowNodes(); }
         static void SetAll(TreeListNodes ns, bool expanded) { foreach (var n in ns) { n.expanded = expanded; SetAll(n.Nodes, expanded); } }
         IEnumerable<TreeListNode> AllNodes() { var st = new Stack<TreeListNode>(Nodes.Reverse()); while (st.Count > 0) { var n = st.Pop(); yield return n; foreach (var c in n.Nodes.Reverse()) st.Push(c); } }
+
+        /// <summary>Draws a cell's text as it is: an '&' is shown, not taken for a mnemonic.</summary>
+        static void OnCellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            string text = e.RowIndex < 0 ? null : Convert.ToString(e.FormattedValue);
+            if (text == null || text.IndexOf('&') < 0) return;
+            e.PaintBackground(e.ClipBounds, true);
+            bool selected = (e.State & DataGridViewElementStates.Selected) != 0;
+            var flags = TextFormatFlags.NoPrefix | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.SingleLine | TextFormatFlags.PreserveGraphicsClipping;
+            var a = e.CellStyle.Alignment;
+            if (a == DataGridViewContentAlignment.MiddleRight || a == DataGridViewContentAlignment.TopRight || a == DataGridViewContentAlignment.BottomRight) flags |= TextFormatFlags.Right;
+            else if (a == DataGridViewContentAlignment.MiddleCenter || a == DataGridViewContentAlignment.TopCenter || a == DataGridViewContentAlignment.BottomCenter) flags |= TextFormatFlags.HorizontalCenter;
+            TextRenderer.DrawText(e.Graphics, text, e.CellStyle.Font, Rectangle.Inflate(e.CellBounds, -2, 0), selected ? e.CellStyle.SelectionForeColor : e.CellStyle.ForeColor, flags);
+            e.Handled = true;
+        }
 
         void OnCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {

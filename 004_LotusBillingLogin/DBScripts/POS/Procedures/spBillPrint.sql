@@ -14,6 +14,16 @@ BEGIN
     LEFT JOIN LoyaltyCreation l ON l.ID = (SELECT MIN(x.ID) FROM LoyaltyCreation x WHERE x.CustomerNumber = m.CustomerCode)
     LEFT JOIN CompanyMaster c ON c.CompanyCode = m.LocationCode
    WHERE m.IB_BillNo = BillNo AND (BillDate IS NULL OR m.IB_BillDate = DATE(BillDate))
-   ORDER BY d.SNo;
+  UNION ALL
+  -- A hold bill (HB numbers) prints its lines the same way.
+  SELECT h.ID, h.IB_BillNo, h.IB_BillDate, h.`TimeStamp`, '', 'HoldBill', h.LoginUser, h.TerminalName, h.CustomerCode, h.CustomerName, '', 0,
+         0, (SELECT SUM(x.Qty) FROM HoldInvoiceBill x WHERE x.MasterID = h.ID), h.SalesValue, h.SalesValue, 0, 0, 0, 0, 0,
+         0, 0, 0, h.SalesValue, 0, 0, h.Remarks,
+         d.SNo, d.Barcode, d.Item_Detail, d.UOM, d.Qty, d.MRP, d.MRPValue, 0, d.SalesValue, '', 0, 0, d.SalesManCode,
+         c.CompanyName, c.Address1, c.Address2, c.PhoneNo, c.GSTNo, fnAmountInWords(h.SalesValue)
+    FROM HoldInvoiceBillMaster h JOIN HoldInvoiceBill d ON d.MasterID = h.ID
+    LEFT JOIN CompanyMaster c ON c.CompanyCode = h.LocationCode
+   WHERE h.IB_BillNo = BillNo AND (BillDate IS NULL OR h.IB_BillDate = DATE(BillDate))
+   ORDER BY SNo;
 END
 GO

@@ -8,7 +8,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using LotusBillingLogin;
-using TorneVel;
 using TorneVel.Master;
 using TorneVel.POS;
 using ValroTia;
@@ -195,7 +194,7 @@ namespace Lotus.Tests
                 main.Close();
             }
         }
-    
+
         [Fact]
         public void TillHoldsAndRecallsABillTakesAReturnReprintsModifiesAndCancels()
         {
@@ -270,7 +269,7 @@ namespace Lotus.Tests
                 main.Close();
             }
         }
-    
+
         [Fact]
         public void DrawerTakesDayOpeningPayInPayOutClosesByDenominationAndPrintsTheHandover()
         {
@@ -307,6 +306,7 @@ namespace Lotus.Tests
                 Assert.True(Prints(till, "PrintPageHandover", Field(till, "printDocHandover")));
 
                 // The closed session is in the drawer history of the next till.
+                main.Close();
                 till = Till(out main);
                 Call(till, "btnDrawerHistory_Click");
                 Assert.Contains(((DataTable)Get<DevExpress.XtraGrid.GridControl>(till, "gcDrawerHistory").DataSource).Rows.Cast<DataRow>(),
@@ -318,12 +318,12 @@ namespace Lotus.Tests
                 main.Close();
             }
         }
-    
+
         /// <summary>A loyalty customer, saved as the loyalty screen saves one.</summary>
         private static void Customer(string number, string name)
         {
             Assert.True(BOLoyalty.spLoyaltyCreation("InsertLoyalty", 0, "LOYALTY CUSTOMER", name, number, "Male", "1 Road", "", "", "0", "N",
-                new byte[6], "", "", "", "", "", 0, 1, "", "", "", "", false, 0, 0) > 0);
+                Enumerable.Repeat((byte)0x20, 6).ToArray(), "", "", "", "", "", 0, 1, "", "", "", "", false, 0, 0) > 0);
         }
 
         /// <summary>
@@ -383,7 +383,7 @@ namespace Lotus.Tests
                 main.Close();
             }
         }
-    
+
         /// <summary>
         /// A master screen opened from the main window's button: saving with the mandatory field empty is refused,
         /// then the record is saved, found again through the screen's lookup and updated. select reads the record's
@@ -456,6 +456,92 @@ namespace Lotus.Tests
         {
             Master("btnTaxCreation_Click", "btnSave_Click", "btnClear_Click", new object[] { "txtForm", "VAT", "txtTaxName", "VAT 5", "txtInputPerc", "5", "txtOutTaxName", "VAT 5", "txtOutputPerc", "5" },
                 "txtDisplayName", "VAT Five", "SELECT TaxCode, OutputPercen FROM TaxMaster WHERE DisplayName=@Name", "schLookupGetTax", "txtOutputPerc", "6.00");
+        }
+
+        [Fact]
+        public void CreditBillIsCollectedFoundAgainAndUpdatedAndACollectionAboveItIsRefused()
+        {
+            InventoryDatabaseTests.Purchase("POSK0001", "Shirt K1", 5);
+            Customer("LCK0001", "Credit K1");
+            // A bill of two pieces (500) on credit to the customer, as the till's save sends it.
+            DateTime now = DateTime.Now;
+            Assert.True(BOSaveInvoiceBill.spSaveInvoiceBill(0, "", now, "LCK0001", 0, 0, 2, 500, 0, "", "", new DateTime(1990, 1, 1), 0, "", "", now, 0, 0, 500, 500, 0,
+                "admin", "", "TERMINAL1", 500, 1, "POSInvoice", 500, false, 1, 0, "", "Inclusive", now, 0, "", 0, 500, 0, "POSK0001^", "Shirt K1^", "PCS^", "2^",
+                "250^", "500^", "0^", "0^", "0^", "^", "500^", "0^", "0^", "1^", "0^", "V00001^", "Tax Free^", "0^", "1^", "0^", "0^", "", "", "", "", "", "", "") > 0);
+            var main = new FrmMainWindow();
+            main.Show();
+            Call(main, "btnPOSCollection_Click");
+            var form = main.MdiChildren.OfType<FrmPOSCollection>().Single();
+            try
+            {
+                Set(form, "schLookUpCustomerNo", "LCK0001");
+                Call(form, "schlookUpBillNo_Click");
+                var bills = (DataTable)Get<SearchLookUpEdit>(form, "schlookUpBillNo").Properties.DataSource;
+                Set(form, "schlookUpBillNo", bills.Rows.Cast<DataRow>().Single()["SNo"]);
+                Assert.Equal(500m, Convert.ToDecimal(Get<Control>(form, "txtCollectionAmount").Text));
+
+                Set(form, "txtCashvalue", "600");
+                Call(form, "btnsave_Click");
+                Assert.Contains("-Ve Cash Not Allow.", boxes);
+                Assert.Equal(0, Query("SELECT ID FROM POSCollection WHERE CustomerNo='LCK0001' AND BillNo<>''").Rows.Count);
+
+                Set(form, "txtCashvalue", "200");
+                Call(form, "btnsave_Click");
+                Assert.Contains(boxes, b => b.StartsWith("Collection ") && b.EndsWith(" Save Succesfully."));
+                Func<decimal> pending = () => Convert.ToDecimal(new Data_File().spSelectInvoiceBill("POSOldCreditPending", "", "", "LCK0001", "", "", "", "0.00", "").Rows[0]["BalanceValue"]);
+                Assert.Equal(300m, pending());
+
+                int id = Convert.ToInt32(Value("SELECT ID FROM POSCollection WHERE CustomerNo='LCK0001' AND BillNo<>''"));
+                Set(form, "schLookUpCollectionNo", id);
+                Assert.Equal(200m, Convert.ToDecimal(Get<Control>(form, "txtCashvalue").Text));
+                Set(form, "txtCashvalue", "250");
+                Call(form, "btnsave_Click");
+                Assert.Contains("Record Update Succesfully.", boxes);
+                Assert.Equal(250m, Convert.ToDecimal(Value("SELECT CashValue FROM POSCollection WHERE ID=" + id)));
+            }
+            finally
+            {
+                form.Close();
+                main.Close();
+            }
+        }
+
+        [Fact]
+        public void RoleRightsAreSavedFoundAgainAndUpdatedAndARoleIsRequired()
+        {
+            const string right = "SELECT Access FROM FormRights WHERE RoleName='Supervisor' AND FormName='Loyalty Creation'";
+            var main = new FrmMainWindow();
+            main.Show();
+            Call(main, "btnUserAccess_Click");
+            var form = main.MdiChildren.OfType<FrmUserAccess>().Single();
+            try
+            {
+                Call(form, "btnAccess_Click");
+                Assert.Contains("Please select User Name !", boxes);
+
+                Func<DataTable> rights = () =>
+                {
+                    Get<Control>(form, "SchLookUpUserName").Text = "Supervisor";
+                    Key(form, "SchLookUpUserName", Keys.Return);
+                    return (DataTable)Get<DevExpress.XtraGrid.GridControl>(form, "dgvAccessDetails").DataSource;
+                };
+                rights().Select("FormName='Loyalty Creation'")[0]["Access"] = true;
+                Call(form, "btnAccess_Click");
+                Assert.Contains("Access Saved Sucessfully..", boxes);
+                Assert.True(Convert.ToBoolean(Value(right)));
+
+                DataRow found = rights().Select("FormName='Loyalty Creation'").Single();
+                Assert.True(Convert.ToBoolean(found["Access"]));
+                found["Access"] = false;
+                Call(form, "btnAccess_Click");
+                Assert.Contains("Access Update Sucessfully..", boxes);
+                Assert.False(Convert.ToBoolean(Value(right)));
+            }
+            finally
+            {
+                form.Close();
+                main.Close();
+            }
         }
     }
 }

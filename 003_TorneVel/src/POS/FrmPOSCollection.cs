@@ -175,9 +175,10 @@ namespace TorneVel.POS
                 DataTable dtBook = BOPOSCollection.spSelectPOSCollection("FillPOSPendingCustomer", Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(this.schLookUpCustomerNo.Text), ""), "", "", "", "", "", "", "", "", "", "", "");
                 this.schLookUpCustomerNo.Text = Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(dtBook.Rows[0]["CustomerNumber"]), "");
                 this.txtCustomerName.Text = Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(dtBook.Rows[0]["CustomerName"]), "");
-                // Only a PhotoLength of 6 or more is treated as a stored photo. Anything shorter,
-                // or null (treated as 0), shows the placeholder image. The value must fit Int16.
-                if (Convert.ToInt16(Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(dtBook.Rows[0]["PhotoLength"]), "0")) >= 6)
+                // Only a PhotoLength above 6 is treated as a stored photo. The six-byte "no photo"
+                // value, anything shorter, or null (treated as 0), shows the placeholder image.
+                // The value must fit Int16.
+                if (Convert.ToInt16(Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(dtBook.Rows[0]["PhotoLength"]), "0")) > 6)
                 {
                     ImageInByte = (byte[])dtBook.Rows[0]["Photo"];
                     String folder = System.Windows.Forms.Application.StartupPath + "\\Images\\";
@@ -271,7 +272,7 @@ namespace TorneVel.POS
                 this.txtBalanceValue.Text = Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(dtBook.Rows[0]["BalanceValue"]), "");
                 this.txtRemarks.Text = Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(dtBook.Rows[0]["Remarks"]), "");
 
-                if (Convert.ToInt16(Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(dtBook.Rows[0]["PhotoLength"]), "0")) >= 6)
+                if (Convert.ToInt16(Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(dtBook.Rows[0]["PhotoLength"]), "0")) > 6)
                 {
                     ImageInByte = (byte[])dtBook.Rows[0]["Photo"];
                     String folder = System.Windows.Forms.Application.StartupPath + "\\Images\\";

@@ -33,7 +33,7 @@ namespace DevExpress.XtraEditors.Repository
 
         public override string GetDisplayText(object value)
         {
-            if (value is DateTime) return ((DateTime)value).ToString(DateFormat);
+            if (value is DateTime) return ((DateTime)value).ToString(DateFormat, System.Globalization.CultureInfo.InvariantCulture);
             return base.GetDisplayText(value);
         }
     }

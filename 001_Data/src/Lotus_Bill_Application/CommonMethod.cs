@@ -94,10 +94,18 @@ namespace Lotus_Bill_Application
             return new[] { parts[0].Trim(), parts.Length > 1 ? isnull(parts[1].Trim(), "1") : "1" };
         }
 
+        /// <summary>The picture stored in bytes; null for the forms' few-byte "no picture" filler or bytes that hold no picture.</summary>
         public static Image ByteArrayToImage(byte[] bytes)
         {
-            using (var ms = new MemoryStream(bytes))
-                return new Bitmap(Image.FromStream(ms));
+            try
+            {
+                using (var ms = new MemoryStream(bytes))
+                    return new Bitmap(Image.FromStream(ms));
+            }
+            catch (ArgumentException)
+            {
+                return null;
+            }
         }
 
         public static PropertyInfo GetPropertyInfo(Type type, string propertyName)

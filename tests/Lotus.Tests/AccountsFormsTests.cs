@@ -13,6 +13,7 @@ using TorneVel.POS;
 using TorneVel.Analysis_Reports.Accounts;
 using ValroTia;
 using Xunit;
+using static Lotus.Tests.FormDriver;
 
 namespace Lotus.Tests
 {
@@ -32,19 +33,8 @@ namespace Lotus.Tests
 
         public AccountsFormsTests()
         {
-            Data_File.S_LOGNAME = "admin";
-            Data_File.S_EMPID = "EMP0001";
-            Data_File.S_ROLEName = "Administrator";
-            Data_File.S_TERMINAL = "TERMINAL1";
-            Data_File.S_LOCCODE = "1";
+            SignInAsAdministrator();
         }
-
-        private static object Field(object form, string name)
-        {
-            return form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-        }
-
-        private static T Get<T>(object form, string name) { return (T)Field(form, name); }
 
         private static void Set(object form, string name, object value)
         {
@@ -54,60 +44,25 @@ namespace Lotus.Tests
             Application.DoEvents();
         }
 
-        private static IEnumerable<Control> All(Control parent)
-        {
-            foreach (Control c in parent.Controls) { yield return c; foreach (Control d in All(c)) yield return d; }
-        }
-
         /// <summary>Runs the step while message boxes are noted and closed, file dialogs answered and the Against dialog driven.</summary>
-        private void Answering(Action step)
+        private void Answering(Action step) { FormDriver.Answering(step, Answer); }
+
+        private void Answer(Form open)
         {
-            using (var closer = new Timer { Interval = 100 })
-            {
-                closer.Tick += delegate
-                {
-                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal || f.GetType().Name.Contains("MessageBox")).ToList())
-                    {
-                        if (open is Against && onDialog != null) { var act = onDialog; onDialog = null; act(open); continue; }
-                        var name = All(open).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
-                        var ok = All(open).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Save");
-                        if (name != null && ok != null && dialogPath != null) { name.Text = dialogPath; ok.PerformClick(); continue; }
-                        var text = open.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                        boxes.Add(text != null ? Convert.ToString(text.GetValue(open)) : open.Text);
-                        open.Close();
-                    }
-                };
-                closer.Start();
-                step();
-                Application.DoEvents();
-            }
+            if (open is Against && onDialog != null) { var act = onDialog; onDialog = null; act(open); return; }
+            var name = Descendants(open).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+            var ok = Descendants(open).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Save");
+            if (name != null && ok != null && dialogPath != null) { name.Text = dialogPath; ok.PerformClick(); return; }
+            boxes.Add(MessageText(open));
+            open.Close();
         }
 
         private void Click(object form, string button) { Answering(() => Get<Button>(form, button).PerformClick()); }
 
-        private void Call(object form, string handler)
-        {
-            Answering(() => form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty }));
-        }
-
-        private static FrmMainWindow Main()
-        {
-            var main = new FrmMainWindow();
-            main.Show();
-            Application.DoEvents();
-            return main;
-        }
+        private void Call(object form, string handler) { Answering(() => CallHandler(form, handler)); }
 
         /// <summary>Opens a screen from the main window's button, on its tab, as the user does.</summary>
-        private T Screen<T>(FrmMainWindow main, string button) where T : Form
-        {
-            Control page = Get<Control>(main, button);
-            while (!(page is DevExpress.XtraTab.XtraTabPage)) page = page.Parent;
-            Get<DevExpress.XtraTab.XtraTabControl>(main, "xtraTabControl1").SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)page;
-            Application.DoEvents();
-            Click(main, button);
-            return main.MdiChildren.OfType<T>().Last();
-        }
+        private T Screen<T>(FrmMainWindow main, string button) where T : Form { return OpenScreen<T>(main, button, Answering).Last(); }
 
         private static IEnumerable<DevExpress.XtraTreeList.Nodes.TreeListNode> Nodes(DevExpress.XtraTreeList.Nodes.TreeListNodes nodes)
         {
@@ -157,7 +112,7 @@ namespace Lotus.Tests
         [Fact]
         public void GroupIsCreatedUnderItsParentShownInTheTreeAndUpdated()
         {
-            using (FrmMainWindow main = Main())
+            using (FrmMainWindow main = ShowMainWindow())
             {
                 var form = Screen<AccountGroup>(main, "btnAccountMaster");
                 Set(form, "txtgledger", "Deposits " + tag);
@@ -182,7 +137,7 @@ namespace Lotus.Tests
         [Fact]
         public void LedgerAndBillWiseSubLedgerAreSavedAndADuplicateNameIsRefused()
         {
-            using (FrmMainWindow main = Main())
+            using (FrmMainWindow main = ShowMainWindow())
             {
                 int debtors = Ledger(main, "btn_generalLedger", "Trade Debtors " + tag, 16);
                 int party = Ledger(main, "btnSubLedger", "Client " + tag, debtors, true);
@@ -250,7 +205,7 @@ namespace Lotus.Tests
         [Fact]
         public void VouchersAreSavedFoundAgainPrintedSettledAgainstABillAndZeroIsRefused()
         {
-            using (FrmMainWindow main = Main())
+            using (FrmMainWindow main = ShowMainWindow())
             {
                 Books b = Post(main);
                 Assert.Equal(6, b.Saved.Values.Where(id => id > 0).Distinct().Count());
@@ -308,7 +263,7 @@ namespace Lotus.Tests
                 new byte[6], "", "", "", "", "", 0, 1, "", "", "", "", false, 0, 0);
             Assert.Equal("Saved", new Data_File().AddCloseDrawer("500.00", "0.00", "0.00", "0.00", "0.00", "TERMINAL1", "Drawer " + tag, "float", "", "",
                 "0.00", "", "0.00", "0.00", "0.00", DateTime.Now.ToString("dd-MM-yyyy hh:mm:ss tt")));
-            using (FrmMainWindow main = Main())
+            using (FrmMainWindow main = ShowMainWindow())
             {
                 Post(main);
                 var ob = Screen<FrmOpeningBalance>(main, "btnOpeningBalance");
@@ -336,7 +291,7 @@ namespace Lotus.Tests
         [Fact]
         public void ChartAndAccountReportsShowTheFiguresOfTheVouchersAndExport()
         {
-            using (FrmMainWindow main = Main())
+            using (FrmMainWindow main = ShowMainWindow())
             {
                 Post(main);
                 var chart = Screen<ChartOfAccount>(main, "btn_ChartOfAccounts");
@@ -397,7 +352,7 @@ namespace Lotus.Tests
             InventoryDatabaseTests.Purchase("ACF" + tag, "Forecast " + tag, 10);
             Assert.True(PosDatabaseTests.Sell("ACF" + tag, 3) > 0);
             DateTime day = new DateTime(2026, 12, 12);
-            using (FrmMainWindow main = Main())
+            using (FrmMainWindow main = ShowMainWindow())
             {
                 // The custom report is the one the main window opens while the pivot sales report setting is off.
                 main.GetType().GetField("isPivotSalesReport", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(main, false);

@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using DBSynchronizer;
 using Xunit;
+using static Lotus.Tests.FormDriver;
 
 namespace Lotus.Tests
 {
@@ -23,11 +24,6 @@ namespace Lotus.Tests
                 conn.Open();
                 new SqlCommand("DROP DATABASE IF EXISTS " + Database, conn).ExecuteNonQuery();
             }
-        }
-
-        private static object Field(object form, string name)
-        {
-            return form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
         [Fact]

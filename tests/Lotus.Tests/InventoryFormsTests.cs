@@ -11,6 +11,7 @@ using TorneVel.Inventory;
 using TorneVel.Manufacturing;
 using ValroTia;
 using Xunit;
+using static Lotus.Tests.FormDriver;
 
 namespace Lotus.Tests
 {
@@ -32,13 +33,6 @@ namespace Lotus.Tests
             Data_File.S_ROLEName = "Administrator";
         }
 
-        private static object Field(object form, string name)
-        {
-            return form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-        }
-
-        private static T Get<T>(object form, string name) { return (T)Field(form, name); }
-
         private static void Set(object form, string name, object value)
         {
             var edit = Field(form, name);
@@ -49,46 +43,23 @@ namespace Lotus.Tests
         /// <summary>Runs a handler of the form while message boxes are closed and file dialogs answered.</summary>
         private static void Call(object form, string handler, object sender = null, EventArgs e = null)
         {
-            using (var closer = new Timer { Interval = 100 })
-            {
-                closer.Tick += delegate
-                {
-                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal || f.GetType().Name.Contains("MessageBox")).ToList())
-                    {
-                        var name = Descendants(open).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
-                        var ok = Descendants(open).OfType<Button>().FirstOrDefault(b => new[] { "Save", "Open", "OK", "Print" }.Contains(b.Text.Replace("&", "")));
-                        if (name != null && dialogPath != null) { name.Text = dialogPath; ok.PerformClick(); continue; }
-                        if (open.Text == "Print" && ok != null) { ok.PerformClick(); continue; }
-                        var text = open.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                        boxes.Add(text != null ? Convert.ToString(text.GetValue(open)) : open.Text);
-                        open.Close();
-                    }
-                };
-                closer.Start();
-                form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { sender, e ?? EventArgs.Empty });
-                Application.DoEvents();
-            }
+            Answering(() => CallHandler(form, handler, sender, e), Answer);
         }
 
-        private static IEnumerable<Control> Descendants(Control c)
+        private static void Answer(Form open)
         {
-            foreach (Control x in c.Controls) { yield return x; foreach (var y in Descendants(x)) yield return y; }
+            var name = Descendants(open).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+            var ok = Descendants(open).OfType<Button>().FirstOrDefault(b => new[] { "Save", "Open", "OK", "Print" }.Contains(b.Text.Replace("&", "")));
+            if (name != null && dialogPath != null) { name.Text = dialogPath; ok.PerformClick(); return; }
+            if (open.Text == "Print" && ok != null) { ok.PerformClick(); return; }
+            boxes.Add(MessageText(open));
+            open.Close();
         }
-
-        private static T Open<T>(T form) where T : Form
-        {
-            form.Show();
-            Application.DoEvents();
-            return form;
-        }
-
-        private static DataTable Query(string sql) { return new Data_File().GetDataByCommandText(sql); }
-        private static string Value(string sql) { var t = Query(sql); return t.Rows.Count > 0 ? Convert.ToString(t.Rows[0][0]) : null; }
 
         private static string Department(string name)
         {
             if (Value("SELECT GRPCode FROM InventoryStructure WHERE Department='" + name + "'") == null)
-                using (var form = Open(new FrmInventoryStructure()))
+                using (var form = ShowForm(new FrmInventoryStructure()))
                 {
                     Set(form, "cmbDivision", "P8 Apparel");
                     Set(form, "cmbSection", "P8 Men");
@@ -107,7 +78,7 @@ namespace Lotus.Tests
         {
             string id = Value("SELECT VENDORE_ID FROM VendorMaster WHERE VENDORE_NAME='P8 Vendor'");
             if (id != null) return id;
-            using (var form = Open(new FrmVendorMaster()))
+            using (var form = ShowForm(new FrmVendorMaster()))
             {
                 Set(form, "cmbVendorType", "SUPPLIER");
                 Set(form, "txtVendorName", "P8 Vendor");
@@ -123,7 +94,7 @@ namespace Lotus.Tests
         {
             if (billNo != null) return billNo;
             string vendor = Vendor(), shirts = Department("P8 Shirts"), trousers = Department("P8 Trousers");
-            using (var form = Open(new FrmPurchaseEntry()))
+            using (var form = ShowForm(new FrmPurchaseEntry()))
             {
                 Set(form, "cmbVendorName", vendor);
                 Set(form, "txtDocumentNumber", "P8-INV");
@@ -158,7 +129,7 @@ namespace Lotus.Tests
         {
             Assert.StartsWith("GRP", Department("P8 Socks"));
             Assert.Equal("1", Value("SELECT TaxCode FROM InventoryStructure WHERE Department='P8 Socks'"));
-            using (var form = Open(new FrmInventoryStructure()))
+            using (var form = ShowForm(new FrmInventoryStructure()))
             {
                 Set(form, "cmbDepartment", "P8 Socks");
                 Call(form, "cmbDepartment_Leave");
@@ -175,7 +146,7 @@ namespace Lotus.Tests
         public void VendorIsCreatedFoundAndUpdated()
         {
             string id = Vendor();
-            using (var form = Open(new FrmVendorMaster()))
+            using (var form = ShowForm(new FrmVendorMaster()))
             {
                 Set(form, "schLookUpVendorID", id);
                 Assert.Equal("P8 Vendor", Get<Control>(form, "txtVendorName").Text);
@@ -192,7 +163,7 @@ namespace Lotus.Tests
             Assert.Equal(2, barcodes.Length);
             Assert.Equal("10.000", Value("SELECT AvailableQty FROM InventoryStock WHERE Barcode='" + barcodes[0] + "'"));
             Assert.Equal("5.000", Value("SELECT AvailableQty FROM InventoryStock WHERE Barcode='" + barcodes[1] + "'"));
-            using (var form = Open(new FrmPurchaseEntry()))
+            using (var form = ShowForm(new FrmPurchaseEntry()))
             {
                 Set(form, "schLookUpPurchaseEntry", int.Parse(Value("SELECT ID FROM PurchaseEntryMaster WHERE PE_BillNo='" + Purchase() + "'")));
                 Assert.Equal(2, ((DataTable)Get<DevExpress.XtraGrid.GridControl>(form, "dgvPurchaseDetails").DataSource).Rows.Count);
@@ -204,7 +175,7 @@ namespace Lotus.Tests
         [Fact]
         public void PurchaseEntryWithoutLinesIsRefused()
         {
-            using (var form = Open(new FrmPurchaseEntry()))
+            using (var form = ShowForm(new FrmPurchaseEntry()))
             {
                 Set(form, "cmbVendorName", Vendor());
                 Call(form, "btnSave_Click");
@@ -216,7 +187,7 @@ namespace Lotus.Tests
         public void PurchaseCollectionPaysPartOfAVendorsBill()
         {
             string bill = Purchase();
-            using (var form = Open(new FrmPurchaseCollection()))
+            using (var form = ShowForm(new FrmPurchaseCollection()))
             {
                 Set(form, "schLookUpCustomerNo", Vendor());
                 form.GetType().GetMethod("GetBillCollectionBill").Invoke(form, null);
@@ -233,7 +204,7 @@ namespace Lotus.Tests
         public void InventoryModifyChangesThePricesOfABarcode()
         {
             string barcode = Barcodes()[0];
-            using (var form = Open(new FrmInventoryModify()))
+            using (var form = ShowForm(new FrmInventoryModify()))
             {
                 Set(form, "schLookUpBarcode", barcode);
                 Set(form, "txtRate", "100.00");
@@ -256,7 +227,7 @@ namespace Lotus.Tests
             File.WriteAllText(template, "<one>\nB20,10,0,1,2,4,50,B,\"||barcode1||\"\nA20,70,0,3,1,1,N,\"||Department1||\"\nA20,100,0,3,1,1,N,\"RSP ||MRP1||\"\n");
             string label = Path.Combine(Application.StartupPath, "PrintBarcodeText.txt");
             File.Delete(label);
-            using (var form = Open(new FrmPrintBarcodeSticker()))
+            using (var form = ShowForm(new FrmPrintBarcodeSticker()))
             {
                 var scan = Get<Control>(form, "txtScanBarcode");
                 foreach (var barcode in barcodes)
@@ -271,7 +242,7 @@ namespace Lotus.Tests
             string text = File.ReadAllText(label);
             Assert.Contains("\"" + barcodes[0] + "\"", text);
             Assert.Contains("\"P8 Trousers\"\nA20,100,0,3,1,1,N,\"RSP 300.00\"", text.Replace("\r", ""));
-            using (var form = Open(new FrmBarcodeHistory()))
+            using (var form = ShowForm(new FrmBarcodeHistory()))
             {
                 Set(form, "schLookUpBarcode", barcodes[1]);
                 Call(form, "btnProceed_Click");
@@ -283,7 +254,7 @@ namespace Lotus.Tests
         [Fact]
         public void UnitOfMeasureIsAdded()
         {
-            using (var form = Open(new FrmUOM()))
+            using (var form = ShowForm(new FrmUOM()))
             {
                 Get<DataTable>(form, "GetGridDate").Rows.Add(0, "P8BOX", "Boxes", false);
                 Call(form, "btnSave_Click");
@@ -295,7 +266,7 @@ namespace Lotus.Tests
         public void ProductMappingAndCostSheetAreSaved()
         {
             string set = Department("P8 Gift Set");
-            using (var form = Open(new FrmProductMapping()))
+            using (var form = ShowForm(new FrmProductMapping()))
             {
                 Set(form, "SchLookUpInventoryName", set);
                 foreach (var raw in new[] { Department("P8 Shirts"), Department("P8 Trousers") })
@@ -307,7 +278,7 @@ namespace Lotus.Tests
                 Call(form, "btnsave_Click");
             }
             Assert.Equal("2", Value("SELECT COUNT(*) FROM ProductMapping WHERE InventoryName='P8 Gift Set'"));
-            using (var form = Open(new FrmCostSheet()))
+            using (var form = ShowForm(new FrmCostSheet()))
             {
                 Set(form, "SchLookUpProductName", Value("SELECT ID FROM ProductMappingMaster WHERE ProductName='P8 Gift Set'"));
                 var jobber = Get<SearchLookUpEdit>(form, "SchLookUpJobberName");
@@ -327,7 +298,7 @@ namespace Lotus.Tests
             string export = Path.Combine(Path.GetTempPath(), "p8purchase.csv"), layout = Path.Combine(Path.GetTempPath(), "p8purchase.xml");
             File.Delete(export);
             File.Delete(layout);
-            using (var form = Open(new FrmPurchaseReport()))
+            using (var form = ShowForm(new FrmPurchaseReport()))
             {
                 Set(form, "dEFromDate", DateTime.Today.AddDays(-1));
                 Set(form, "dEToDate", DateTime.Today);
@@ -342,7 +313,7 @@ namespace Lotus.Tests
                 dialogPath = null;
             }
             Assert.Equal(File.ReadAllText(layout).Length, Value("SELECT Layout FROM ReportLayout WHERE ReportName='PurchaseReport'").Length);
-            using (var form = Open(new FrmPurchaseReport()))
+            using (var form = ShowForm(new FrmPurchaseReport()))
             {
                 Set(form, "dEFromDate", DateTime.Today.AddDays(1));
                 Set(form, "dEToDate", DateTime.Today.AddDays(2));

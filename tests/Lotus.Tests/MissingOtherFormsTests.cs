@@ -40,28 +40,12 @@ namespace Lotus.Tests
 
         private void Click(Form form, string button)
         {
-            using (var closer = new Timer { Interval = 100 })
+            FormDriver.Answering(() => Get<Button>(form, button).PerformClick(), open =>
             {
-                closer.Tick += delegate
-                {
-                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal || f.GetType().Name.Contains("MessageBox")).ToList())
-                    {
-                        boxes.Add(string.Join("|", open.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                            .Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(open))));
-                        open.Close();
-                    }
-                };
-                closer.Start();
-                Get<Button>(form, button).PerformClick();
-            }
-        }
-
-        private static T Open<T>() where T : Form, new()
-        {
-            var form = new T();
-            form.Show();
-            Application.DoEvents();
-            return form;
+                boxes.Add(string.Join("|", open.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(open))));
+                open.Close();
+            }, false);
         }
 
         private static decimal Stock(string barcode)
@@ -73,7 +57,7 @@ namespace Lotus.Tests
         public void PurchaseReturnLowersStockAndIsRefusedWithoutLines()
         {
             InventoryDatabaseTests.Purchase("MOFPR01", "Return Item MOF", 10);
-            using (var form = Open<FrmPurchaseReturn>())
+            using (var form = FormDriver.ShowForm(new FrmPurchaseReturn()))
             {
                 Click(form, "btnsave");
                 Assert.Contains("mandatory", boxes.Last());
@@ -89,7 +73,7 @@ namespace Lotus.Tests
         public void StockAdjustmentChangesOnHand()
         {
             InventoryDatabaseTests.Purchase("MOFSA01", "Adjust Item MOF", 5);
-            using (var form = Open<FrmStockAdjustment>())
+            using (var form = FormDriver.ShowForm(new FrmStockAdjustment()))
             {
                 Get<TextBox>(form, "txtBarcode").Text = "MOFSA01";
                 Click(form, "btnLoad");
@@ -103,7 +87,7 @@ namespace Lotus.Tests
         public void StockAuditPostsTheCountedQuantity()
         {
             InventoryDatabaseTests.Purchase("MOFAU01", "Audit Item MOF", 5);
-            using (var form = Open<FrmStockAuditing>())
+            using (var form = FormDriver.ShowForm(new FrmStockAuditing()))
             {
                 Get<TextBox>(form, "txtPlanName").Text = "Plan MOF";
                 Get<TextBox>(form, "txtDepartment").Text = "Audit Item MOF";
@@ -123,7 +107,7 @@ namespace Lotus.Tests
             new Data_File().AddInventoryStructure("", "Garments", "Men", "Product MOF", "Tax Free", "PCS", "Cotton", "1", "", "", "", "", "1", "6205", null, "", "Production Goods");
             Assert.Equal("Saved", BOPurchase.spInventoryBarcode("SaveItemDetails", "MOFBM01", "", "Product MOF", "PCS", "100", "250", "0", "0", "0",
                 "", "", "", "", "Tax Free", "200", "260", "100", "100", 1, "1", "Main", 1, "Acme", "V00001", "", "", "6205"));
-            using (var form = Open<FrmBOM>())
+            using (var form = FormDriver.ShowForm(new FrmBOM()))
             {
                 var products = Get<ComboBox>(form, "cmbProduct");
                 products.SelectedIndex = products.FindStringExact("Product MOF");
@@ -140,7 +124,7 @@ namespace Lotus.Tests
         [Fact]
         public void BackupWritesOneFile()
         {
-            using (var form = Open<FrmDBBackup>())
+            using (var form = FormDriver.ShowForm(new FrmDBBackup()))
             {
                 int before = Grid(form, "dgvBackup").Rows.Count;
                 Click(form, "btnBackup");
@@ -151,7 +135,7 @@ namespace Lotus.Tests
         [Fact]
         public void PrinterLayoutChangeIsWhatTheReceiptReads()
         {
-            using (var form = Open<FrmPOS_PrinterSettings>())
+            using (var form = FormDriver.ShowForm(new FrmPOS_PrinterSettings()))
             {
                 Get<TextBox>(form, "txtTerminalName").Text = "";
                 Click(form, "btnLoad");
@@ -165,7 +149,7 @@ namespace Lotus.Tests
         [Fact]
         public void CaptionChangeIsWhatTheMainWindowReads()
         {
-            using (var form = Open<FrmLanguageName>())
+            using (var form = FormDriver.ShowForm(new FrmLanguageName()))
             {
                 var forms = Get<ComboBox>(form, "cmbFormName");
                 forms.SelectedIndex = forms.FindStringExact("MainWindow");
@@ -180,28 +164,28 @@ namespace Lotus.Tests
         [Fact]
         public void SmsSettingsAreSavedReadBackAndGivenToSendSms()
         {
-            using (var form = Open<FrmSMSService>())
+            using (var form = FormDriver.ShowForm(new FrmSMSService()))
             {
                 Get<TextBox>(form, "txtHostLink").Text = "http://localhost:9/sms?to=";
                 Get<TextBox>(form, "txtSenderID").Text = "LOTUS";
                 Click(form, "btnsave");
             }
             Assert.Equal("http://localhost:9/sms?to=", Data_File.S_HostLink);
-            using (var form = Open<FrmSMSService>())
+            using (var form = FormDriver.ShowForm(new FrmSMSService()))
                 Assert.Equal("LOTUS", Get<TextBox>(form, "txtSenderID").Text);
         }
 
         [Fact]
         public void EmailSettingsAreSavedReadBackAndGivenToTheBillMail()
         {
-            using (var form = Open<FrmEmail>())
+            using (var form = FormDriver.ShowForm(new FrmEmail()))
             {
                 Get<TextBox>(form, "txtEmailID").Text = "shop@example.com";
                 Get<TextBox>(form, "txtPassword").Text = "secret";
                 Get<TextBox>(form, "txtPort").Text = "587";
                 Click(form, "btnsave");
             }
-            using (var form = Open<FrmEmail>())
+            using (var form = FormDriver.ShowForm(new FrmEmail()))
                 Assert.Equal("587", Get<TextBox>(form, "txtPort").Text);
             Assert.Equal("shop@example.com", Data_File.S_CustEmailID);
         }
@@ -209,7 +193,7 @@ namespace Lotus.Tests
         [Fact]
         public void LeavePlanIsRefusedWithoutMonthAndSavedWithIt()
         {
-            using (var form = Open<LotusBillingLogin.HR_Forms.FrmLeavePlanning>())
+            using (var form = FormDriver.ShowForm(new LotusBillingLogin.HR_Forms.FrmLeavePlanning()))
             {
                 Get<TextBox>(form, "txtYear").Text = "2026";
                 Click(form, "btnsave");
@@ -225,7 +209,7 @@ namespace Lotus.Tests
         public void DailyAttendanceRowsAppearInTheAttendanceReport()
         {
             var day = new DateTime(2026, 11, 17);
-            using (var form = Open<LotusBillingLogin.HR_Forms.FrmDailyAttendance>())
+            using (var form = FormDriver.ShowForm(new LotusBillingLogin.HR_Forms.FrmDailyAttendance()))
             {
                 Get<DevExpress.XtraEditors.DateEdit>(form, "dtpDayDate").DateTime = day;
                 Click(form, "btnLoad");
@@ -239,7 +223,7 @@ namespace Lotus.Tests
         [Fact]
         public void PrivacySwitchIsSavedAndListed()
         {
-            using (var form = Open<LotusBillingLogin.Privacy.FrmPrivacy>())
+            using (var form = FormDriver.ShowForm(new LotusBillingLogin.Privacy.FrmPrivacy()))
             {
                 Get<TextBox>(form, "txtSettingsID").Text = "4";
                 Get<CheckBox>(form, "chkValue").Checked = true;
@@ -251,7 +235,7 @@ namespace Lotus.Tests
         [Fact]
         public void SupportMailWithoutAddressIsRefused()
         {
-            using (var form = Open<LotusBillingLogin.frmSupportHelp>())
+            using (var form = FormDriver.ShowForm(new LotusBillingLogin.frmSupportHelp()))
             {
                 Click(form, "btnSend");
                 Assert.Contains("mandatory", boxes.Last());
@@ -261,7 +245,7 @@ namespace Lotus.Tests
         [Fact]
         public void DashboardShowsTheSalesReport()
         {
-            using (var form = Open<LotusBillingLogin.FrmDashboard>())
+            using (var form = FormDriver.ShowForm(new LotusBillingLogin.FrmDashboard()))
                 Assert.Equal(new Data_File().GetSalesReport(DateTime.Today, DateTime.Today).Columns.Count, Grid(form, "dgvDashboard").Columns.Count);
         }
     }

@@ -12,6 +12,7 @@ using TorneVel.POS;
 using TorneVel.Promotion;
 using ValroTia;
 using Xunit;
+using static Lotus.Tests.FormDriver;
 
 namespace Lotus.Tests
 {
@@ -26,11 +27,6 @@ namespace Lotus.Tests
         public MissingPosMasterFormsTests()
         {
             Data_File.S_LOCCODE = "1";
-        }
-
-        private static object Field(Form form, string name)
-        {
-            return form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
         private static void Set(Form form, string name, object value)
@@ -53,7 +49,7 @@ namespace Lotus.Tests
                         if (open.Modal) { open.Close(); break; }
                 };
                 closer.Start();
-                form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                CallHandler(form, handler);
             }
         }
 

@@ -12,6 +12,7 @@ using TorneVel.Master;
 using TorneVel.POS;
 using ValroTia;
 using Xunit;
+using static Lotus.Tests.FormDriver;
 
 namespace Lotus.Tests
 {
@@ -27,21 +28,10 @@ namespace Lotus.Tests
 
         public PosFormsTests()
         {
-            Data_File.S_LOGNAME = "admin";
-            Data_File.S_EMPID = "EMP0001";
-            Data_File.S_ROLEName = "Administrator";
-            Data_File.S_TERMINAL = "TERMINAL1";
-            Data_File.S_LOCCODE = "1";
+            SignInAsAdministrator();
             boxes.Clear();
             answer = null;
         }
-
-        private static object Field(object form, string name)
-        {
-            return form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-        }
-
-        private static T Get<T>(object form, string name) { return (T)Field(form, name); }
 
         private static void Set(object form, string name, object value)
         {
@@ -52,31 +42,17 @@ namespace Lotus.Tests
             Application.DoEvents();
         }
 
-        private static IEnumerable<Control> Descendants(Control c)
-        {
-            foreach (Control x in c.Controls) { yield return x; foreach (var y in Descendants(x)) yield return y; }
-        }
-
         /// <summary>Runs a handler of the form while message boxes are noted and closed.</summary>
         private static void Call(object form, string handler, object sender = null, EventArgs e = null)
         {
-            using (var closer = new Timer { Interval = 100 })
-            {
-                closer.Tick += delegate
-                {
-                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal || f.GetType().Name.Contains("MessageBox")).ToList())
-                    {
-                        var text = open.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                        boxes.Add(text != null ? Convert.ToString(text.GetValue(open)) : open.Text);
-                        var button = Descendants(open).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == answer);
-                        if (button != null) button.PerformClick(); else open.Close();
-                    }
-                };
-                closer.Start();
-                MethodInfo method = form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                method.Invoke(form, method.GetParameters().Length == 2 ? new object[] { sender, e ?? EventArgs.Empty } : new object[0]);
-                Application.DoEvents();
-            }
+            Answering(() => CallHandler(form, handler, sender, e), Answer);
+        }
+
+        private static void Answer(Form open)
+        {
+            boxes.Add(MessageText(open));
+            var button = Descendants(open).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == answer);
+            if (button != null) button.PerformClick(); else open.Close();
         }
 
         /// <summary>Presses key in the named editor of the form, as its KeyDown handler gets it.</summary>
@@ -84,9 +60,6 @@ namespace Lotus.Tests
         {
             Call(form, handler ?? editor + "_KeyDown", Field(form, editor), new KeyEventArgs(key));
         }
-
-        private static DataTable Query(string sql) { return new Data_File().GetDataByCommandText(sql); }
-        private static string Value(string sql) { var t = Query(sql); return t.Rows.Count > 0 ? Convert.ToString(t.Rows[0][0]) : null; }
 
         private static decimal Stock(string barcode)
         {
@@ -97,9 +70,7 @@ namespace Lotus.Tests
         /// <summary>The main window, and the till opened from its POS billing button.</summary>
         private static FrmInvoiceBill Till(out FrmMainWindow main)
         {
-            main = new FrmMainWindow();
-            main.Show();
-            Application.DoEvents();
+            main = ShowMainWindow();
             Call(main, "btnSales_Click");
             return FrmInvoiceBill.Default;
         }

@@ -10,7 +10,7 @@ namespace DevExpress.XtraEditors
 {
     public abstract class PopupBaseEdit : ButtonEdit
     {
-        ToolStripDropDown dropDown;
+        Form dropDown;
         Control popupContent;
 
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemPopupBase(); }
@@ -37,11 +37,16 @@ namespace DevExpress.XtraEditors
             var size = Properties.PopupFormSize;
             if (size.Width <= 0 || size.Height <= 0) size = new Size(Math.Max(Width, popupContent.Width), popupContent.Height);
             popupContent.Size = new Size(Math.Max(size.Width, Width), size.Height);
-            var host = new ToolStripControlHost(popupContent) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = popupContent.Size };
-            dropDown = new ToolStripDropDown { Padding = Padding.Empty, AutoClose = true };
-            dropDown.Items.Add(host);
-            dropDown.Closed += delegate { OnPopupClosed(); };
-            dropDown.Show(this, new Point(0, Height));
+            // A borderless window owned by the editor's top window: when it goes, the owner gets the keyboard back.
+            Form owner = FindForm();
+            dropDown = new Form { FormBorderStyle = FormBorderStyle.None, ShowInTaskbar = false, StartPosition = FormStartPosition.Manual,
+                Location = PointToScreen(new Point(0, Height)), ClientSize = popupContent.Size };
+            dropDown.Controls.Add(popupContent);
+            var dd = dropDown;
+            var outside = new OutsideClick(this, dd);
+            Application.AddMessageFilter(outside);
+            dd.FormClosed += delegate { Application.RemoveMessageFilter(outside); if (dropDown == dd) OnPopupClosed(); };
+            dd.Show(owner == null ? null : (owner.MdiParent ?? owner));
             if (Popup != null) Popup(this, EventArgs.Empty);
             popupContent.Focus();
         }
@@ -65,6 +70,23 @@ namespace DevExpress.XtraEditors
         }
 
         void OnPopupClosed() { dropDown = null; }
+
+        /// <summary>A mouse press outside the open pop-up closes it without taking a value.</summary>
+        sealed class OutsideClick : IMessageFilter
+        {
+            readonly PopupBaseEdit edit;
+            readonly Form popup;
+            public OutsideClick(PopupBaseEdit edit, Form popup) { this.edit = edit; this.popup = popup; }
+
+            public bool PreFilterMessage(ref Message m)
+            {
+                if (m.Msg != 0x201 && m.Msg != 0x204 && m.Msg != 0x207) return false;
+                Control target = Control.FromHandle(m.HWnd);
+                if (edit.dropDown == popup && (target == null || target.FindForm() != popup) && target != edit && !edit.Contains(target))
+                    edit.BeginInvoke((MethodInvoker)delegate { edit.ClosePopup(false); });
+                return false;
+            }
+        }
 
         /// <summary>The value chosen in the pop-up.</summary>
         protected virtual object GetPopupValue(Control popup) { return EditValue; }

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using TorneVel;
 using TorneVel.Inventory;
 using ValroTia;
 using Xunit;
@@ -47,6 +48,36 @@ namespace Lotus.Tests
             Func<DataTable, bool> hasBill = t => t.Rows.Cast<DataRow>().Any(r => Convert.ToString(r["BARCODE"]) == "INVT0002");
             Assert.True(hasBill(df.GetPurchaseReport(BillDate.Date, BillDate.Date)));
             Assert.False(hasBill(df.GetPurchaseReport(BillDate.Date.AddDays(1), BillDate.Date.AddDays(30))));
+        }
+
+        [Fact]
+        public void PurchaseGridRowOfABarcodeCarriesItsStdRateWspAndListedMrp()
+        {
+            Purchase("INVT0003", "Vest T3", 2);
+            DataRow row = df.spSelectPurchaseItem("GetItemDetails", "INVT0003", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "").Rows[0];
+            Assert.Equal(new[] { 100m, 200m, 260m }, new[] { "StdRate", "WSP", "ListedMRP" }.Select(c => Convert.ToDecimal(row[c])).ToArray());
+        }
+
+        [Fact]
+        public void StickerShowsThePriceInventoryModifySet()
+        {
+            Purchase("INVT0004", "Cap T4", 1);
+            Assert.True(BOInventoryModify.spUpdateInventoryModify(0, 1, "INVT0004^", "^", "^", "^", "^", "1250^", "^", "^", "^", "^", "^", "^", "", false, "^") > 0);
+            DataRow label = df.spSelectPurchaseItem("BindScanBarcode", "0", "INVT0004", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "").Rows[0];
+            Assert.Equal(1250m, label.Field<decimal>("MRP"));
+        }
+
+        [Fact]
+        public void ShownGroupCodeIsTheOneSavedAndOnlyItsSaveUsesItUp()
+        {
+            Func<string> next = () => Convert.ToString(df.GETAUTONUMBER("Inventory Structure", "TERMINAL1").Rows[0]["AutoNo"]);
+            string code = next();
+            Assert.Equal(code, next());
+            Purchase("INVT0005", "Belt T5", 1);
+            Assert.Equal(code, next());
+            Assert.Equal("Saved", df.AddInventoryStructure(code, "Garments", "Men", "Sock T5", "Tax Free", "PCS", "Cotton", "1", "", "", "", "", "1", "6115", null, "", "Normal Goods"));
+            Assert.Equal(code, Convert.ToString(df.GetDataByCommandText("SELECT GRPCode FROM InventoryStructure WHERE Department='Sock T5'").Rows[0][0]));
+            Assert.NotEqual(code, next());
         }
 
         [Fact]

@@ -73,5 +73,16 @@ namespace Lotus.Tests
             Assert.Equal(0, BOPOSCollection.spSelectPOSCollection("InsertPOSCollection", "SC-T3B", "", "CUSTP3", billNo, "500", "400", "0", billDate, "300", "1", "", "").Rows.Count);
             Assert.Equal(300m, pending());
         }
+
+        [Fact]
+        public void ShownCustomerNumberIsTheOneSavedAndShowingItUsesNoneUp()
+        {
+            Func<string> next = () => Convert.ToString(df.GETAUTONUMBER("LOYALTY CUSTOMER", "TERMINAL1").Rows[0]["CustNo"]);
+            string number = next();
+            Assert.Equal(number, next());
+            Assert.True(BOLoyalty.spLoyaltyCreation("InsertLoyalty", 0, "LOYALTY CUSTOMER", "Numbered P7", number, "Male", "", "", "", "0", "N",
+                null, "", "", "", "", "", 0, 1, "", "", "", "", false, 0, 0) > 0);
+            Assert.NotEqual(number, next());
+        }
     }
 }

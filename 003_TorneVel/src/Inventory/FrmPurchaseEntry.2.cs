@@ -201,8 +201,8 @@ namespace TorneVel.Inventory
             }
             try
             {
-                // A new barcode number is drawn for the terminal on every click, before
-                // validation. So a click that fails the mandatory check still consumes a number.
+                // The next barcode number is read on every click, before validation; only the
+                // save of the item uses it up, so a click that fails the mandatory check shows it again.
                 System.Data.DataTable dteb_sts = df.GETAUTONUMBER("Barcode", Data_File.S_TERMINAL);
                 autoBarcode = dteb_sts.Rows[0]["AutoNo"].ToString();
                 this.txtBarcode.Text = autoBarcode;

@@ -16,6 +16,7 @@ BEGIN
   VALUES (GRPCode, Division, Section, Department, TaxName, IFNULL(NULLIF(UOM, ''), 'PCS'), ScanUnit, Category,
           AddCategory1, AddCategory2, AddCategory3, AddCategory4, IFNULL(TaxCode, 1), HSN_Code, Photo, PhotoPath,
           IFNULL(NULLIF(GoodsType, ''), 'Normal Goods'));
+  CALL spUseAutoNumber('Inventory Structure', GRPCode);
   SELECT s.ID, s.GRPCode, 'Saved' AS Result FROM InventoryStructure s WHERE s.ID = LAST_INSERT_ID();
 END
 GO

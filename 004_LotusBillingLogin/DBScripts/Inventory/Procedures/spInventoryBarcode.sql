@@ -37,6 +37,7 @@ BEGIN
       CompanyName = VALUES(CompanyName), CompanyCode = VALUES(CompanyCode), VendorName = VALUES(VendorName),
       VendorCode = VALUES(VendorCode), ExpiryDate = VALUES(ExpiryDate), PromotionName = VALUES(PromotionName),
       HSNCode = VALUES(HSNCode);
+    CALL spUseAutoNumber('Barcode', Barcode);
     SELECT i.ID, i.Barcode, 'Saved' AS Result FROM ItemDetail i WHERE i.Barcode = TRIM(Barcode);
   ELSE
     SELECT 0 AS ID, '' AS Barcode, CONCAT('Unknown Type ', IFNULL(Type, '')) AS Result LIMIT 0;

@@ -70,6 +70,7 @@ BEGIN
       FROM ImportItemDetail d
       LEFT JOIN InventoryStructure s ON s.ID = (SELECT MIN(s2.ID) FROM InventoryStructure s2 WHERE s2.Department = d.Item_Detail)
       WHERE d.ID = v_RowID;
+      CALL spUseAutoNumber('ImportBarcode', v_P1);
     END IF;
     SELECT v_RowID AS ID, v_P1 AS Barcode;
 
@@ -89,6 +90,7 @@ BEGIN
       UPDATE InventoryStructure s SET s.GRPCode = v_P1, s.UOM = IFNULL(NULLIF(s.UOM, ''), 'PCS'),
              s.TaxCode = IFNULL(s.TaxCode, 1), s.GoodsType = IFNULL(NULLIF(s.GoodsType, ''), 'Normal Goods')
        WHERE s.ID = v_RowID;
+      CALL spUseAutoNumber('Inventory Structure', v_P1);
     END IF;
     SELECT v_RowID AS ID, v_P1 AS GRPCode;
 

@@ -18,10 +18,11 @@ BEGIN
   DECLARE v_ID INT DEFAULT 0;
 
   IF Type IN ('EmptySourceBind', 'BindScanBarcode', 'FillSearchBarcode') THEN
-    -- the barcode print grid: one row per barcode (scan: 1 label; purchase: one label per unit)
+    -- the barcode print grid: one row per barcode (scan: 1 label; purchase: one label per unit); its
+    -- price is the selling price (RSP, which Inventory Modify sets; MRP where none is set)
     SELECT CAST('1' AS CHAR(10)) AS SerialNo, i.Barcode, IFNULL(i.OEM_Code, '') AS OEM_Code,
-           IFNULL(i.Item_Detail, '') AS Department, IFNULL(i.UOM, '') AS UOM, i.MRP,
-           CAST(IF(Type = 'FillSearchBarcode', IFNULL(d.Qty, i.Qty), 1) AS DECIMAL(18,3)) AS QTY,
+           IFNULL(i.Item_Detail, '') AS Department, IFNULL(i.UOM, '') AS UOM,
+           IFNULL(NULLIF(i.RSP, 0), i.MRP) AS MRP, CAST(IF(Type = 'FillSearchBarcode', IFNULL(d.Qty, i.Qty), 1) AS DECIMAL(18,3)) AS QTY,
            IFNULL(i.Cat1, '') AS Cat1, IFNULL(i.Cat2, '') AS Cat2, IFNULL(i.Cat3, '') AS Cat3, IFNULL(i.Cat4, '') AS Cat4,
            IFNULL(i.Category, '') AS Category, IFNULL(i.VendorCode, '') AS PartyCode,
            CAST(IF(Type = 'FillSearchBarcode', IFNULL(d.Qty, i.Qty), 1) AS DECIMAL(18,3)) AS PrintQty
@@ -56,13 +57,13 @@ BEGIN
     FROM PurchaseEntryMaster m WHERE m.Extinct = 0 ORDER BY m.ID DESC;
 
   ELSEIF Type IN ('GetEmptyItemDetails', 'GetItemDetails') THEN
-    -- the purchase grid row of a barcode made by spInventoryBarcode 'SaveItemDetails' (exactly the
-    -- 21 columns the grid keeps, so that the form's Merge fills them and adds none)
+    -- the purchase grid row of a barcode made by spInventoryBarcode 'SaveItemDetails': the 21 columns
+    -- the form keeps, and the prices its grid also binds (the form's Merge adds those)
     SELECT i.Barcode, IFNULL(i.OEM_Code, '') AS OEM_Code, IFNULL(i.Item_Detail, '') AS Item_Detail, IFNULL(i.UOM, '') AS UOM,
            i.Rate, i.MRP, i.Qty, i.Discount, i.Amount, IFNULL(i.Cat1, '') AS cat1, IFNULL(i.Cat2, '') AS Cat2,
            IFNULL(i.Cat3, '') AS cat3, IFNULL(i.Cat4, '') AS cat4, IFNULL(i.TaxName, '') AS TaxName, i.TRate, i.TaxCode,
            i.Bags, IFNULL(i.CompanyName, '') AS CompanyName, IFNULL(i.CompanyCode, 0) AS CompanyCode,
-           IFNULL(i.VendorName, '') AS VendorName, IFNULL(i.VendorCode, '') AS VendorCode
+           IFNULL(i.VendorName, '') AS VendorName, IFNULL(i.VendorCode, '') AS VendorCode, i.StdRate, i.WSP, i.ListedMRP
     FROM ItemDetail i
     WHERE Type = 'GetItemDetails' AND (i.Barcode = v_P1);
 

@@ -5,6 +5,7 @@ CREATE PROCEDURE AddCardDetails(IN CardNo VARCHAR(150), IN CardName VARCHAR(150)
 BEGIN
   INSERT INTO CardDetails (CardNo, CardName, BankCommission, BankName, Extinct)
   VALUES (CardNo, IFNULL(CardName, ''), IFNULL(NULLIF(BankCommission, ''), '0.00'), IFNULL(BankName, ''), IFNULL(Extinct, 'N'));
+  CALL spUseAutoNumber('Card Details', CardNo);
   SELECT d.ID, d.CardNo FROM CardDetails d WHERE d.CardNo = CardNo;
 END
 GO

@@ -5,6 +5,7 @@ CREATE PROCEDURE AddPaymentVoucher(IN VoucherNo VARCHAR(150), IN VoucherName VAR
 BEGIN
   INSERT INTO PaymentVoucher (VoucherNo, VoucherName, FestivalType, VoucherAmount, Extinct, VocExpDate)
   VALUES (VoucherNo, IFNULL(VoucherName, ''), IFNULL(FestivalType, ''), IFNULL(NULLIF(VoucherAmount, ''), '0.00'), IFNULL(Extinct, 'N'), VocExpDate);
+  CALL spUseAutoNumber('Payment Voucher', VoucherNo);
   SELECT v.ID, v.VoucherNo FROM PaymentVoucher v WHERE v.VoucherNo = VoucherNo;
 END
 GO

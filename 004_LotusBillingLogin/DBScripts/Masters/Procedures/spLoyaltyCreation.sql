@@ -35,6 +35,7 @@ BEGIN
         IFNULL(PanNo, ''), IFNULL(CityName, ''), IFNULL(StateAndCode, ''), IFNULL(StateCode, 0), IFNULL(ReceiverName, ''),
         IFNULL(ReceiverAddress, ''), IFNULL(ReceiverMobile, ''), IFNULL(EMIEligible, 0), IFNULL(EMINetAmt, 0), IFNULL(EMIEligiblePer, 0));
     SET v_ID = LAST_INSERT_ID();
+    CALL spUseAutoNumber(IF(LoyaltyCardType = 'LOYALTY CUSTOMER', 'LOYALTY CUSTOMER', 'NON LOYALTY CUSTOMER'), CustomerNumber);
   END IF;
   SELECT v_ID AS ID;
 END

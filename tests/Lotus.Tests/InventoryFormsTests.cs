@@ -319,6 +319,10 @@ namespace Lotus.Tests
                 Set(form, "dEToDate", DateTime.Today.AddDays(2));
                 Call(form, "btnProceed_Click");
                 Assert.Empty(((DataTable)Get<DevExpress.XtraPivotGrid.PivotGridControl>(form, "pivGridConPurchase").DataSource).Rows);
+                Set(form, "dEFromDate", null);
+                Set(form, "dEToDate", null);
+                Call(form, "btnProceed_Click");
+                Assert.Equal("Select Date To Proceed", boxes.Last());
             }
         }
     }

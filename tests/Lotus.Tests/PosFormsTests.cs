@@ -61,6 +61,12 @@ namespace Lotus.Tests
             Call(form, handler ?? editor + "_KeyDown", Field(form, editor), new KeyEventArgs(key));
         }
 
+        /// <summary>Presses key in the control as its own key handling takes it from the keyboard.</summary>
+        private static void Press(Control control, Keys key)
+        {
+            Answering(() => typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { new KeyEventArgs(key) }), Answer);
+        }
+
         private static decimal Stock(string barcode)
         {
             return new Data_File().GetStockReport(DateTime.Today).Rows.Cast<DataRow>()
@@ -134,7 +140,9 @@ namespace Lotus.Tests
                 Scan(till, "POSF0001");
                 Scan(till, "POSF0002");
                 Assert.Equal(2, Lines(till).Rows.Count);
-                Key(till, "txtScanBarcodeField", Keys.F3);
+                // F3 as the scan box itself takes the key: the quantity box keeps the focus for the digits.
+                Press(Get<Control>(till, "txtScanBarcodeField"), Keys.F3);
+                Assert.True(Get<TextEdit>(till, "txt_EditQty").Focused);
                 Set(till, "txt_EditQty", "3");
                 Key(till, "txt_EditQty", Keys.Return);
                 Assert.Equal(new[] { 1m, 3m }, Lines(till).Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["QTY"])).ToArray());

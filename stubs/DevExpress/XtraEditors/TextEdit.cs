@@ -121,10 +121,18 @@ namespace DevExpress.XtraEditors
             if (!e.Handled) props.RaiseKeyPress(this, e);
         }
 
+        static TextEdit keySource, keyTarget;
+
+        /// <summary>A text box that a key's handler gives the focus to keeps it, though the handler ends by focusing its own box again.</summary>
         protected override void OnKeyDown(KeyEventArgs e)
         {
-            base.OnKeyDown(e);
-            if (!e.Handled) props.RaiseKeyDown(this, e);
+            TextEdit outer = keySource;
+            keySource = this; keyTarget = null;
+            try { base.OnKeyDown(e); if (!e.Handled) props.RaiseKeyDown(this, e); }
+            finally { keySource = outer; }
+            TextEdit target = keyTarget;
+            keyTarget = null;
+            if (target != null && Focused && target.CanFocus) target.Focus();
             if (!e.Handled && EnterMoveNextControl && e.KeyCode == Keys.Enter && Parent != null) { Parent.SelectNextControl(this, true, true, true, true); e.Handled = true; }
         }
 
@@ -136,7 +144,11 @@ namespace DevExpress.XtraEditors
             Invalidate();
         }
 
-        protected override void OnEnter(EventArgs e) { base.OnEnter(e); props.RaiseEnter(this); Invalidate(); }
+        protected override void OnEnter(EventArgs e)
+        {
+            if (keySource != null && keySource != this && keyTarget == null && !(this is PopupBaseEdit) && FindForm() == keySource.FindForm()) keyTarget = this;
+            base.OnEnter(e); props.RaiseEnter(this); Invalidate();
+        }
 
         /// <summary>An empty editor out of focus shows its Properties.NullText greyed over the box.</summary>
         protected override void WndProc(ref Message m)

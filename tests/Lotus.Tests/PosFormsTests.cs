@@ -500,8 +500,11 @@ namespace Lotus.Tests
 
                 Func<DataTable> rights = () =>
                 {
-                    Get<Control>(form, "SchLookUpUserName").Text = "Supervisor";
-                    Key(form, "SchLookUpUserName", Keys.Return);
+                    // A new role is typed in the box's search, which finds no such role, and Return.
+                    var box = Get<SearchLookUpEdit>(form, "SchLookUpUserName");
+                    box.ShowPopup();
+                    box.PopupForm.LookUpPopup.teFind.Text = "Supervisor";
+                    Press(box.PopupForm.LookUpPopup.teFind, Keys.Return);
                     return (DataTable)Get<DevExpress.XtraGrid.GridControl>(form, "dgvAccessDetails").DataSource;
                 };
                 rights().Select("FormName='Loyalty Creation'")[0]["Access"] = true;

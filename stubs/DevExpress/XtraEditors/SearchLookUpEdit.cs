@@ -117,7 +117,14 @@ namespace DevExpress.XtraEditors
             var v = Properties.View;
             if (e.KeyCode == Keys.Down) { v.MoveNext(); e.Handled = true; }
             else if (e.KeyCode == Keys.Up) { v.MovePrev(); e.Handled = true; }
-            else if (e.KeyCode == Keys.Enter) { ClosePopup(true); e.Handled = true; }
+            else if (e.KeyCode == Keys.Enter)
+            {
+                // A search that finds no row leaves its text in the box, and the Enter goes on to the editor.
+                string typed = popupForm.LookUpPopup.teFind.Text.Trim();
+                if (v.RowCount == 0 && typed.Length > 0) { ClosePopup(false); base.Text = typed; OnKeyDown(new KeyEventArgs(Keys.Enter)); }
+                else ClosePopup(true);
+                e.Handled = true;
+            }
             else if (e.KeyCode == Keys.Escape) { ClosePopup(false); e.Handled = true; }
         }
 

@@ -5,7 +5,6 @@
 --  'GetFormAccessLoadMearge': forms to add on a first save besides the template (none).
 --  'GetVal' RoleName: ID = its highest FormRights ID, 0 when it has none.
 --  'InsertFormRights': one right (the role is added to RoleMaster too).  'UpdateFormRights': Access of ID.
---  'InsertRole' RoleName: a new role.
 DROP PROCEDURE IF EXISTS spGetUserAccess
 GO
 CREATE PROCEDURE spGetUserAccess(IN `Type` VARCHAR(150), IN Pindex INT, IN ModuleName VARCHAR(150), IN Cindex INT, IN FormName VARCHAR(150),
@@ -32,9 +31,6 @@ BEGIN
   ELSEIF `Type` = 'UpdateFormRights' THEN
     UPDATE FormRights f SET f.Access = IFNULL(Access, 0) WHERE f.ID = ID;
     SELECT ID AS ID;
-  ELSEIF `Type` = 'InsertRole' THEN
-    INSERT IGNORE INTO RoleMaster (RoleName) VALUES (RoleName);
-    SELECT r.ID, r.RoleName AS `Role Name` FROM RoleMaster r WHERE r.RoleName = RoleName;
   ELSE
     SELECT r.ID, r.RoleName AS `Role Name` FROM RoleMaster r WHERE 1 = 0;
   END IF;

@@ -139,7 +139,9 @@ namespace Lotus.Tests
                 Set(form, "txtHSNCode", "6115");
                 Call(form, "btnSave_Click");
             }
-            Assert.Equal("6115", Value("SELECT HSN_Code FROM InventoryStructure WHERE Department='P8 Socks'"));
+            // The found department is saved again with its tax's name, not its code.
+            Assert.Equal(new[] { "6115", Value("SELECT TaxName FROM TaxMaster WHERE TaxCode=1") },
+                new[] { Value("SELECT HSN_Code FROM InventoryStructure WHERE Department='P8 Socks'"), Value("SELECT TaxName FROM InventoryStructure WHERE Department='P8 Socks'") });
         }
 
         [Fact]

@@ -40,6 +40,21 @@ namespace DevExpress.XtraEditors
             return Properties.GetDisplayText(value);
         }
 
+        /// <summary>Text set from code picks the row whose display text, or else whose value, it names, and shows that row.</summary>
+        public override string Text
+        {
+            get { return base.Text; }
+            set
+            {
+                object row = null;
+                var l = Properties.List;
+                string display = Properties.DisplayMember.Length > 0 ? Properties.DisplayMember : Properties.ValueMember;
+                if (l != null && !string.IsNullOrEmpty(value))
+                    row = l.Cast<object>().FirstOrDefault(r => Convert.ToString(RepositoryItemLookUpEditBase.Field(r, display)) == value) ?? Properties.GetRowByKeyValue(value);
+                if (row != null) EditValue = RepositoryItemLookUpEditBase.Field(row, Properties.ValueMember); else base.Text = value;
+            }
+        }
+
         protected override void OnPropertiesChanged()
         {
             base.OnPropertiesChanged();

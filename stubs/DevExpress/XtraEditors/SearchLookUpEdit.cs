@@ -40,6 +40,21 @@ namespace DevExpress.XtraEditors
             return Properties.GetDisplayText(value);
         }
 
+        /// <summary>Text set from code picks the row whose display text, or else whose value, it names, and shows that row.</summary>
+        public override string Text
+        {
+            get { return base.Text; }
+            set
+            {
+                object row = null;
+                var l = Properties.List;
+                string display = Properties.DisplayMember.Length > 0 ? Properties.DisplayMember : Properties.ValueMember;
+                if (l != null && !string.IsNullOrEmpty(value))
+                    row = l.Cast<object>().FirstOrDefault(r => Convert.ToString(RepositoryItemLookUpEditBase.Field(r, display)) == value) ?? Properties.GetRowByKeyValue(value);
+                if (row != null) EditValue = RepositoryItemLookUpEditBase.Field(row, Properties.ValueMember); else base.Text = value;
+            }
+        }
+
         protected override void OnPropertiesChanged()
         {
             base.OnPropertiesChanged();
@@ -117,7 +132,14 @@ namespace DevExpress.XtraEditors
             var v = Properties.View;
             if (e.KeyCode == Keys.Down) { v.MoveNext(); e.Handled = true; }
             else if (e.KeyCode == Keys.Up) { v.MovePrev(); e.Handled = true; }
-            else if (e.KeyCode == Keys.Enter) { ClosePopup(true); e.Handled = true; }
+            else if (e.KeyCode == Keys.Enter)
+            {
+                // A search that finds no row leaves its text in the box, and the Enter goes on to the editor.
+                string typed = popupForm.LookUpPopup.teFind.Text.Trim();
+                if (v.RowCount == 0 && typed.Length > 0) { ClosePopup(false); base.Text = typed; OnKeyDown(new KeyEventArgs(Keys.Enter)); }
+                else ClosePopup(true);
+                e.Handled = true;
+            }
             else if (e.KeyCode == Keys.Escape) { ClosePopup(false); e.Handled = true; }
         }
 

@@ -457,7 +457,7 @@ sealed class Session
         int ordinal = 1;
         foreach (var d in ProcParams(proc))
         {
-            // SqlDbType numbers: BigInt 0, Bit 2, DateTime 4, Decimal 5, Float 6, Int 8, NVarChar 12, VarBinary 21.
+            // SqlDbType numbers: BigInt 0, Bit 2, DateTime 4, Decimal 5, Float 6, Int 8, NVarChar 12, VarBinary 21, Date 31.
             (int type, string name) = d.Type switch
             {
                 "tinyint" when d.Dtd.StartsWith("tinyint(1)") => (2, "bit"),
@@ -466,7 +466,8 @@ sealed class Session
                 "bigint" => (0, "bigint"),
                 "decimal" or "numeric" => (5, "decimal"),
                 "float" or "double" or "real" => (6, "float"),
-                "datetime" or "timestamp" or "date" => (4, "datetime"),
+                "datetime" or "timestamp" => (4, "datetime"),
+                "date" => (31, "date"),
                 "blob" or "tinyblob" or "mediumblob" or "longblob" or "binary" or "varbinary" => (21, "varbinary"),
                 _ => (12, "nvarchar"),
             };

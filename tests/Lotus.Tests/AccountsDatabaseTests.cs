@@ -34,9 +34,10 @@ namespace Lotus.Tests
                 false, false, byAgainst, 0, 0, toNew, byIds, "", byAmounts, "");
         }
 
+        /// <summary>The trial balance as on a date, sent as its form sends it: no From Date (DateTime.MinValue).</summary>
         private static DataRow TrialBalanceTotal(DateTime asOn)
         {
-            DataSet tb = BOReport.spSelectReportReturn_DataSet("GetReportDataSource", new DateTime(2000, 1, 1), asOn, "", "0", "", "",
+            DataSet tb = BOReport.spSelectReportReturn_DataSet("GetReportDataSource", DateTime.MinValue, asOn, "", "0", "", "",
                 (int)Lotus.Data.Global_Data.ReportType.TrialBalance);
             return tb.Tables[0].Rows.Cast<DataRow>().Single(r => Convert.ToString(r["Parent ID"]) == "-6");
         }

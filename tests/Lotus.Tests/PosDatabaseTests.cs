@@ -14,13 +14,16 @@ namespace Lotus.Tests
         private static readonly DateTime Day = new DateTime(2026, 12, 12, 15, 0, 0);
         private readonly Data_File df = new Data_File();
 
-        /// <summary>A bill of qty pieces at 250 (cash, or credit to a customer), as the till's save sends it.</summary>
-        internal static int Sell(string barcode, int qty, string customer = "", bool credit = false)
+        /// <summary>
+        /// A bill of qty pieces at 250 (cash, or credit to a customer less an advance paid in cash), as the till's save
+        /// sends it: the credit it sends is already less the advance.
+        /// </summary>
+        internal static int Sell(string barcode, int qty, string customer = "", bool credit = false, decimal advance = 0)
         {
             decimal value = qty * 250;
             return BOSaveInvoiceBill.spSaveInvoiceBill(0, "", Day, customer, 0, 0, qty, value, 0, "", "", new DateTime(1990, 1, 1), 0, "", "", Day, 0,
-                credit ? 0 : value, credit ? value : 0, value, 0, "admin", "", "TERMINAL1", value, 1, "POSInvoice", value, false, 1, 0, "", "Inclusive", Day, 0, "", 0,
-                credit ? value : 0, 0, barcode + "^", "Shirt^", "PCS^", qty + "^", "250^", value + "^", "0^", "0^", "0^", "^", value + "^", "0^", "0^", "1^", "0^",
+                credit ? advance : value, credit ? value - advance : 0, value, 0, "admin", "", "TERMINAL1", value, 1, "POSInvoice", value, false, 1, 0, "", "Inclusive", Day, 0, "", 0,
+                credit ? value - advance : 0, advance, barcode + "^", "Shirt^", "PCS^", qty + "^", "250^", value + "^", "0^", "0^", "0^", "^", value + "^", "0^", "0^", "1^", "0^",
                 "V00001^", "Tax Free^", "0^", "1^", "0^", "0^", "", "", "", "", "", "", "");
         }
 
@@ -58,20 +61,21 @@ namespace Lotus.Tests
         }
 
         [Fact]
-        public void CreditBillIsCollectedInPartAndACollectionAboveTheBalanceIsRefused()
+        public void CreditBillLessItsAdvanceIsCollectedInPartAndACollectionAboveTheBalanceIsRefused()
         {
             InventoryDatabaseTests.Purchase("POSC0001", "Shirt P3", 5);
-            Assert.True(Sell("POSC0001", 2, "CUSTP3", credit: true) > 0);
+            Assert.True(Sell("POSC0001", 2, "CUSTP3", credit: true, advance: 100) > 0);
             Func<decimal> pending = () => Convert.ToDecimal(df.spSelectInvoiceBill("POSOldCreditPending", "", "", "CUSTP3", "", "", "", "0.00", "").Rows[0]["BalanceValue"]);
-            Assert.Equal(500m, pending());
+            Assert.Equal(400m, pending());
+            Assert.Equal(400m, Convert.ToDecimal(df.GetCollectionAnalysisReport("CUSTP3", DateTime.Today).Rows.Cast<DataRow>().Single()["CreditBalance"]));
 
             DataRow bill = BOPOSCollection.spSelectPOSCollection("GetPOSCollectionBill", "CUSTP3", "", "", "", "", "", "", "", "", "", "", "").Rows[0];
             string billNo = Convert.ToString(bill["IB_BillNo"]), billDate = Convert.ToDateTime(bill["IB_BillDate"]).ToString("yyyy-MM-dd");
-            Assert.Equal(1, BOPOSCollection.spSelectPOSCollection("InsertPOSCollection", "SC-T3", "", "CUSTP3", billNo, "500", "200", "300", billDate, "500", "1", "", "").Rows.Count);
-            Assert.Equal(300m, pending());
+            Assert.Equal(1, BOPOSCollection.spSelectPOSCollection("InsertPOSCollection", "SC-T3", "", "CUSTP3", billNo, "500", "200", "200", billDate, "400", "1", "", "").Rows.Count);
+            Assert.Equal(200m, pending());
 
-            Assert.Equal(0, BOPOSCollection.spSelectPOSCollection("InsertPOSCollection", "SC-T3B", "", "CUSTP3", billNo, "500", "400", "0", billDate, "300", "1", "", "").Rows.Count);
-            Assert.Equal(300m, pending());
+            Assert.Equal(0, BOPOSCollection.spSelectPOSCollection("InsertPOSCollection", "SC-T3B", "", "CUSTP3", billNo, "500", "300", "0", billDate, "200", "1", "", "").Rows.Count);
+            Assert.Equal(200m, pending());
         }
     }
 }

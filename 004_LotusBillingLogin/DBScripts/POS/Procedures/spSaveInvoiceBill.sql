@@ -4,8 +4,8 @@
 -- its terminal (scheme 'InvoiceBill:<terminal>', prefix TerminalMaster.Prefix), the next tax serial
 -- number of its location and state-tax group, and the next AlterBillNo of its location.
 -- Effects: stock (InventoryStock.AvailableQty by barcode and location) falls by each line's quantity;
--- the customer's TotalPoints move by earned - redeemed points; a credit part (IBCL_BalanceValue) is
--- written to POSCollection with the advance paid (IBCL_CashValue).
+-- the customer's TotalPoints move by earned - redeemed points; a credit part (IBCL_BalanceValue, already
+-- less the advance) is written to POSCollection with the advance paid (IBCL_CashValue).
 -- The '^' lists hold one entry per bill line (IBD_*, IBAI_DisPer), per charge (IBC_*), per slab line (IBAI_MasterItem/ItemName).
 DROP PROCEDURE IF EXISTS spSaveInvoiceBill
 GO
@@ -204,13 +204,13 @@ BEGIN
     UPDATE LoyaltyCreation l SET l.TotalPoints = l.TotalPoints + v_Earn - v_Redeem WHERE l.CustomerNumber = v_Customer;
   END IF;
 
-  -- credit part of the bill, less the advance paid now
+  -- credit part of the bill: the till sends it less the advance paid now, so the row opens at both and owes the credit
   IF v_Customer <> '' AND IFNULL(IBCL_BalanceValue, 0) <> 0 THEN
     INSERT INTO POSCollection (BillNo, CustomerNo, CustomerName, IB_BillNo, IB_BillDate, InvoiceID, SalesValue, Credit, CashValue, BalanceValue,
                                Remarks, LocationCode)
     SELECT '', v_Customer, IFNULL((SELECT l.CustomerName FROM LoyaltyCreation l WHERE l.CustomerNumber = v_Customer LIMIT 1), ''),
-           m.IB_BillNo, m.IB_BillDate, v_ID, IBCL_BalanceValue, IBCL_BalanceValue, IFNULL(IBCL_CashValue, 0),
-           IBCL_BalanceValue - IFNULL(IBCL_CashValue, 0), 'Bill credit', v_Loc
+           m.IB_BillNo, m.IB_BillDate, v_ID, IBCL_BalanceValue + IFNULL(IBCL_CashValue, 0), IBCL_BalanceValue + IFNULL(IBCL_CashValue, 0),
+           IFNULL(IBCL_CashValue, 0), IBCL_BalanceValue, 'Bill credit', v_Loc
       FROM InvoiceBillMaster m WHERE m.ID = v_ID;
   END IF;
 

@@ -261,17 +261,23 @@ namespace Lotus.Tests
 
                 var denominations = Get<DevExpress.XtraGrid.Views.Grid.GridView>(till, "grid_Denomination");
                 var notes = Get<DataTable>(till, "GetLoad_Denomination");
-                denominations.FocusedRowHandle = 0;
-                denominations.SetRowCellValue(0, "Factor", 2);
-                denominations.SetRowCellValue(0, "Denomination", notes.Rows[0]["Denomination"]);
-                decimal counted = 2 * Convert.ToDecimal(notes.Rows[0]["Denomination"]);
+                // The count of each note is typed beside its value: 2 x 500 + 3 x 100.
+                foreach (int[] count in new[] { new[] { 500, 2 }, new[] { 100, 3 } })
+                {
+                    denominations.FocusedRowHandle = notes.Rows.IndexOf(notes.Rows.Cast<DataRow>().Single(r => Convert.ToDecimal(r["Factor"]) == count[0]));
+                    denominations.SetRowCellValue(denominations.FocusedRowHandle, "Denomination", count[1]);
+                }
+                decimal counted = 1300, expected = Convert.ToDecimal(Get<Control>(till, "labCloseDrawerCash").Text);
                 Assert.Equal(counted, Convert.ToDecimal(Get<Control>(till, "labDenominCash").Text));
+                Assert.Equal(expected - counted, Convert.ToDecimal(Get<Control>(till, "labDayCashShortage").Text));
 
                 answer = "No";
                 Call(till, "btnCloseDrawer_Click");
                 Assert.Contains("Drawer Closed : Do You Want to Print.", boxes);
                 Assert.True(till.IsDisposed);
                 Assert.Equal(counted, Convert.ToDecimal(Value("SELECT SUM(DrawerAmount) FROM CloseDrawerDenomination")));
+                Assert.Contains(new Data_File().GetDrawerHistoryReport(DateTime.Today, DateTime.Today).Rows.Cast<DataRow>(),
+                    r => Convert.ToDecimal(r["Counted Cash"]) == counted && Convert.ToDecimal(r["Excess / Shortage"]) == counted - expected);
 
                 // No printer here: the handover slip of the closed drawer is drawn as the print document draws it.
                 Assert.True(Prints(till, "PrintPageHandover", Field(till, "printDocHandover")));

@@ -48,7 +48,7 @@ BEGIN
       SELECT c.PayOut, c.PayOutRemarks FROM CloseDrawer c WHERE c.SessionID = v_Session AND c.EntryType = 'Pay' AND c.PayOut <> 0 ORDER BY c.ID;
     ELSE
       SELECT d.CurrencyName, d.DenominationValue, d.Factor, d.DrawerAmount
-        FROM CloseDrawerDenomination d JOIN CloseDrawer c ON c.ID = d.DrawerID WHERE c.SessionID = v_Session ORDER BY d.DenominationValue DESC;
+        FROM CloseDrawerDenomination d JOIN CloseDrawer c ON c.ID = d.DrawerID WHERE c.SessionID = v_Session ORDER BY d.Factor DESC;
     END IF;
   ELSEIF `Type` = 'GetVoucherDetails' THEN
     -- the party is the sub ledger of the voucher (To side first), else the ledger it is paid to

@@ -254,7 +254,8 @@ BEGIN
     SELECT p.ItemName AS Name, '' AS Item_Name FROM POSSlab p WHERE p.Extinct = 0 ORDER BY p.ID;
 
   ELSEIF `Type` = 'GetDenomination' THEN
-    SELECT d.Name, d.Denomination, CAST(0 AS DECIMAL(18,2)) AS Factor, CAST(0 AS DECIMAL(18,2)) AS DrawerAmount
+    -- the till's grid: Factor (read-only) is the note value, Denomination the count typed in
+    SELECT d.Name, CAST(0 AS DECIMAL(18,2)) AS Denomination, d.Denomination AS Factor, CAST(0 AS DECIMAL(18,2)) AS DrawerAmount
       FROM DenominationMaster d WHERE d.Extinct = 0 ORDER BY d.Denomination DESC;
 
   ELSEIF `Type` = 'GetTouchDepartmentLoad' THEN

@@ -29,6 +29,12 @@ namespace Lotus.Tests
             Assert.Equal("Saved", BOEmployeeSalearyDetails.spSaveSalaryDetails("InsertEmployeeSalary", 0, "EMPH01", "Ravi", 30000, "November-2026", 28500,
                 new DateTime(2026, 11, 30), 0, "", 30, 4, 22.5m, 3.5m, 26, 2, 1000, 1.5m, 28500));
             Assert.Equal(0, BODailyAttendance.spDailyAttendance("Save", 0, "30/11/2026", "EMPH01", "", "", "", "", "Present", "1"));
+
+            // A take-home of 5806.50: the form rounds it half to even, so 5806 paid leaves no balance; 5805 paid is short.
+            Func<decimal, string> pay = paid => BOEmployeeSalearyDetails.spSaveSalaryDetails("InsertEmployeeSalary", 0, "EMPH01", "Ravi", 30000, "December-2026", paid,
+                new DateTime(2026, 12, 31), 0, "", 31, 4, 14.5m, 12.5m, 27, 0, 400.5m, 12.5m, 5806.50m);
+            Assert.Equal("Failed", pay(5805));
+            Assert.Equal("Saved", pay(5806));
         }
     }
 }

@@ -23,7 +23,9 @@ BEGIN
   IF EXISTS (SELECT 1 FROM EmployeeSalaryDetails s WHERE s.EmployeeID = v_Emp AND s.MonthName = v_Month AND s.Extinct = 0 AND s.ID <> v_ID) THEN
     SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Salary of this month is already entered.';
   END IF;
-  IF IFNULL(SalaryAmount, 0) + IFNULL(SalaryBalance, 0) <> IFNULL(TakeHomeSalary, 0) AND ROUND(IFNULL(TakeHomeSalary, 0)) <> IFNULL(SalaryAmount, 0) + IFNULL(SalaryBalance, 0) THEN
+  -- the form takes the balance off the take-home rounded half to even (Math.Round): 5806.50 -> 5806
+  IF IFNULL(SalaryAmount, 0) + IFNULL(SalaryBalance, 0) <> IFNULL(TakeHomeSalary, 0)
+     AND ROUND(IFNULL(TakeHomeSalary, 0)) - (MOD(IFNULL(TakeHomeSalary, 0), 2) = 0.5) <> IFNULL(SalaryAmount, 0) + IFNULL(SalaryBalance, 0) THEN
     SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Paid amount and balance do not make up the take-home salary.';
   END IF;
   IF Type = 'UpdateEmployeeSalary' THEN

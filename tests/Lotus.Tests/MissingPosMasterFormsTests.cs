@@ -304,5 +304,30 @@ namespace Lotus.Tests
             Assert.Equal(new[] { "R0000001", DateTime.Today.ToString("yyyy-MM-dd"), "3Inch", "InvoiceBill" },
                 new[] { POS_PrintMethod.BillNo, POS_PrintMethod.BillDate, POS_PrintMethod.POSPrinterSize, POS_PrintMethod.POSDocType });
         }
+
+        [Fact]
+        public void SalaryGivenToANewEmployeeIsWhatTheSalaryEntryWorksFrom()
+        {
+            var form = Open(new frmUserCreation());
+            Set(form, "txtUserId", "EMP0150");
+            Set(form, "txtUserName", "Salaried One");
+            Set(form, "cmbUserType", "Administrator");
+            Set(form, "txtLoginName", "sal1");
+            Set(form, "txtPassword", "pw1");
+            Set(form, "txtSalaryAmount", "30000");
+            Call(form, "btnsave_Click");
+            Pick(form, "gvUser", "UserId", "EMP0150");
+            Assert.Equal("30000.00", ((Control)Field(form, "txtSalaryAmount")).Text);
+            form.Close();
+
+            for (int d = 1; d <= 30; d++)
+                LotusBillingLogin.HR_Forms.BODailyAttendance.spDailyAttendance("Save", 0, d.ToString("00") + "/11/2026", "EMP0150", "", "", "09:00", "18:00", d < 30 ? "Present" : "Absent", "1");
+            var salary = Open(new LotusBillingLogin.HR_Forms.FrmEmployeeSalaryDetails());
+            ((SearchLookUpEdit)Field(salary, "SchLookUpEmployeeID")).EditValue = "EMP0150";
+            ((SearchLookUpEdit)Field(salary, "SchLookUpMonth")).EditValue = "November-2026";
+            // 30 days at 1000.00 a day, one of them absent with no leave bank.
+            Assert.Equal("29000.00", ((Control)Field(salary, "txtTakeHomeSalary")).Text);
+            salary.Close();
+        }
     }
 }

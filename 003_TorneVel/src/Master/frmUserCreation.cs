@@ -87,6 +87,7 @@ namespace TorneVel.Master
                 txtPassword.Text = "";
                 txtEmailID.Text = "";
                 txtMobileNo.Text = "";
+                txtSalaryAmount.Text = "";
                 chkEnableUser_PW.Checked = false;
                 cmbUserType.DataSource = df.GetDataByCommandText("SELECT RoleName FROM RoleMaster ORDER BY RoleName");
                 cmbUserType.DisplayMember = "RoleName";
@@ -94,7 +95,7 @@ namespace TorneVel.Master
                 StoredPassword = "";
                 txtUserId.Enabled = true;
                 lblsave.Text = "Save";
-                dgvUser.DataSource = df.GetDataByCommandText("SELECT ID,UserId,UserName,UserCode,UserType,UserLoginName,EmailID,MobileNo,EnableUser_PW,UserLoginPassword FROM UserCreation ORDER BY ID");
+                dgvUser.DataSource = df.GetDataByCommandText("SELECT ID,UserId,UserName,UserCode,UserType,UserLoginName,EmailID,MobileNo,SalaryAmount,EnableUser_PW,UserLoginPassword FROM UserCreation ORDER BY ID");
                 if (gvUser.Columns["UserLoginPassword"] != null)
                     gvUser.Columns["UserLoginPassword"].Visible = false;
                 txtUserId.Focus();
@@ -120,6 +121,7 @@ namespace TorneVel.Master
                 txtLoginName.Text = CommonMethod.isnull(row["UserLoginName"], "");
                 txtEmailID.Text = CommonMethod.isnull(row["EmailID"], "");
                 txtMobileNo.Text = CommonMethod.isnull(row["MobileNo"], "");
+                txtSalaryAmount.Text = CommonMethod.isnull(row["SalaryAmount"], "");
                 chkEnableUser_PW.Checked = Convert.ToBoolean(row["EnableUser_PW"]);
                 StoredPassword = CommonMethod.isnull(row["UserLoginPassword"], "");
                 txtPassword.Text = "";
@@ -148,7 +150,7 @@ namespace TorneVel.Master
                 string password = txtPassword.Text == "" ? StoredPassword : ConvertEncrypt.ConvertEncryptString(txtPassword.Text);
                 // Six spaces are the code's "no photo" value.
                 byte[] noPhoto = new byte[] { 0x20, 0x20, 0x20, 0x20, 0x20, 0x20 };
-                string strStatus = BOUserCreation.spSelectUserCreation(lblsave.Text == "Save" ? "InsertUser" : "UpdateUser", UserID, txtUserId.Text.Trim(), txtUserName.Text.Trim(), txtUserCode.Text.Trim(), "", cmbUserType.Text, cmbUserType.Text, DateTime.Today, DateTime.Today, "", DateTime.Today, "", DateTime.Today, "", "", txtEmailID.Text.Trim(), txtMobileNo.Text.Trim(), 0, 0, "", txtLoginName.Text.Trim(), password, "", "", 0, chkEnableUser_PW.Checked, noPhoto, "");
+                string strStatus = BOUserCreation.spSelectUserCreation(lblsave.Text == "Save" ? "InsertUser" : "UpdateUser", UserID, txtUserId.Text.Trim(), txtUserName.Text.Trim(), txtUserCode.Text.Trim(), "", cmbUserType.Text, cmbUserType.Text, DateTime.Today, DateTime.Today, "", DateTime.Today, "", DateTime.Today, "", "", txtEmailID.Text.Trim(), txtMobileNo.Text.Trim(), Convert.ToDecimal(CommonMethod.isnull(txtSalaryAmount.Text, "0")), 0, "", txtLoginName.Text.Trim(), password, "", "", 0, chkEnableUser_PW.Checked, noPhoto, "");
                 if (strStatus == "Saved")
                 {
                     MessageBox.Show(lblsave.Text == "Save" ? "Record Save Succesfully." : "Record Update Succesfully.", "AlriTra Alert", MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -392,5 +392,25 @@ namespace Lotus.Tests
                 return ink;
             }
         }
+
+        [Fact]
+        public void BillWiseDialogOpensCentredOnTheVoucher()
+        {
+            using (FrmMainWindow main = ShowMainWindow())
+            {
+                Books b = Post(main);
+                var receipt = Screen<AccountTransactionVouchers>(main, "btnReceipt");
+                Set(receipt, "srchLedgerBy", b.Debtors.ToString());
+                Set(receipt, "srchSubLedgerBy", b.Party.ToString());
+                Set(receipt, "txtAmount", 100m);
+                Rectangle shown = Rectangle.Empty;
+                onDialog = dialog => { shown = dialog.Bounds; dialog.Close(); };
+                Click(receipt, "btn_ByAgainst");
+                Rectangle voucher = receipt.RectangleToScreen(receipt.ClientRectangle);
+                Assert.InRange(shown.X + shown.Width / 2 - (voucher.X + voucher.Width / 2), -1, 1);
+                Assert.InRange(shown.Y + shown.Height / 2 - (voucher.Y + voucher.Height / 2), -1, 1);
+            }
+        }
+
     }
 }

@@ -1,6 +1,8 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 using Lotus_Bill_Application;
 using Utility;
@@ -42,6 +44,14 @@ namespace TorneVel.Accounts
             try
             {
                 Text = (isCallForBy ? "Ledger By" : "Ledger To") + " : Bill-wise Details";
+                // Centred on the voucher that opened it: the main window's active child.
+                Form main = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.IsMdiContainer);
+                Form voucher = main == null ? null : main.ActiveMdiChild;
+                if (voucher != null)
+                {
+                    Rectangle area = voucher.RectangleToScreen(voucher.ClientRectangle);
+                    Location = new Point(area.X + (area.Width - Width) / 2, area.Y + (area.Height - Height) / 2);
+                }
                 dtBills = BOAccountVocher.spSelectAccountAgainst(AgainstVoucherTypeID, AgainstEntryID, SubLedgerID, CommonMethod.isnull(AgainstIDList, ""), CommonMethod.isnull(AgainstAmountList, ""), isCallForBy);
                 gc_Against.DataSource = dtBills;
                 ShowTotals();

@@ -412,5 +412,19 @@ namespace Lotus.Tests
             }
         }
 
+        [Fact]
+        public void ProfitAndLossShowsNamesAndAmountsAndNoIds()
+        {
+            using (FrmMainWindow main = ShowMainWindow())
+            {
+                Post(main);
+                var pl = Report<RptComparitionReport>(main, "btnProfitAndLos");
+                foreach (string side in new[] { "dgv_L_Group", "dgv_A_Group" })
+                {
+                    var view = (DevExpress.XtraGrid.Views.Grid.GridView)Field(pl, side);
+                    Assert.Equal(new[] { "Particulars", "Amount" }, view.VisibleColumns.Select(c => c.GetCaption()));
+                }
+            }
+        }
     }
 }

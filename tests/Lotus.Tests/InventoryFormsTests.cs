@@ -321,5 +321,21 @@ namespace Lotus.Tests
                 Assert.Empty(((DataTable)Get<DevExpress.XtraPivotGrid.PivotGridControl>(form, "pivGridConPurchase").DataSource).Rows);
             }
         }
+
+        [Fact]
+        public void BarcodeStickerTotalsThePrintQuantityOfTheScans()
+        {
+            var barcodes = Barcodes();
+            using (var form = ShowForm(new FrmPrintBarcodeSticker()))
+            {
+                var scan = Get<Control>(form, "txtScanBarcode");
+                foreach (var barcode in new[] { barcodes[0], barcodes[1], barcodes[0] })
+                {
+                    scan.Text = barcode;
+                    Call(form, "txtScanBarcode_KeyDown", scan, new KeyEventArgs(Keys.Return));
+                }
+                Assert.Equal("3.00", Get<Label>(form, "labPrintQty").Text);
+            }
+        }
     }
 }

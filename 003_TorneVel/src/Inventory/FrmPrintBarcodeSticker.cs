@@ -182,7 +182,7 @@ namespace TorneVel.Inventory
                             dgvSalesDetails.DataSource = dtGridSource;
 
                             grid_ItemDetails.FocusedRowHandle = dtGridSource.Rows.Count - 1;
-                            grid_ItemDetails.FocusedColumn = grid_ItemDetails.VisibleColumns[12];
+                            grid_ItemDetails.FocusedColumn = PrintQty;
                             // Sum over an empty table returns DBNull, so the text falls back to
                             // "0" before conversion.
                             object sumt = dtGridSource.Compute("Sum(PrintQty)", "");

@@ -321,10 +321,10 @@ namespace Lotus.Tests
             form.Close();
 
             for (int d = 1; d <= 30; d++)
-                LotusBillingLogin.HR_Forms.BODailyAttendance.spDailyAttendance("Save", 0, d.ToString("00") + "/11/2026", "EMP0150", "", "", "09:00", "18:00", d < 30 ? "Present" : "Absent", "1");
+                LotusBillingLogin.HR_Forms.BODailyAttendance.spDailyAttendance("Save", 0, d.ToString("00") + "/06/2026", "EMP0150", "", "", "09:00", "18:00", d < 30 ? "Present" : "Absent", "1");
             var salary = Open(new LotusBillingLogin.HR_Forms.FrmEmployeeSalaryDetails());
             ((SearchLookUpEdit)Field(salary, "SchLookUpEmployeeID")).EditValue = "EMP0150";
-            ((SearchLookUpEdit)Field(salary, "SchLookUpMonth")).EditValue = "November-2026";
+            ((SearchLookUpEdit)Field(salary, "SchLookUpMonth")).EditValue = "June-2026";
             // 30 days at 1000.00 a day, one of them absent with no leave bank.
             Assert.Equal("29000.00", ((Control)Field(salary, "txtTakeHomeSalary")).Text);
             salary.Close();

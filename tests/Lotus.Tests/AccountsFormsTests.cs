@@ -392,5 +392,39 @@ namespace Lotus.Tests
                 return ink;
             }
         }
+
+        [Fact]
+        public void BillWiseDialogOpensCentredOnTheVoucher()
+        {
+            using (FrmMainWindow main = ShowMainWindow())
+            {
+                Books b = Post(main);
+                var receipt = Screen<AccountTransactionVouchers>(main, "btnReceipt");
+                Set(receipt, "srchLedgerBy", b.Debtors.ToString());
+                Set(receipt, "srchSubLedgerBy", b.Party.ToString());
+                Set(receipt, "txtAmount", 100m);
+                Rectangle shown = Rectangle.Empty;
+                onDialog = dialog => { shown = dialog.Bounds; dialog.Close(); };
+                Click(receipt, "btn_ByAgainst");
+                Rectangle voucher = receipt.RectangleToScreen(receipt.ClientRectangle);
+                Assert.InRange(shown.X + shown.Width / 2 - (voucher.X + voucher.Width / 2), -1, 1);
+                Assert.InRange(shown.Y + shown.Height / 2 - (voucher.Y + voucher.Height / 2), -1, 1);
+            }
+        }
+
+        [Fact]
+        public void ProfitAndLossShowsNamesAndAmountsAndNoIds()
+        {
+            using (FrmMainWindow main = ShowMainWindow())
+            {
+                Post(main);
+                var pl = Report<RptComparitionReport>(main, "btnProfitAndLos");
+                foreach (string side in new[] { "dgv_L_Group", "dgv_A_Group" })
+                {
+                    var view = (DevExpress.XtraGrid.Views.Grid.GridView)Field(pl, side);
+                    Assert.Equal(new[] { "Particulars", "Amount" }, view.VisibleColumns.Select(c => c.GetCaption()));
+                }
+            }
+        }
     }
 }

@@ -277,6 +277,10 @@ namespace Lotus.Tests
                 Set(ob, "SchLookupOBType", "Bill Wise");
                 Call(ob, "btnSimpleProceed_Click");
                 Assert.Equal(400m, Num(Row(grid.DataSource, "Party " + tag), "Pending Amount"));
+                // The columns made for the ledgers are made anew for the bills.
+                var columns = Get<DevExpress.XtraGrid.Views.Grid.GridView>(ob, "gv_OpeningBalance").VisibleColumns.Select(c => c.FieldName).ToList();
+                Assert.Contains("Pending Amount", columns);
+                Assert.DoesNotContain("Credit", columns);
 
                 var info = Screen<FrmCustomerInfoReport>(main, "btnCustomerInfoReport");
                 Call(info, "btnSimpleProceed_Click");
@@ -343,6 +347,45 @@ namespace Lotus.Tests
                 Assert.Equal(new[] { "JOU", "REC" }, lines.Select(r => Convert.ToString(r["Voucher No"])).Where(n => n != "").Select(n => n.Substring(0, 3)));
                 Assert.Equal(400m, Num(lines.Last(), "Balance"));
                 Assert.Contains("Party " + tag, Export(st, "btnExportExcel_Click"));
+            }
+        }
+
+        /// <summary>The open detail of a view's row, by a column's value in that row.</summary>
+        private static DevExpress.XtraGrid.Views.Grid.GridView Detail(DevExpress.XtraGrid.Views.Grid.GridView view, string column, string value)
+        {
+            int row = Enumerable.Range(0, view.RowCount).Single(r => Convert.ToString(view.GetRowCellValue(r, column)) == value);
+            return (DevExpress.XtraGrid.Views.Grid.GridView)view.GetDetailView(row, 0);
+        }
+
+        [Fact]
+        public void AccountReportsOpenEveryLevelOfEveryRowAndKeepItOpen()
+        {
+            using (FrmMainWindow main = ShowMainWindow())
+            {
+                Post(main);
+                // Outstanding by its Adjustments button: ledger, party, the journal's bill, the receipt set against it.
+                var os = Report<RptReportsHeirarchyWithFromAndToDate>(main, "btnOutstanding");
+                var top = Get<DevExpress.XtraGrid.Views.Grid.GridView>(os, "grid_Parent");
+                Click(os, "btnLevel3");
+                var party = Detail(top, "Ledger Name", "Debtors " + tag);
+                var bills = Detail(party, "Party Name", "Party " + tag);
+                Assert.StartsWith("JOU", Convert.ToString(bills.GetRowCellValue(0, "Ref No")));
+                Assert.StartsWith("REC", Convert.ToString(((DevExpress.XtraGrid.Views.Grid.GridView)bills.GetDetailView(0, 0)).GetRowCellValue(0, "Voucher No")));
+                // Expanding an open row again (the Right key) leaves its open levels as they are.
+                top.FocusedRowHandle = party.SourceRowHandle;
+                top.ExpandMasterRow(party.SourceRowHandle);
+                Assert.Same(bills, Detail(Detail(top, "Ledger Name", "Debtors " + tag), "Party Name", "Party " + tag));
+
+                // Profit And Loss by its Sub Ledger button: every group of both sides open at once.
+                Lotus.Data.Global_Data.GetComparitionReportName = "";
+                var pl = Report<RptComparitionReport>(main, "btnProfitAndLos");
+                Click(pl, "btnSLedger");
+                foreach (string side in new[] { "dgv_L_Group", "dgv_A_Group" })
+                {
+                    var groups = Get<DevExpress.XtraGrid.Views.Grid.GridView>(pl, side);
+                    Assert.True(Enumerable.Range(0, groups.RowCount).Count(r => groups.GetMasterRowExpanded(r)) > 1);
+                }
+                Assert.NotNull(Detail(Get<DevExpress.XtraGrid.Views.Grid.GridView>(pl, "dgv_L_Group"), "GROUPNAME", "Indirect Expenses"));
             }
         }
 

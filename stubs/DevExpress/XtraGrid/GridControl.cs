@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Export;
 using DevExpress.XtraEditors.Repository;
@@ -70,6 +71,8 @@ namespace DevExpress.XtraGrid
 
         /// <summary>Focus given to the grid goes on to its main view's rows.</summary>
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); var v = FocusedView ?? mainView; if (v != null && v.HostControl.CanFocus) v.HostControl.Focus(); }
+        /// <summary>A double-click on any of its views is the grid's double-click.</summary>
+        internal void RaiseDoubleClick(EventArgs e) { OnDoubleClick(e); }
         public void BeginUpdate() { initLock++; }
         public void EndUpdate() { if (initLock > 0 && --initLock == 0) Bind(); }
         public void BeginInit() { initLock++; }
@@ -82,36 +85,48 @@ namespace DevExpress.XtraGrid
             return n == null ? null : n.LevelTemplate as DevExpress.XtraGrid.Views.Grid.GridView;
         }
 
-        /// <summary>Shows a detail view below its master (null hides the master's detail).</summary>
-        internal void ShowDetail(BaseView master, BaseView detail)
+        /// <summary>Shows a detail view below its master (null hides the master's detail); false when the master is not shown.</summary>
+        internal bool ShowDetail(BaseView master, BaseView detail)
         {
             int i = chain.IndexOf(master);
-            if (i < 0) return;
+            if (i < 0) return false;
+            if ((i + 1 < chain.Count ? chain[i + 1] : null) == detail) return true;
             chain.RemoveRange(i + 1, chain.Count - i - 1);
             if (detail != null) chain.Add(detail);
             Layout(chain);
+            return true;
         }
 
         void Layout(List<BaseView> views)
         {
             var old = new List<Control>();
             foreach (Control c in Controls) old.Add(c);
+            Control focused = null;
+            foreach (var v in views) if (v.HostControl.ContainsFocus) focused = v.HostControl;
             SuspendLayout();
-            Control content = views.Count == 0 ? null : Build(views, 0);
+            Control content = views.Count == 0 ? null : Build(views, 0, ClientSize.Height);
             Controls.Clear();
             if (content != null) { content.Dock = DockStyle.Fill; Controls.Add(content); }
-            foreach (var c in old) if (c is SplitContainer && c != content) c.Dispose();
+            foreach (var c in old) if (c is SplitContainer && c != content) { Detach(c); c.Dispose(); }
             ResumeLayout();
+            if (focused != null) focused.Focus();
         }
 
-        Control Build(List<BaseView> views, int i)
+        /// <summary>Takes the views' grids out of a split about to be disposed (an open detail no longer shown keeps its rows).</summary>
+        static void Detach(Control c)
+        {
+            foreach (Control child in c.Controls.Cast<Control>().ToList()) { if (child is DataGridView) c.Controls.Remove(child); else Detach(child); }
+        }
+
+        /// <summary>The views one below the other, each given an equal share of the height.</summary>
+        Control Build(List<BaseView> views, int i, int height)
         {
             var host = views[i].HostControl;
             if (i == views.Count - 1) return host;
-            var split = new SplitContainer { Orientation = Orientation.Horizontal, Dock = DockStyle.Fill };
+            var split = new SplitContainer { Orientation = Orientation.Horizontal, Dock = DockStyle.Fill, Size = new System.Drawing.Size(ClientSize.Width, Math.Max(100, height)), FixedPanel = FixedPanel.Panel1 };
+            split.SplitterDistance = Math.Max(40, split.Height / (views.Count - i));
             split.Panel1.Controls.Add(host);
-            split.Panel2.Controls.Add(Build(views, i + 1));
-            split.SplitterDistance = Math.Max(40, Height / 2);
+            split.Panel2.Controls.Add(Build(views, i + 1, split.Height - split.SplitterDistance - split.SplitterWidth));
             return split;
         }
 

@@ -121,13 +121,14 @@ namespace DevExpress.XtraTreeList
         static void SetAll(TreeListNodes ns, bool expanded) { foreach (var n in ns) { n.expanded = expanded; SetAll(n.Nodes, expanded); } }
         IEnumerable<TreeListNode> AllNodes() { var st = new Stack<TreeListNode>(Nodes.Reverse()); while (st.Count > 0) { var n = st.Pop(); yield return n; foreach (var c in n.Nodes.Reverse()) st.Push(c); } }
 
-        /// <summary>Draws a cell's text as it is: an '&' is shown, not taken for a mnemonic.</summary>
-        static void OnCellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        /// <summary>Draws a cell's text as it is: an '&' is shown, not taken for a mnemonic (the grid's views draw theirs so too).</summary>
+        internal static void OnCellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
             string text = e.RowIndex < 0 ? null : Convert.ToString(e.FormattedValue);
             if (text == null || text.IndexOf('&') < 0) return;
-            e.PaintBackground(e.ClipBounds, true);
             bool selected = (e.State & DataGridViewElementStates.Selected) != 0;
+            using (var back = new SolidBrush(selected ? e.CellStyle.SelectionBackColor : e.CellStyle.BackColor)) e.Graphics.FillRectangle(back, e.CellBounds);
+            e.Paint(e.ClipBounds, DataGridViewPaintParts.Border);
             var flags = TextFormatFlags.NoPrefix | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.SingleLine | TextFormatFlags.PreserveGraphicsClipping;
             var a = e.CellStyle.Alignment;
             if (a == DataGridViewContentAlignment.MiddleRight || a == DataGridViewContentAlignment.TopRight || a == DataGridViewContentAlignment.BottomRight) flags |= TextFormatFlags.Right;

@@ -55,6 +55,7 @@ namespace DevExpress.XtraGrid.Columns
         public string GetTextCaption() { return caption.Length > 0 ? caption : fieldName; }
         public string GetCaption() { return GetTextCaption(); }
         public void BestFit() { var gv = View as DevExpress.XtraGrid.Views.Grid.GridView; if (gv != null) gv.BestFitColumns(); }
+        internal GridColumn Copy() { var c = (GridColumn)MemberwiseClone(); c.View = null; return c; }
         void Changed() { if (View != null) View.ColumnsChanged(); }
         public override string ToString() { return GetTextCaption(); }
     }

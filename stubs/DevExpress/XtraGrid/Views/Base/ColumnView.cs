@@ -19,7 +19,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal ViewGrid dgv;
         IList list;
         int lastFocused = GridControl.InvalidRowHandle;
-        bool building;
+        bool building, madeColumns;
 
         protected ColumnView() { Columns = new GridColumnCollection(this); }
 
@@ -67,11 +67,18 @@ namespace DevExpress.XtraGrid.Views.Base
             list = l;
             source = dataSource;
             EnsureGrid();
-            if (Columns.Count == 0 && list != null) PopulateColumns();
+            // Columns the view made from its last source are made anew for a source of other fields; declared ones stay.
+            if (list != null && (Columns.Count == 0 || madeColumns && !Fields().Select(p => p.Name).SequenceEqual(Columns.Select(c => c.FieldName)))) { PopulateColumns(); madeColumns = true; }
             else BuildColumns();
             RaiseDataSourceChanged();
             ApplyFilter();
             FireFocusedRowChanged();
+        }
+
+        /// <summary>The fields of the source a column can show (lists left out).</summary>
+        IEnumerable<PropertyDescriptor> Fields()
+        {
+            return ListBindingHelper.GetListItemProperties(list).Cast<PropertyDescriptor>().Where(p => !typeof(IList).IsAssignableFrom(p.PropertyType) || p.PropertyType == typeof(byte[]));
         }
 
         /// <summary>Makes one visible column per field of the source.</summary>
@@ -81,15 +88,22 @@ namespace DevExpress.XtraGrid.Views.Base
             building = true;
             Columns.Clear();
             int i = 0;
-            foreach (PropertyDescriptor p in ListBindingHelper.GetListItemProperties(list))
-            {
-                if (typeof(IList).IsAssignableFrom(p.PropertyType) && p.PropertyType != typeof(byte[])) continue;
-                Columns.Add(new GridColumn { FieldName = p.Name, Caption = p.DisplayName, Name = "col" + p.Name, VisibleIndex = i++ });
-            }
+            foreach (var p in Fields()) Columns.Add(new GridColumn { FieldName = p.Name, Caption = p.DisplayName, Name = "col" + p.Name, VisibleIndex = i++ });
             building = false;
             BuildColumns();
         }
         public void PopulateColumns(object dataSource) { SetDataSource(dataSource, null); PopulateColumns(); }
+
+        /// <summary>Gives a copy made by MemberwiseClone columns, rows and a grid of its own (the columns copied from the original's).</summary>
+        internal void CopyColumns()
+        {
+            var cols = Columns;
+            Columns = new GridColumnCollection(this);
+            dgv = null; list = null; source = null; lastFocused = GridControl.InvalidRowHandle; updateLock = 0;
+            building = true;
+            foreach (var c in cols) Columns.Add(c.Copy());
+            building = false;
+        }
 
         internal void ColumnsChanged() { if (!building && updateLock == 0) BuildColumns(); }
 

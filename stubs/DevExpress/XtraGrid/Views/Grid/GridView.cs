@@ -92,10 +92,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public bool IsValidRowHandle(int rowHandle, bool unused) { return IsValidRowHandle(rowHandle); }
 
-        // ---- master/detail: the focused master row's child rows are shown in the level's view below the master grid ----
-        readonly Dictionary<int, GridView> openDetails = new Dictionary<int, GridView>();
-        int expandedRow = GridControl.InvalidRowHandle;
-        bool expanding;
+        // ---- master/detail: each open master row has its own copy of the level's view; the focused row's open detail is shown below its master ----
+        Dictionary<int, GridView> openDetails = new Dictionary<int, GridView>();
+        int relationIndexShown;
 
         DataRelation[] Relations(int rowHandle)
         {
@@ -105,59 +104,65 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         public int GetRelationCount(int rowHandle) { return Relations(rowHandle).Length; }
-        public bool GetMasterRowExpanded(int rowHandle) { return expandedRow == rowHandle && rowHandle != GridControl.InvalidRowHandle; }
-        public bool GetMasterRowExpandedEx(int rowHandle, int relationIndex) { return GetMasterRowExpanded(rowHandle); }
+        public bool GetMasterRowExpanded(int rowHandle) { return openDetails.ContainsKey(rowHandle); }
+        public bool GetMasterRowExpandedEx(int rowHandle, int relationIndex) { return GetDetailView(rowHandle, relationIndex) != null; }
         public void ExpandMasterRow(int rowHandle) { ExpandMasterRow(rowHandle, 0); }
 
+        /// <summary>Opens the row's detail; a row already open on that relation stays as it is, with its own open rows.</summary>
         public void ExpandMasterRow(int rowHandle, int relationIndex)
         {
             var rels = Relations(rowHandle);
-            if (relationIndex >= rels.Length || GridControl == null) return;
-            expanding = true;
-            try { if (FocusedRowHandle != rowHandle) FocusedRowHandle = rowHandle; } finally { expanding = false; }
-            if (expandedRow != GridControl.InvalidRowHandle && expandedRow != rowHandle) CollapseMasterRow(expandedRow);
+            if (relationIndex >= rels.Length || GridControl == null || GetMasterRowExpandedEx(rowHandle, relationIndex)) return;
+            CollapseMasterRow(rowHandle);
             var drv = (DataRowView)GetRow(rowHandle);
             var template = GridControl.LevelTemplateFor(this, rels[relationIndex].RelationName) ?? new GridView();
-            template.ParentView = this;
-            template.SourceRowHandle = rowHandle;
-            template.SourceRow = drv;
-            template.LevelName = rels[relationIndex].RelationName;
-            template.GridControl = GridControl;
-            template.SetDataSource(drv.CreateChildView(rels[relationIndex]), null);
-            expandedRow = rowHandle;
-            openDetails[relationIndex] = template;
-            GridControl.ShowDetail(this, template);
+            var detail = (GridView)template.MemberwiseClone();
+            detail.CopyColumns();
+            detail.openDetails = new Dictionary<int, GridView>();
+            detail.CustomizationForm = null;
+            detail.ParentView = this;
+            detail.SourceRowHandle = rowHandle;
+            detail.SourceRow = drv;
+            detail.LevelName = rels[relationIndex].RelationName;
+            detail.relationIndexShown = relationIndex;
+            detail.GridControl = GridControl;
+            detail.SetDataSource(drv.CreateChildView(rels[relationIndex]), null);
+            openDetails[rowHandle] = detail;
             if (MasterRowExpanded != null) MasterRowExpanded(this, new CustomMasterRowEventArgs(rowHandle, relationIndex));
+            if (rowHandle == FocusedRowHandle) ShowFocusedDetail();
         }
 
         public void CollapseMasterRow(int rowHandle)
         {
-            if (!GetMasterRowExpanded(rowHandle)) return;
-            expandedRow = GridControl.InvalidRowHandle;
-            foreach (var d in openDetails.Values) d.CollapseAllDetails();
-            openDetails.Clear();
-            if (GridControl != null) GridControl.ShowDetail(this, null);
-            if (MasterRowCollapsed != null) MasterRowCollapsed(this, new CustomMasterRowEventArgs(rowHandle, 0));
+            GridView detail;
+            if (!openDetails.TryGetValue(rowHandle, out detail)) return;
+            openDetails.Remove(rowHandle);
+            detail.CollapseAllDetails();
+            ShowFocusedDetail();
+            if (detail.dgv != null) detail.dgv.Dispose();
+            if (MasterRowCollapsed != null) MasterRowCollapsed(this, new CustomMasterRowEventArgs(rowHandle, detail.relationIndexShown));
         }
-        public void CollapseMasterRow(int rowHandle, int relationIndex) { CollapseMasterRow(rowHandle); }
-        public void CollapseAllDetails() { if (expandedRow != GridControl.InvalidRowHandle) CollapseMasterRow(expandedRow); }
-        public void ExpandAllDetails() { if (RowCount > 0) ExpandMasterRow(FocusedRowHandle < 0 ? 0 : FocusedRowHandle); }
+        public void CollapseMasterRow(int rowHandle, int relationIndex) { if (GetMasterRowExpandedEx(rowHandle, relationIndex)) CollapseMasterRow(rowHandle); }
+        public void CollapseAllDetails() { foreach (int row in openDetails.Keys.ToList()) CollapseMasterRow(row); }
+        public void ExpandAllDetails() { for (int row = 0; row < RowCount; row++) ExpandMasterRow(row); }
 
         public BaseView GetDetailView(int rowHandle, int relationIndex)
         {
             GridView v;
-            return GetMasterRowExpanded(rowHandle) && openDetails.TryGetValue(relationIndex, out v) ? v : null;
+            return openDetails.TryGetValue(rowHandle, out v) && v.relationIndexShown == relationIndex ? v : null;
         }
 
-        /// <summary>A shown master row follows the focus to the newly focused row.</summary>
-        internal override void OnFocusedRowChangedInternal(int rowHandle)
+        /// <summary>Shows below the view the open detail of its focused row (and that detail's, in turn).</summary>
+        void ShowFocusedDetail()
         {
-            if (!expanding && expandedRow != GridControl.InvalidRowHandle && rowHandle != expandedRow && rowHandle >= 0)
-            {
-                CollapseMasterRow(expandedRow);
-                if (GetRelationCount(rowHandle) > 0) ExpandMasterRow(rowHandle);
-            }
+            if (GridControl == null) return;
+            GridView detail;
+            openDetails.TryGetValue(FocusedRowHandle, out detail);
+            if (!GridControl.ShowDetail(this, detail) || detail == null) return;
+            detail.ShowFocusedDetail();
         }
+
+        internal override void OnFocusedRowChangedInternal(int rowHandle) { ShowFocusedDetail(); }
 
         // ---- customization: a list of the columns with check boxes for their visibility ----
         public void ShowCustomization()

@@ -34,6 +34,7 @@ namespace LotusBillingLogin
             try
             {
                 dgvDashboard.DataSource = df.GetSalesReport(dtpFromDate.DateTime.Date, dtpToDate.DateTime.Date);
+                gvDashboard.BestFitColumns();
             }
             catch (Exception ex)
             {
@@ -62,6 +63,8 @@ namespace LotusBillingLogin
             gvDashboard.GridControl = dgvDashboard;
             gvDashboard.Name = "gvDashboard";
             gvDashboard.OptionsBehavior.Editable = false;
+            // The report has some 85 columns: each keeps the width of its header and values, and the grid scrolls.
+            gvDashboard.OptionsView.ColumnAutoWidth = false;
             dgvDashboard.Name = "dgvDashboard";
             dgvDashboard.Location = new Point(20, 60);
             dgvDashboard.Size = new Size(960, 480);

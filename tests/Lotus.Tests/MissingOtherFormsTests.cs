@@ -246,7 +246,12 @@ namespace Lotus.Tests
         public void DashboardShowsTheSalesReport()
         {
             using (var form = FormDriver.ShowForm(new LotusBillingLogin.FrmDashboard()))
+            {
                 Assert.Equal(new Data_File().GetSalesReport(DateTime.Today, DateTime.Today).Columns.Count, Grid(form, "dgvDashboard").Columns.Count);
+                // Each of the some 85 columns is as wide as its caption: the grid scrolls rather than squeezing them.
+                Assert.All(FormDriver.Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvDashboard").Columns,
+                    c => Assert.True(c.Width >= TextRenderer.MeasureText(c.GetTextCaption(), form.Font).Width, c.FieldName));
+            }
         }
     }
 }

@@ -86,7 +86,14 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (dgv == null) return;
             dgv.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
-            foreach (DataGridViewColumn c in dgv.Columns.Cast<DataGridViewColumn>().ToList()) { var gc = c.Tag as GridColumn; if (gc != null) gc.Width = c.Width; }
+            var headerFont = dgv.ColumnHeadersDefaultCellStyle.Font ?? dgv.Font;
+            BeginUpdate();
+            try
+            {
+                // The header's caption counts too (Mono's own fit leaves it out).
+                foreach (DataGridViewColumn c in dgv.Columns) { var gc = c.Tag as GridColumn; if (gc != null) gc.Width = Math.Max(c.Width, TextRenderer.MeasureText(c.HeaderText, headerFont).Width + 12); }
+            }
+            finally { EndUpdate(); }
         }
         public void BestFitColumns(bool applyAutoWidth) { BestFitColumns(); }
 

@@ -171,6 +171,18 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         internal override void OnFocusedRowChangedInternal(int rowHandle) { ShowFocusedDetail(); }
 
+        /// <summary>Down from an open row goes into its detail's first row, Up from a detail's first row back to its master row.</summary>
+        internal bool MoveAcrossLevels(Keys key)
+        {
+            GridView to = null;
+            if (key == Keys.Down) openDetails.TryGetValue(FocusedRowHandle, out to);
+            else if (key == Keys.Up && FocusedRowHandle <= 0) to = ParentView as GridView;
+            if (to == null || to.RowCount == 0 || !to.HostControl.Visible) return false;
+            to.HostControl.Focus();
+            if (key == Keys.Down) to.FocusedRowHandle = 0;
+            return true;
+        }
+
         // ---- customization: a list of the columns with check boxes for their visibility ----
         public void ShowCustomization()
         {

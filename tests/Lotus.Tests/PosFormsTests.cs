@@ -531,5 +531,47 @@ namespace Lotus.Tests
                 main.Close();
             }
         }
+
+        [Fact]
+        public void TillTakesACardPaymentWhoseExpiryIsRetypedAfterOneAlert()
+        {
+            InventoryDatabaseTests.Purchase("POSR0001", "Shirt R1", 5);
+            var card = new FrmCardCreation();
+            card.Show();
+            Set(card, "txtCardName", "Rupay C1");
+            Call(card, "btnsave_Click");
+            card.Close();
+            FrmMainWindow main;
+            var till = Till(out main);
+            try
+            {
+                Scan(till, "POSR0001");
+                Key(till, "txtScanBarcodeField", Keys.F12);
+                Key(till, "txtByCash", Keys.F8);
+                Set(till, "schlookupCardDetails", Convert.ToInt32(Value("SELECT ID FROM CardDetails WHERE CardName='Rupay C1'")));
+                Set(till, "txtCardNumber", "4111");
+                var expiry = Get<TextEdit>(till, "txtCardExp");
+                expiry.Focus();
+                // An expiry typed with its slash is refused once, and the box keeps the focus for it to be typed again.
+                Set(till, "txtCardExp", "12/28");
+                Press(expiry, Keys.Return);
+                Assert.Single(boxes, "Date format should be mmyy or mmyyyy");
+                Assert.True(expiry.Focused);
+                Set(till, "txtCardExp", "1228");
+                Press(expiry, Keys.Return);
+                Assert.Equal("12/28", expiry.Text);
+                Set(till, "txtCardValue", "250");
+                Key(till, "txtCardValue", Keys.Return);
+                Key(till, "txtByCash", Keys.F12);
+                DataRow bill = Query("SELECT CardDetails, CardExpDate, CardValue FROM InvoiceBillMaster ORDER BY ID DESC").Rows[0];
+                Assert.Equal(new object[] { "Rupay C1", new DateTime(2028, 12, 1), 250m }, new object[] { bill[0], bill[1], Convert.ToDecimal(bill[2]) });
+                Assert.Single(boxes, "Date format should be mmyy or mmyyyy");
+            }
+            finally
+            {
+                till.Close();
+                main.Close();
+            }
+        }
     }
 }

@@ -121,9 +121,12 @@ namespace DevExpress.XtraEditors
             if (!e.Handled) props.RaiseKeyPress(this, e);
         }
 
-        static TextEdit keySource, keyTarget;
+        static TextEdit keySource, keyTarget, leaving;
 
-        /// <summary>A text box that a key's handler gives the focus to keeps it, though the handler ends by focusing its own box again.</summary>
+        /// <summary>
+        /// A text box that a key's handler gives the focus to keeps it, though the handler ends by focusing its own box again;
+        /// a box whose own Leave handler takes the focus back keeps it.
+        /// </summary>
         protected override void OnKeyDown(KeyEventArgs e)
         {
             TextEdit outer = keySource;
@@ -132,13 +135,15 @@ namespace DevExpress.XtraEditors
             finally { keySource = outer; }
             TextEdit target = keyTarget;
             keyTarget = null;
-            if (target != null && Focused && target.CanFocus) target.Focus();
+            if (target != null && target != this && Focused && target.CanFocus) target.Focus();
             if (!e.Handled && EnterMoveNextControl && e.KeyCode == Keys.Enter && Parent != null) { Parent.SelectNextControl(this, true, true, true, true); e.Handled = true; }
         }
 
         protected override void OnLeave(EventArgs e)
         {
-            base.OnLeave(e);
+            TextEdit outer = leaving;
+            leaving = this;
+            try { base.OnLeave(e); } finally { leaving = outer; }
             props.RaiseLeave(this);
             ShowValueText();
             Invalidate();
@@ -146,6 +151,7 @@ namespace DevExpress.XtraEditors
 
         protected override void OnEnter(EventArgs e)
         {
+            if (keySource == this && leaving == this) keyTarget = this;
             if (keySource != null && keySource != this && keyTarget == null && !(this is PopupBaseEdit) && FindForm() == keySource.FindForm()) keyTarget = this;
             base.OnEnter(e); props.RaiseEnter(this); Invalidate();
         }

@@ -469,5 +469,31 @@ namespace Lotus.Tests
                 }
             }
         }
+
+        [Fact]
+        public void ADoubleClickOnARowsIndicatorFocusesItAndOpensAndClosesItsLevel()
+        {
+            using (FrmMainWindow main = ShowMainWindow())
+            {
+                Post(main);
+                var tb = Report<RptReportsHeirarchyWithFromAndToDate>(main, "btnTrialBalance");
+                var top = Get<DevExpress.XtraGrid.Views.Grid.GridView>(tb, "grid_Parent");
+                int row = Enumerable.Range(0, top.RowCount).Single(r => Convert.ToString(top.GetRowCellValue(r, "Group Name")) == "Indirect Expenses");
+                var rows = (DataGridView)top.GetType().GetProperty("HostControl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(top);
+                Rectangle indicator = rows.GetCellDisplayRectangle(-1, row, false);
+                var at = new MouseEventArgs(MouseButtons.Left, 2, indicator.X + indicator.Width / 2, indicator.Y + indicator.Height / 2, 0);
+                Action doubleClick = () =>
+                {
+                    foreach (string handler in new[] { "OnMouseDown", "OnMouseDoubleClick" })
+                        rows.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(rows, new object[] { at });
+                };
+                doubleClick();
+                Assert.Equal(row, top.FocusedRowHandle);
+                var ledgers = Detail(top, "Group Name", "Indirect Expenses");
+                Assert.Contains(Enumerable.Range(0, ledgers.RowCount), r => Convert.ToString(ledgers.GetRowCellValue(r, "Ledger Name")) == "Rent " + tag);
+                doubleClick();
+                Assert.False(top.GetMasterRowExpanded(row));
+            }
+        }
     }
 }

@@ -34,9 +34,18 @@ namespace DevExpress.XtraEditors
         public PopupSearchLookUpEditForm PopupForm { get { return IsPopupOpen ? popupForm : null; } }
 
 
+        /// <summary>Text typed into a search that found no row: the box shows it while no row is chosen.</summary>
+        string typedText;
+
+        public override object EditValue
+        {
+            get { return base.EditValue; }
+            set { typedText = null; base.EditValue = value; }
+        }
+
         protected override string GetDisplayText(object value)
         {
-            if (value == null || value == DBNull.Value) return "";
+            if (value == null || value == DBNull.Value) return typedText ?? "";
             return Properties.GetDisplayText(value);
         }
 
@@ -134,9 +143,9 @@ namespace DevExpress.XtraEditors
             else if (e.KeyCode == Keys.Up) { v.MovePrev(); e.Handled = true; }
             else if (e.KeyCode == Keys.Enter)
             {
-                // A search that finds no row leaves its text in the box, and the Enter goes on to the editor.
+                // A search that finds no row leaves its text in the box, with no row chosen, and the Enter goes on to the editor.
                 string typed = popupForm.LookUpPopup.teFind.Text.Trim();
-                if (v.RowCount == 0 && typed.Length > 0) { ClosePopup(false); base.Text = typed; OnKeyDown(new KeyEventArgs(Keys.Enter)); }
+                if (v.RowCount == 0 && typed.Length > 0) { ClosePopup(false); EditValue = null; typedText = typed; ShowValueText(); OnKeyDown(new KeyEventArgs(Keys.Enter)); }
                 else ClosePopup(true);
                 e.Handled = true;
             }

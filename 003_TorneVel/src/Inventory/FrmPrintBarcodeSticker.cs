@@ -70,7 +70,7 @@ namespace TorneVel.Inventory
         private void FocusedHandle(int FocCount)
         {
             grid_ItemDetails.FocusedRowHandle = FocCount;
-            grid_ItemDetails.FocusedColumn = grid_ItemDetails.VisibleColumns[8];
+            grid_ItemDetails.FocusedColumn = PrintQty;
         }
         /// <summary>
         /// Adds the scanned or picked barcode to the list. A code with several matches opens the

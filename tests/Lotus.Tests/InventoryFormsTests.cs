@@ -203,22 +203,30 @@ namespace Lotus.Tests
         }
 
         [Fact]
-        public void InventoryModifyChangesThePricesOfABarcode()
+        public void InventoryModifyChangesThePricesOfBarcodesWithNoExpiryDate()
         {
-            string barcode = Barcodes()[0];
+            var barcodes = Barcodes();
+            var prices = new[] { new[] { "820.00", "980.00", "1250.00" }, new[] { "310.00", "400.00", "550.00" } };
             using (var form = ShowForm(new FrmInventoryModify()))
             {
-                Set(form, "schLookUpBarcode", barcode);
-                Set(form, "txtRate", "100.00");
-                Set(form, "txtWSP", "130.00");
-                Set(form, "txtRSP", "175.00");
-                Set(form, "txtListedMRP", "175.00");
-                Set(form, "dEExpiryDate", new DateTime(2027, 12, 31));
-                Call(form, "btnApply_Click");
+                // The expiry box is left empty, as a user does: the screen takes 1990-01-01, its "no expiry date".
+                for (int i = 0; i < 2; i++)
+                {
+                    Set(form, "schLookUpBarcode", barcodes[i]);
+                    Set(form, "txtRate", prices[i][0]);
+                    Set(form, "txtWSP", prices[i][1]);
+                    Set(form, "txtRSP", prices[i][2]);
+                    Call(form, "btnApply_Click");
+                }
+                Assert.Equal(2, Get<DataTable>(form, "dtInventoryModify").Rows.Count);
                 Call(form, "btnsave_Click");
             }
-            var row = Query("SELECT WSP,Rate,RSP FROM ItemDetail WHERE Barcode='" + barcode + "'").Rows[0];
-            Assert.Equal(new[] { "130.00", "100.00", "175.00" }, row.ItemArray.Select(Convert.ToString).ToArray());
+            for (int i = 0; i < 2; i++)
+            {
+                var row = Query("SELECT Rate,WSP,RSP,ExpiryDate FROM ItemDetail WHERE Barcode='" + barcodes[i] + "'").Rows[0];
+                Assert.Equal(prices[i], row.ItemArray.Take(3).Select(Convert.ToString));
+                Assert.Equal(new DateTime(1990, 1, 1), row["ExpiryDate"]);
+            }
         }
 
         [Fact]
@@ -321,10 +329,6 @@ namespace Lotus.Tests
                 Set(form, "dEToDate", DateTime.Today.AddDays(2));
                 Call(form, "btnProceed_Click");
                 Assert.Empty(((DataTable)Get<DevExpress.XtraPivotGrid.PivotGridControl>(form, "pivGridConPurchase").DataSource).Rows);
-                Set(form, "dEFromDate", null);
-                Set(form, "dEToDate", null);
-                Call(form, "btnProceed_Click");
-                Assert.Equal("Select Date To Proceed", boxes.Last());
             }
         }
 

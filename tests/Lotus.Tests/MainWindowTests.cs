@@ -37,7 +37,7 @@ namespace Lotus.Tests
             var name = Descendants(open).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
             var ok = Descendants(open).OfType<Button>().FirstOrDefault(b => b.Text == "Save" || b.Text == "Open");
             if (name != null && ok != null) { name.Text = answer; ok.PerformClick(); return; }
-            boxes.Add(open.Text);
+            boxes.Add(MessageText(open));
             open.Close();
         }
 
@@ -174,6 +174,8 @@ namespace Lotus.Tests
             using (FrmMainWindow main = ShowMainWindow())
             {
                 var hr = Screen<FrmHR_Reports>(main, "btnEmployeeSalaryReports");
+                Click(hr, "btnProceed");
+                Assert.Equal("Select Date To Proceed", boxes.Single());
                 Get<DateEdit>(hr, "dEFromDate").EditValue = new DateTime(2025, 9, 1);
                 Get<DateEdit>(hr, "dEToDate").EditValue = new DateTime(2025, 9, 30);
                 Click(hr, "btnProceed");

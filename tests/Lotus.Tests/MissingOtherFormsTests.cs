@@ -102,7 +102,7 @@ namespace Lotus.Tests
         }
 
         [Fact]
-        public void BomIsSavedIntoStockAndFoundAgain()
+        public void BomIsSavedIntoStockFoundAgainAndReported()
         {
             new Data_File().AddInventoryStructure("", "Garments", "Men", "Product MOF", "Tax Free", "PCS", "Cotton", "1", "", "", "", "", "1", "6205", null, "", "Production Goods");
             Assert.Equal("Saved", BOPurchase.spInventoryBarcode("SaveItemDetails", "MOFBM01", "", "Product MOF", "PCS", "100", "250", "0", "0", "0",
@@ -119,6 +119,16 @@ namespace Lotus.Tests
                 Assert.Equal("MOFBM01", Grid(form, "dgvBOM").Rows[0]["Barcode"]);
             }
             Assert.Equal(4m, Stock("MOFBM01"));
+            using (var form = FormDriver.ShowForm(new FrmManufacturingReport()))
+            {
+                Click(form, "btnProceed");
+                Assert.Contains("Select Date To Proceed", boxes.Last());
+                Get<DevExpress.XtraEditors.DateEdit>(form, "dEFromDate").EditValue = DateTime.Today;
+                Get<DevExpress.XtraEditors.DateEdit>(form, "dEToDate").EditValue = DateTime.Today;
+                Click(form, "btnProceed");
+                var rows = (DataTable)Get<DevExpress.XtraPivotGrid.PivotGridControl>(form, "pivotGridConManufacturingReport").DataSource;
+                Assert.Equal(4m, rows.Rows.Cast<DataRow>().Where(r => Convert.ToString(r["BARCODE"]) == "MOFBM01").Sum(r => Convert.ToDecimal(r["ProductQty"])));
+            }
         }
 
         [Fact]

@@ -67,6 +67,14 @@ namespace Lotus.Tests
             Answering(() => typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { new KeyEventArgs(key) }), Answer);
         }
 
+        /// <summary>Types the text into the control key by key, as its window takes the characters.</summary>
+        private static void Type(Control control, string text)
+        {
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+            foreach (char c in text)
+                wndProc.Invoke(control, new object[] { Message.Create(control.Handle, 0x0102 /* WM_CHAR */, (IntPtr)c, IntPtr.Zero) });
+        }
+
         private static decimal Stock(string barcode)
         {
             return new Data_File().GetStockReport(DateTime.Today).Rows.Cast<DataRow>()
@@ -557,7 +565,8 @@ namespace Lotus.Tests
                 Press(expiry, Keys.Return);
                 Assert.Single(boxes, "Date format should be mmyy or mmyyyy");
                 Assert.True(expiry.Focused);
-                Set(till, "txtCardExp", "1228");
+                // The alert leaves the box empty: the expiry typed straight after it is all the box holds.
+                Type(expiry, "1228");
                 Press(expiry, Keys.Return);
                 Assert.Equal("12/28", expiry.Text);
                 Set(till, "txtCardValue", "250");

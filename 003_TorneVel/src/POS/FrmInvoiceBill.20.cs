@@ -500,6 +500,7 @@ namespace TorneVel.POS
                         System.Windows.Forms.MessageBox.Show("Date format should be mmyy or mmyyyy", "WinNest - Alert",
                         System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                         txtCardExp.Text = "";
+                        i = 1;
                         txtCardExp.TabIndex = result;
                         txtCardExp.Focus();
                     }
@@ -540,8 +541,8 @@ namespace TorneVel.POS
                             string y = month + "/" + year;
                         }
                     }
-                    // i is never changed above, so this branch always runs and writes the
-                    // month/year form back to the box.
+                    // i is set only by the alert above, which leaves the box empty; otherwise the
+                    // month/year form is written back to the box.
                     if (i == 0)
                     {
                         allvalue = month + "/" + year;

@@ -35,6 +35,13 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        /// <summary>The shown text; an empty editor gives its NullText, the text that presents a null value.</summary>
+        public override string Text
+        {
+            get { string t = base.Text; return t.Length == 0 && !string.IsNullOrEmpty(Properties.NullText) ? Properties.NullText : t; }
+            set { base.Text = value; }
+        }
+
         bool TryParse(string s, out DateTime d)
         {
             s = (s ?? "").Trim();

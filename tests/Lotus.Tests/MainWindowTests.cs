@@ -117,11 +117,12 @@ namespace Lotus.Tests
         public void TopBarBackupWritesADumpAndLogoutKeepsTheWindowWhenTheLicenceStepRefuses()
         {
             string folder = Path.Combine(Directory.GetParent(Application.StartupPath).FullName, "WinNest_Backup");
-            int dumps = Directory.Exists(folder) ? Directory.GetFiles(folder, "*.bak").Length : 0;
             using (FrmMainWindow main = ShowMainWindow())
             {
+                // Another backup of the same second has the same name: the new file is found by its time (the file system's clock is coarse).
+                DateTime start = DateTime.Now.AddMilliseconds(-50);
                 Click(main, "btnDBBackup");
-                Assert.Equal(dumps + 1, Directory.GetFiles(folder, "*.bak").Length);
+                Assert.Contains(Directory.GetFiles(folder, "*.bak"), f => File.GetLastWriteTime(f) >= start);
 
                 Click(main, "btnexit");
                 Assert.False(main.IsDisposed);

@@ -136,9 +136,10 @@ namespace Lotus.Tests
         {
             using (var form = FormDriver.ShowForm(new FrmDBBackup()))
             {
-                int before = Grid(form, "dgvBackup").Rows.Count;
+                // Another backup of the same second has the same name: the new file is found by its time (the file system's clock is coarse).
+                DateTime start = DateTime.Now.AddMilliseconds(-50);
                 Click(form, "btnBackup");
-                Assert.True(Grid(form, "dgvBackup").Rows.Count > before); // other runs may write into the same folder
+                Assert.Contains(Grid(form, "dgvBackup").Rows.Cast<DataRow>(), r => (DateTime)r["BackupDate"] >= start);
             }
         }
 

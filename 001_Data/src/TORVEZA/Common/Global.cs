@@ -152,9 +152,9 @@ namespace TORVEZA.Common
             try
             {
                         
-                // The number and message are appended to S_HostLink without URL encoding, so the
-                // host link must end with the query part that takes the number.
-                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(ValroTia.Data_File.S_HostLink + MobileNo + "&msg=" + Message);
+                // The number is appended to S_HostLink without URL encoding and the message is URL
+                // encoded, so the host link must end with the query part that takes the number.
+                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(ValroTia.Data_File.S_HostLink + MobileNo + "&msg=" + Uri.EscapeDataString(Message ?? ""));
                 HttpWebResponse response = (HttpWebResponse)request.GetResponse();
 
                 using (Stream stream = response.GetResponseStream())

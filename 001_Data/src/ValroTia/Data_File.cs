@@ -262,6 +262,7 @@ namespace ValroTia
                     objCmd.Parameters.Add("@MOBILE2", SqlDbType.Int).Value = MOBILE2;
                     objCmd.Parameters.Add("@EMAIL_ID", SqlDbType.VarChar, 50).Value = EMAIL_ID;
                     objCmd.Parameters.Add("@WEB_SITE", SqlDbType.VarChar, 50).Value = WEB_SITE;
+                    objCmd.CommandType = CommandType.StoredProcedure;
                     SqlDataAdapter sda = new SqlDataAdapter(objCmd);
                     sda.Fill(ds);
                 }

@@ -113,9 +113,11 @@ namespace DBSynchronizer
       if (btnProceed.Text == "&Proceed")
       {
         validateControls();
-        btnProceed.Text = "E&xit";
-        picCompanyDB.Visible = false;
-        picCompleted.Visible = true;
+        if (btnProceed.Text == "E&xit")
+        {
+          picCompanyDB.Visible = false;
+          picCompleted.Visible = true;
+        }
       }
       else if (btnProceed.Text == "E&xit")
       {
@@ -131,7 +133,6 @@ namespace DBSynchronizer
     private void validateControls()
     {
 
-      btnProceed.Text = "E&xit";
       rgFileType.Enabled = false;
       rgExecutionType.Enabled = false;
       // Only the two radio groups are re-enabled at the end, so the product type stays locked
@@ -160,6 +161,7 @@ namespace DBSynchronizer
             // batch succeeded.
             if (!isGotError)
             {
+              btnProceed.Text = "E&xit";
               try
               {
 

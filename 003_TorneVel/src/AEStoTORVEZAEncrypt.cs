@@ -7,8 +7,9 @@ using Lotus_Bill_Application;
 namespace TorneVel
 {
     /// <summary>
-    /// Migration helper that passes stored secrets through the native AESCrypt.dll routines and
-    /// writes the results back to the same rows.
+    /// Migration helper that decrypts stored secrets through the native AESCrypt.dll routines and
+    /// writes them back to the same rows: user passwords encrypted by ConvertEncrypt, the form the
+    /// log-in compares, and the company key as decrypted.
     /// </summary>
     public  class AEStoTORVEZAEncrypt
     {
@@ -91,7 +92,7 @@ namespace TorneVel
                                             // users first, then companies.
                                             if (i == 0)
                                             {
-                                                string password = AESDEcrypt(CommonMethod.isnull(Convert.ToString(ds.Tables[i].Rows[j]["PASSWORD"]), ""));
+                                                string password = NORRIVIO.Common.ConvertEncrypt.ConvertEncryptString(AESDEcrypt(CommonMethod.isnull(Convert.ToString(ds.Tables[i].Rows[j]["PASSWORD"]), "")));
 
                                                 // Missing key columns become empty strings. A row
                                                 // whose real key is NULL will then match nothing in

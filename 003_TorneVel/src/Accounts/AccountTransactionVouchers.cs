@@ -65,8 +65,9 @@ namespace TorneVel.Accounts
                 }
                 cmb_VoucherType_SelectedIndexChanged(null, null);
                 this.Text = cmb_VoucherType.Text == "" ? "Voucher Transaction" : cmb_VoucherType.Text;
-                // The handler is added each time a form is built. printDoc belongs to
-                // Voucher_PrintMethod, not to this form.
+                // printDoc belongs to Voucher_PrintMethod, not to this form, so the handler is
+                // removed before it is added and stays attached once however many forms are built.
+                Voucher_PrintMethod.printDoc.PrintPage -= new PrintPageEventHandler(Voucher_PrintMethod.VoucherPrintMethod);
                 Voucher_PrintMethod.printDoc.PrintPage += new PrintPageEventHandler(Voucher_PrintMethod.VoucherPrintMethod);
             }
             catch (Exception ex)
@@ -752,9 +753,11 @@ namespace TorneVel.Accounts
                     srchSubLedgerBy.EditValue = CommonMethod.isnull(Convert.ToString(dt.Rows[0]["SubAccountBy"]), "0");
                     srchSubLedgerTo.EditValue = CommonMethod.isnull(Convert.ToString(dt.Rows[0]["SubAccountTo"]), "0");
                     txtCHQ.Text = CommonMethod.isnull(Convert.ToString(dt.Rows[0]["ChequeNo"]), "");
-                    // The cheque date is left as it was when the stored value is empty.
+                    // The cheque date is cleared when the stored value is empty.
                     if (Convert.ToString(dt.Rows[0]["ChequeDate"]) != "")
                         deChqDate.EditValue = Convert.ToDateTime(dt.Rows[0]["ChequeDate"]);
+                    else
+                        deChqDate.EditValue = null;
                     txtAmount.EditValue = Convert.ToDecimal(CommonMethod.isnull(Convert.ToString(dt.Rows[0]["Amount"]), "0"));
 
                     // Stored reference amounts are applied directly rather than recomputed from

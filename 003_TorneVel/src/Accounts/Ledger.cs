@@ -197,7 +197,7 @@ namespace TorneVel.Accounts
         }
         /// <summary>
         /// Returns true when the ledger has transactions, and shows the alert itself, so callers
-        /// only need to skip the delete.
+        /// only need to skip the delete. Also returns true when the check itself fails.
         /// </summary>
         private bool ValidateDelete()
         {
@@ -213,6 +213,7 @@ namespace TorneVel.Accounts
             catch (Exception ex)
             {
                 ErrorLog.WriteToFile(Data_File.errorFile, "Ledger : ValidateDelete()", ex.Message);
+                flag = true;
             }
             return flag;
         }        

@@ -24,12 +24,12 @@ namespace TorneVel.Analysis_Reports.Accounts
     {
         #region " Function Define "
         /// <summary>
-        /// Checks the right-side auto-hide container, not the bottom one. It returns false when
-        /// nothing is auto-hidden on that side.
+        /// Checks the bottom auto-hide container. It returns false when nothing is auto-hidden
+        /// on that side.
         /// </summary>
         bool IsPanelAutoHiddenBottom(DevExpress.XtraBars.Docking.DockPanel panel)
         {
-            DevExpress.XtraBars.Docking.AutoHideContainer container = panel.DockManager.AutoHideContainers[DevExpress.XtraBars.Docking.DockingStyle.Right];
+            DevExpress.XtraBars.Docking.AutoHideContainer container = panel.DockManager.AutoHideContainers[DevExpress.XtraBars.Docking.DockingStyle.Bottom];
             if (container == null)
                 return false;
             return container.Contains(panel);
@@ -408,9 +408,9 @@ namespace TorneVel.Analysis_Reports.Accounts
         {
             try
             {
-               // Proceeds when either date box has text, so one empty box still reaches the
-               // parsing below.
-               if (dEFromDate.Text != "" || dEToDate.Text != "")
+               // Proceeds only when both date boxes have a date (an empty box shows its NullText).
+               // Otherwise the user is asked for both dates.
+               if (CommonMethod.isnull(Convert.ToString(dEFromDate.EditValue), "") != "" && CommonMethod.isnull(Convert.ToString(dEToDate.EditValue), "") != "")
                 {
                     // The title is reset to the bare report name first, so the period suffix added
                     // below does not pile up over repeated runs.
@@ -428,12 +428,17 @@ namespace TorneVel.Analysis_Reports.Accounts
                         FromDate = DateTime.ParseExact(CommonMethod.isnull(dEFromDate.Text, "19/09/1990"), "dd-MM-yyyy", CultureInfo.InvariantCulture);
                         ToDate = DateTime.ParseExact(CommonMethod.isnull(dEToDate.Text, DateTime.Today.Date.ToString()), "dd-MM-yyyy", CultureInfo.InvariantCulture);
                     }
-                    // If the from-date text holds neither '-' nor '/', both dates stay at
-                    // DateTime.Now.
+                    // If the from-date text holds neither '-' nor '/', both dates are the
+                    // editors' own date values.
                     if (dEFromDate.Text.Contains('/'))
                     {
                         FromDate = DateTime.ParseExact(CommonMethod.isnull(dEFromDate.Text, "19/09/1990"), "dd/MM/yyyy", CultureInfo.InvariantCulture);
                         ToDate = DateTime.ParseExact(CommonMethod.isnull(dEToDate.Text, DateTime.Today.Date.ToString()), "dd/MM/yyyy", CultureInfo.InvariantCulture);
+                    }
+                    if (!dEFromDate.Text.Contains('-') && !dEFromDate.Text.Contains('/'))
+                    {
+                        FromDate = dEFromDate.DateTime.Date;
+                        ToDate = dEToDate.DateTime.Date;
                     }
 
                     // Equal dates are allowed, which gives a one-day range.

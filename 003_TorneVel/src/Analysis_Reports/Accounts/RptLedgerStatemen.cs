@@ -111,6 +111,8 @@ namespace TorneVel.Analysis_Reports.Accounts
         public RptLedgerStatemen()
         {
             InitializeComponent();
+            Srch_GRoup.EditValueChanged += (s, ev) => LoadGeneralLedger();
+            Srch_GeneralLedger.EditValueChanged += (s, ev) => LoadSubLedger();
         }
 
         #endregion
@@ -247,7 +249,7 @@ namespace TorneVel.Analysis_Reports.Accounts
 
                 // The date is read from the editor text, not from EditValue. The format is chosen
                 // by the separator found: '-' uses dd-MM-yyyy and '/' uses dd/MM/yyyy. If neither
-                // separator appears, the value stays DateTime.MinValue. A text that does not match
+                // separator appears, the editor's own date value is used. A text that does not match
                 // the chosen pattern throws, and the catch below only logs it.
                 if (dEFromDate.Text.Contains('-'))
                     FDate = DateTime.ParseExact(
@@ -258,6 +260,9 @@ namespace TorneVel.Analysis_Reports.Accounts
                     FDate = DateTime.ParseExact(
                         CommonMethod.isnull(dEFromDate.Text, "19/09/1990"),
                         "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
+
+                if (!dEFromDate.Text.Contains('-') && !dEFromDate.Text.Contains('/'))
+                    FDate = dEFromDate.DateTime.Date;
 
 
                 // Same separator rule as the from-date. The fallback string applies only when the
@@ -271,6 +276,9 @@ namespace TorneVel.Analysis_Reports.Accounts
                     TDate = DateTime.ParseExact(
                         CommonMethod.isnull(dEToDate.Text, DateTime.Today.Date.ToString()),
                         "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
+
+                if (!dEToDate.Text.Contains('-') && !dEToDate.Text.Contains('/'))
+                    TDate = dEToDate.DateTime.Date;
 
                 if (!splashScreenManager1.IsSplashFormVisible)
                     splashScreenManager1.ShowWaitForm();

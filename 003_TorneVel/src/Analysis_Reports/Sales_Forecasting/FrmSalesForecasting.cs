@@ -137,14 +137,15 @@ namespace TorneVel.Analysis_Reports.Sales_Forecasting
 
                 DateTime dtAsonDate = DateTime.MinValue;
                 // The date text is parsed by its separator: "-" uses dd-MM-yyyy and "/" uses
-                // dd/MM/yyyy. If the text holds neither, dtAsonDate stays DateTime.MinValue and is
-                // passed on as is. A format mismatch throws and is handled by the catch below.
+                // dd/MM/yyyy. If the text holds neither, the editor's own date value is used. A
+                // format mismatch throws and is handled by the catch below.
                 if (dEToDate.Text.Contains('-')) dtAsonDate = DateTime.ParseExact(CommonMethod.isnull(dEToDate.Text, "19/09/1990"), "dd-MM-yyyy", System.Globalization.CultureInfo.InvariantCulture);
                 if (dEToDate.Text.Contains('/')) dtAsonDate = DateTime.ParseExact(CommonMethod.isnull(dEToDate.Text, "19/09/1990"), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
+                if (!dEToDate.Text.Contains('-') && !dEToDate.Text.Contains('/')) dtAsonDate = dEToDate.DateTime.Date;
 
                 // Empty lookups are sent as "" and an empty percentage as 0. The location code
                 // goes through Convert.ToInt16, so a value outside -32768..32767 throws and the
-                // grid keeps its previous data.
+                // grid is cleared.
                 DataTable dt = BOSalesForecasting.spGetSalesForecasting(CommonMethod.isnull(Convert.ToString(SchLookUpDivision.EditValue), ""),
                                 CommonMethod.isnull(Convert.ToString(SchLookUpSection.EditValue), ""),
                                 CommonMethod.isnull(Convert.ToString(SchLookUpDepartment.EditValue), ""),
@@ -160,6 +161,8 @@ namespace TorneVel.Analysis_Reports.Sales_Forecasting
             {
                 ErrorLog.WriteToFile(Data_File.errorFile, " FrmSalesForecasting : btnProceed_Click", ex.Message);
                 if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
+                gc_SalesForecasting.DataSource = null;
+                MessageBox.Show(ex.Message);
             }
         }
         private void btnTagField_Click(object sender, EventArgs e)

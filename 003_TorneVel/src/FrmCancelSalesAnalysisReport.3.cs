@@ -85,15 +85,14 @@ namespace TorneVel
                 // The caption is set whether the wait form was opened just now or was already
                 // visible.
                 splashScreenManager1.SetWaitFormCaption("Loading Data...");
-                //Textboxs should not be empty
-                if (dtPikFromCanc.Text != "" || dtPikToCanc.Text != "")
+                //Textboxs should not be empty; an empty date box gives its NullText as Text
+                if (dtPikFromCanc.Text != "From Date" && dtPikToCanc.Text != "As On Date")
                 {
 
                     //declare variable to show data on grid control
                     pivGridConCancelReport.DataSource = null;
                     // The Contains checks below pick the parse format. Text with neither '-' nor
-                    // '/' leaves the grid empty and the title unchanged, and the wait form is
-                    // still closed.
+                    // '/' takes the second branch with the editors' own date values.
                     DataTable AnalysisdataTable = null;
                     //check selected filter date contains - charachter or not if it contains - charachter inside Date then create filter according to - charachter
                     //if filter is not selected then System date by default selected date range
@@ -104,7 +103,7 @@ namespace TorneVel
                         DateTime dtFrom = DateTime.ParseExact(isnull(dtPikFromCanc.Text, "19/09/1990"), "dd-MM-yyyy", System.Globalization.CultureInfo.InvariantCulture);
                         // ParseExact with the invariant culture needs exactly two-digit day and
                         // month and a four-digit year. Any other text throws, and the catch below
-                        // only logs it.
+                        // logs it and closes the wait form.
                         DateTime dtTo = DateTime.ParseExact(isnull(dtPikToCanc.Text, DateTime.Today.Date.ToString()), "dd-MM-yyyy", System.Globalization.CultureInfo.InvariantCulture);
                         //Pass Form Date and To date to df(ValroTia) method which return result from Database
                         AnalysisdataTable = df.GetCancelAnalysisReport(dtFrom, dtTo);
@@ -124,14 +123,15 @@ namespace TorneVel
 
                     }
                     //if filter date contains / charater then take related format into consideration 
-                    if (dtPikFromCanc.Text.Contains('/'))
+                    if (dtPikFromCanc.Text.Contains('/') || !dtPikFromCanc.Text.Contains('-'))
                     {
                         //take date from textbox date control
-                        DateTime dtFrom = DateTime.ParseExact(isnull(dtPikFromCanc.Text, "19/09/1990"), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
-                        // This is the same flow as the '-' branch but with a '/' separator. If a
-                        // text contained both characters, both branches would run and the query
-                        // would run twice.
-                        DateTime dtTo = DateTime.ParseExact(isnull(dtPikToCanc.Text, DateTime.Today.Date.ToString()), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
+                        DateTime dtFrom = dtPikFromCanc.Text.Contains('/') ? DateTime.ParseExact(isnull(dtPikFromCanc.Text, "19/09/1990"), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) : dtPikFromCanc.DateTime.Date;
+                        // This is the same flow as the '-' branch but with a '/' separator, or with
+                        // the editors' own dates when the From text holds neither. If a text
+                        // contained both characters, both branches would run and the query would
+                        // run twice.
+                        DateTime dtTo = dtPikFromCanc.Text.Contains('/') ? DateTime.ParseExact(isnull(dtPikToCanc.Text, DateTime.Today.Date.ToString()), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) : dtPikToCanc.DateTime.Date;
                         //Pass Form Date and To date to df(ValroTia) method which return result from Database
                         AnalysisdataTable = df.GetCancelAnalysisReport(dtFrom, dtTo);
                         //set provided data source to grid control
@@ -169,6 +169,7 @@ namespace TorneVel
             {
                 //Write Error Log
                 ErrorLog.WriteToFile(Data_File.errorFile, "btnProceedCancelAnalysis_Click", ex.Message);
+                if (this.splashScreenManager1.IsSplashFormVisible == true) splashScreenManager1.CloseWaitForm();
             }
         }
         //Invoked when user will click on Field Tag button
@@ -270,11 +271,10 @@ namespace TorneVel
                     String Reportname = "CancelSalesAnalysisReport";
                     String xmlFilee = "";
 
-                    // ReadAllText throws if the form load never wrote this file. The catch then
-                    // shows the message, and nothing is saved.
+                    // The file is read only if the form load wrote it.
                     string importFileName = Application.StartupPath + "\\ImportReport.xml";
                     //read xml file and store in string variable
-                    xmlFilee = File.ReadAllText(importFileName);
+                    if (File.Exists(importFileName)) xmlFilee = File.ReadAllText(importFileName);
 
                     //check type of file .dat or .xml if it .dat then make pivot grid ur filter records and make source nullm then save
                     if (saveFileDialog1.FileName.Contains(".dat"))

@@ -142,10 +142,10 @@ namespace TorneVel
         }
         private bool IsPanelAutoHiddenBottom(DevExpress.XtraBars.Docking.DockPanel panel)
         {
-            // Only the right-edge auto-hide container is checked, so this returns true only when
-            // the panel is auto-hidden on the right side. It returns false when the dock manager
+            // Only the bottom-edge auto-hide container is checked, so this returns true only when
+            // the panel is auto-hidden on the bottom side. It returns false when the dock manager
             // has no auto-hide container on that side.
-            DevExpress.XtraBars.Docking.AutoHideContainer container = panel.DockManager.AutoHideContainers[DevExpress.XtraBars.Docking.DockingStyle.Right];
+            DevExpress.XtraBars.Docking.AutoHideContainer container = panel.DockManager.AutoHideContainers[DevExpress.XtraBars.Docking.DockingStyle.Bottom];
             return container == null ? false : container.Contains(panel);
         }
         #region Default Instance

@@ -35,12 +35,12 @@ namespace TorneVel
             isAnalysis_Report_Color = Lotus_Bill_Application.CommonMethod.GetSettingBooleanValue("Report_BackColour", false);
         }
         /// <summary>
-        /// True only when the panel sits in the auto-hide container of the right edge. With no such
+        /// True only when the panel sits in the auto-hide container of the bottom edge. With no such
         /// container it returns false.
         /// </summary>
         private bool IsPanelAutoHiddenBottom(DevExpress.XtraBars.Docking.DockPanel panel)
         {
-            DevExpress.XtraBars.Docking.AutoHideContainer container = panel.DockManager.AutoHideContainers[DevExpress.XtraBars.Docking.DockingStyle.Right];
+            DevExpress.XtraBars.Docking.AutoHideContainer container = panel.DockManager.AutoHideContainers[DevExpress.XtraBars.Docking.DockingStyle.Bottom];
             if (container == null) return false;
             return container.Contains(panel);
         }
@@ -277,7 +277,7 @@ namespace TorneVel
                 try
                 {
                     // The wait form is shown only if it is not already up. Every exit path below
-                    // closes it, except when an exception is logged.
+                    // closes it.
                     if (!splashScreenManager1.IsSplashFormVisible)
                         splashScreenManager1.ShowWaitForm();
                     splashScreenManager1.SetWaitFormCaption("Loading Data...");
@@ -306,8 +306,9 @@ namespace TorneVel
                         DataTable dt = null;
 
                         // The date text is parsed according to the separator it contains, "-" or
-                        // "/". Both branches do the same work. Text with neither separator leaves
-                        // the grid empty, because DataSource was cleared above, though the balance
+                        // "/". Both branches do the same work. Text with neither separator takes
+                        // the second branch with the editor's own date; an empty box leaves the
+                        // grid empty, because DataSource was cleared above, though the balance
                         // label has already been updated.
                         if (dtPikToCollectionPOS.Text.Contains('-'))
                         {
@@ -328,9 +329,9 @@ namespace TorneVel
 
 
                     }
-                        if (dtPikToCollectionPOS.Text.Contains('/'))
+                        if (dtPikToCollectionPOS.Text.Contains('/') || (!dtPikToCollectionPOS.Text.Contains('-') && dtPikToCollectionPOS.DateTime != DateTime.MinValue))
                         {
-                            DateTime dt11 = DateTime.ParseExact(isnull(dtPikToCollectionPOS.Text, DateTime.Today.Date.ToString()), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
+                            DateTime dt11 = dtPikToCollectionPOS.Text.Contains('/') ? DateTime.ParseExact(isnull(dtPikToCollectionPOS.Text, DateTime.Today.Date.ToString()), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) : dtPikToCollectionPOS.DateTime.Date;
                             dt = df.PurchaseCollectionAnalysisReport(VendorID, dt11);
                             pivGridConCollectionReport.DataSource = dt;
                             if (dt1 != null && dt1.Rows.Count > 0)
@@ -357,6 +358,9 @@ namespace TorneVel
                 catch (Exception ex)
                 {
                     Utility.ErrorLog.WriteToFile(ValroTia.Data_File.errorFile, "btnProceedCollectionAnalysis_Click", ex.Message);
+                    if (splashScreenManager1.IsSplashFormVisible)
+                        splashScreenManager1.CloseWaitForm();
+                    MessageBox.Show(ex.Message);
 
                 }
 
@@ -433,7 +437,8 @@ namespace TorneVel
                     String Layout = "";
                     String path = System.Windows.Forms.Application.StartupPath + "\\ImportReport.xml";
 
-                    Layout = System.IO.File.ReadAllText(path);
+                    if (System.IO.File.Exists(path))
+                        Layout = System.IO.File.ReadAllText(path);
 
                     // The dialog filter offers only *.xml, so this branch runs only when the user
                     // types a .dat name.

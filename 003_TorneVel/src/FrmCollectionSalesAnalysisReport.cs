@@ -40,15 +40,15 @@ namespace TorneVel
             isAnalysis_Report_Color = CommonMethod.GetSettingBooleanValue("Report_BackColour", false);
         }
         #endregion
-        #region Is auto hidden right panel
+        #region Is auto hidden bottom panel
         /// <summary>
-        /// This looks only in the right-side auto-hide container, whatever the method name says. It
-        /// returns false when that side has no auto-hide container at all.
+        /// This looks only in the bottom auto-hide container. It returns false when that side has
+        /// no auto-hide container at all.
         /// </summary>
         private bool IsPanelAutoHiddenBottom(DevExpress.XtraBars.Docking.DockPanel panel)
         {
             var ahContainer =
-            panel.DockManager.AutoHideContainers[DevExpress.XtraBars.Docking.DockingStyle.Right];
+            panel.DockManager.AutoHideContainers[DevExpress.XtraBars.Docking.DockingStyle.Bottom];
             if (ahContainer == null) return false;
             return ahContainer.Contains(panel);
         }
@@ -270,8 +270,8 @@ namespace TorneVel
                 // formatting in saved and restored layouts.
                 pivGridConCollectionReport.OptionsLayout.Columns.RemoveOldColumns = true;
                 pivGridConCollectionReport.OptionsLayout.StoreFormatRules = true;
-                // This file is reused as scratch space. Save Layout later reads the same path, so
-                // it must exist by then. It is only written here, when a non-empty stored layout
+                // This file is reused as scratch space. Save Layout later reads the same path when
+                // it exists. It is only written here, when a non-empty stored layout
                 // exists.
                 string fileName = Application.StartupPath + "\\ImportReport.xml";
                 if (dtLayout.Rows.Count > 0)
@@ -330,7 +330,9 @@ namespace TorneVel
 
                     // The branch is chosen by separator. The edit mask and display format use '/',
                     // so the '-' branch applies only when the text arrives with dashes. Each
-                    // branch parses with the matching exact pattern under the invariant culture.
+                    // branch parses with the matching exact pattern under the invariant culture;
+                    // a date text with neither separator takes the '/' branch with the editor's
+                    // own date.
                     if (dtPikToCollectionPOS.Text.Contains('-'))
                     {
                         DateTime dt = DateTime.ParseExact(isnull(dtPikToCollectionPOS.Text, DateTime.Today.Date.ToString()), "dd-MM-yyyy", CultureInfo.InvariantCulture);
@@ -348,10 +350,10 @@ namespace TorneVel
                         DataTable Date = df.GetDataByCommandText("declare @Date1 DateTime set @Date1='" + Convert.ToDateTime(dt).ToString("yyyy-MM-dd") + "' select DATENAME(day,@Date1)+' '+   DATENAME(mm, @Date1) +' '+DATENAME(YY,@Date1)");
                         this.Text = this.Text + " POS Collection Analysis Report : AsOnDate : " + Convert.ToString(Date.Rows[0][0]);
                     }
-                    if (dtPikToCollectionPOS.Text.Contains('/'))
+                    if (dtPikToCollectionPOS.Text.Contains('/') || (!dtPikToCollectionPOS.Text.Contains('-') && dtPikToCollectionPOS.DateTime != DateTime.MinValue))
                     {
                         DateTime toTransactionDate;
-                        toTransactionDate = DateTime.ParseExact(isnull(dtPikToCollectionPOS.Text, DateTime.Today.Date.ToString()), "dd/MM/yyyy", CultureInfo.InvariantCulture);
+                        toTransactionDate = dtPikToCollectionPOS.Text.Contains('/') ? DateTime.ParseExact(isnull(dtPikToCollectionPOS.Text, DateTime.Today.Date.ToString()), "dd/MM/yyyy", CultureInfo.InvariantCulture) : dtPikToCollectionPOS.DateTime.Date;
                         result = df.GetCollectionAnalysisReport(CustomerNumber, toTransactionDate);
                         pivGridConCollectionReport.DataSource = result;
                         if (dt1 != null && dt1.Rows.Count > 0)
@@ -364,8 +366,8 @@ namespace TorneVel
                         this.Text = this.Text + " POS Collection Analysis Report : AsOnDate : " + Convert.ToString(Date.Rows[0][0]);
                     }
 
-                    // The wait form is closed only on the success path and the validation path. An
-                    // exception leaves it open, because the catch block only logs.
+                    // The wait form is closed here on the success path; the validation path and
+                    // the catch block close it too.
                     if (splashScreenManager1.IsSplashFormVisible)
                         splashScreenManager1.CloseWaitForm();
                 }
@@ -381,6 +383,9 @@ namespace TorneVel
             catch (Exception ex)
             {
                 ErrorLog.WriteToFile(Data_File.errorFile, "btnProceedCollectionAnalysis_Click", ex.Message);
+                if (splashScreenManager1.IsSplashFormVisible)
+                    splashScreenManager1.CloseWaitForm();
+                MessageBox.Show(ex.Message);
             }
         }
         #endregion
@@ -474,9 +479,9 @@ namespace TorneVel
                         string cmdbfm = "CollectionSalesAnalysisReport";
                         string bfm = "";
                         string filepath = Application.StartupPath + @"\ImportReport.xml";
-                        // This read throws if the scratch file from form load was never written.
-                        // The exception is caught and shown, and nothing is saved.
-                        bfm = File.ReadAllText(filepath);
+                        // This read is skipped if the scratch file from form load was never written.
+                        if (File.Exists(filepath))
+                            bfm = File.ReadAllText(filepath);
                         if (sf.FileName.Contains(".dat"))
                         {
                             // Unbinding before saving keeps the data out of the file. The grid is

@@ -147,13 +147,13 @@ namespace TorneVel
                 if (!splashScreenManager1.IsSplashFormVisible) splashScreenManager1.ShowWaitForm();
                 splashScreenManager1.SetWaitFormCaption("Loading Data...");
 
-                // Continues when either box has text. A blank box is then filled by the isnull
-                // fallback before parsing.
-                if (dEFromDateSMR.Text != "" || dEToDateSMR.Text != "")
+                // Continues only when both boxes hold a date; an empty date box gives its
+                // NullText as Text.
+                if (dEFromDateSMR.Text != "From Date" && dEToDateSMR.Text != "As On Date")
                 {
 
                     // The grid is cleared first. If the From text holds neither '-' nor '/',
-                    // neither branch runs and the grid stays empty.
+                    // the second branch runs with the editors' own date values.
                     pivGridConStockMovementReport.DataSource = null;
                     DataTable dtt = null;
                     DateTime fromdate;
@@ -183,10 +183,10 @@ namespace TorneVel
                         // what the user sees.
                         this.Text = " Stock Movement Report : Period : " + Convert.ToString(dt.Rows[0][0]) + " To " + Convert.ToString(dt.Rows[0][1]);
                     }
-                    if (dEFromDateSMR.Text.Contains('/'))
+                    if (dEFromDateSMR.Text.Contains('/') || !dEFromDateSMR.Text.Contains('-'))
                     {
-                        DateTime fromdate1 = DateTime.ParseExact(isnull(dEFromDateSMR.Text, "19/09/1990"), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
-                        DateTime todate1 = DateTime.ParseExact(isnull(dEToDateSMR.Text, DateTime.Today.Date.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture)), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
+                        DateTime fromdate1 = dEFromDateSMR.Text.Contains('/') ? DateTime.ParseExact(isnull(dEFromDateSMR.Text, "19/09/1990"), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) : dEFromDateSMR.DateTime.Date;
+                        DateTime todate1 = dEFromDateSMR.Text.Contains('/') ? DateTime.ParseExact(isnull(dEToDateSMR.Text, DateTime.Today.Date.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture)), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) : dEToDateSMR.DateTime.Date;
                         dtt = df.GetStockMovementReport(fromdate1, todate1);
 
                         pivGridConStockMovementReport.DataSource = dtt;
@@ -199,8 +199,8 @@ namespace TorneVel
                         this.Text = "Stock Movement Report : Period : " + Convert.ToString(dt.Rows[0][0]) + " To " + Convert.ToString(dt.Rows[0][1]);
                     }
 
-                    // The wait form is only closed on paths that finish without an exception. The
-                    // catch block logs the error and leaves the wait form as it is.
+                    // The wait form is closed here on paths that finish without an exception. The
+                    // catch block logs the error, closes the wait form and shows the message.
                     if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
 
                 }
@@ -214,6 +214,8 @@ namespace TorneVel
             catch (Exception ex)
             {
                 Utility.ErrorLog.WriteToFile(ValroTia.Data_File.errorFile, "btnProceedSTR_Click", ex.Message);
+                if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -298,7 +300,7 @@ namespace TorneVel
                 {
                     string rptname = "InventoryMovementAnalysisReport";
                     string XML_Data = "", filenamesave = Application.StartupPath + @"\ImportReport.xml"; ;
-                   XML_Data = File.ReadAllText(filenamesave);
+                   XML_Data = File.Exists(filenamesave) ? File.ReadAllText(filenamesave) : "";
                     // The filter only offers *.xml, so this branch runs only if the user types a
                     // .dat name by hand.
                     if (saveFile.FileName.Contains(".dat"))

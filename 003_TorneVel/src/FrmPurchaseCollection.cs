@@ -197,7 +197,9 @@ namespace TorneVel
                     System.IO.MemoryStream ms = new System.IO.MemoryStream(ImageInByte);
                     // The image read from the memory stream replaces the one just loaded from the
                     // file, so what is displayed comes from the bytes.
+                    Image fileImage = PicBoxUserImage.Image;
                     PicBoxUserImage.Image = Image.FromStream(ms);
+                    fileImage.Dispose();
                     PicBoxUserImage.SizeMode = PictureBoxSizeMode.StretchImage;
                 }
                 else
@@ -286,7 +288,9 @@ namespace TorneVel
 
                     PicBoxUserImage.Image = Image.FromFile(file1);
                     System.IO.MemoryStream ms = new System.IO.MemoryStream(ImageInByte);
+                    Image fileImage = PicBoxUserImage.Image;
                     PicBoxUserImage.Image = Image.FromStream(ms);
+                    fileImage.Dispose();
                     PicBoxUserImage.SizeMode = PictureBoxSizeMode.StretchImage;
                 }
                 else
@@ -630,14 +634,16 @@ namespace TorneVel
                 }
                 decimal  CollectionAmount = Convert.ToDecimal(amts);
 
-                // Trailing spaces, tabs and line breaks are removed before parsing. Text that is
-                // empty or non-numeric makes Convert.ToDecimal throw; the error is logged and the
-                // balance keeps its last value.
+                // Trailing spaces, tabs and line breaks are removed before parsing. Empty text
+                // counts as 0. Non-numeric text makes Convert.ToDecimal throw; the error is logged
+                // and the balance keeps its last value.
                 string rCash = System.Text.RegularExpressions.Regex.Replace(txtCashvalue.Text, @"[ \t\r\n]+$", "");
-                decimal cv = Convert.ToDecimal(rCash);
+                decimal cv = rCash == "" ? 0m : Convert.ToDecimal(rCash);
                 // Writing back the parsed value changes the text when it differs, for example
-                // "0050" becomes "50". The handler then runs again on the normalized text.
-                txtCashvalue.Text = CommonMethod.isnull(Convert.ToString(cv), "0.00");
+                // "0050" becomes "50". The handler then runs again on the normalized text. Empty
+                // text and text ending in the decimal separator are left as typed.
+                if (rCash != "" && !rCash.EndsWith(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator))
+                    txtCashvalue.Text = CommonMethod.isnull(Convert.ToString(cv), "0.00");
                 decimal CVal = Convert.ToDecimal(CollectionAmount);
                 // The balance is the rounded amount due minus the cash, e.g. 1235.00 - 1000 =
                 // 235.00. Negative results are shown here and rejected at save.

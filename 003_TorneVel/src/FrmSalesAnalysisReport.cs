@@ -156,12 +156,12 @@ namespace TorneVel
         }
 
         /// <summary>
-        /// True only when the panel sits in the manager's right-side auto-hide container; a null
+        /// True only when the panel sits in the manager's bottom auto-hide container; a null
         /// container means nothing is auto-hidden on that side.
         /// </summary>
         private bool IsPanelAutoHiddenBottom(DockPanel panel)
         {
-            AutoHideContainer container = panel.DockManager.AutoHideContainers[DockingStyle.Right];
+            AutoHideContainer container = panel.DockManager.AutoHideContainers[DockingStyle.Bottom];
             if (container == null) return false;
             return container.Contains(panel);
         }
@@ -224,9 +224,9 @@ namespace TorneVel
                 if (!splashScreenManager1.IsSplashFormVisible) splashScreenManager1.ShowWaitForm();
                 splashScreenManager1.SetWaitFormCaption("Loading Data...");
 
-                // Runs when either date box has text, so one box may be blank. The blank one is
-                // filled by isnull further down.
-                if (dEFromDateSR.Text != "" || dEToDateSR.Text != "")
+                // Runs only when both date boxes hold a date; an empty date box gives its NullText
+                // as Text.
+                if (dEFromDateSR.Text != "From Date" && dEToDateSR.Text != "As On Date")
                 {
                     // Unbinding first means a failed load leaves the grid empty instead of showing
                     // the previous period's lines.
@@ -263,12 +263,12 @@ namespace TorneVel
                         this.Text = "Sales Analysis Report : Period : " + Convert.ToString(dt.Rows[0][0])+ " To "+ Convert.ToString(dt.Rows[0][1]);
                     }
 
-                    // This is a separate if, not an else, so a text with neither separator loads
-                    // nothing and leaves the grid empty.
-                    if (dEFromDateSR.Text.Contains('/'))
+                    // A text with neither separator also takes this branch, with the editors' own
+                    // date values.
+                    if (dEFromDateSR.Text.Contains('/') || !dEFromDateSR.Text.Contains('-'))
                     {
-                        frmDate = DateTime.ParseExact(isnull(dEFromDateSR.Text, "19/09/1990"), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
-                        toDate = DateTime.ParseExact(isnull(dEToDateSR.Text, DateTime.Today.Date.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture)), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
+                        frmDate = dEFromDateSR.Text.Contains('/') ? DateTime.ParseExact(isnull(dEFromDateSR.Text, "19/09/1990"), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) : dEFromDateSR.DateTime.Date;
+                        toDate = dEFromDateSR.Text.Contains('/') ? DateTime.ParseExact(isnull(dEToDateSR.Text, DateTime.Today.Date.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture)), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) : dEToDateSR.DateTime.Date;
                       
                         TblPhy = df.GetSalesReport(frmDate, toDate);
                         pivGridConSalesReport.DataSource = TblPhy;
@@ -371,9 +371,9 @@ namespace TorneVel
                     string rptName = "SalesAnalysisReport";
                     string defaultFile = "";
                     string path = Application.StartupPath + "\\ImportReport.xml";
-                    // The template file is read before any saving starts; if it is missing, the
-                    // read throws and nothing is written.
-                    defaultFile = System.IO.File.ReadAllText(path);
+                    // The template file is read only if the form load wrote it.
+                    if (System.IO.File.Exists(path))
+                        defaultFile = System.IO.File.ReadAllText(path);
 
                     if (sfd.FileName.Contains(".dat"))
                     {

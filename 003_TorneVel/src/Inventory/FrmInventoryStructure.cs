@@ -150,13 +150,16 @@ namespace TorneVel.Inventory
 
             try
             {
-                // The next number is fetched on every click, whether inserting or updating, and is
-                // shown in cmbGRP. An empty result makes Rows[0] throw. That, like any other
-                // failure here, is reported as a missing numbering scheme, and the save stops
-                // before any field is validated.
-                DataTable Getautono = df.GETAUTONUMBER("Inventory Structure", Data_File.S_TERMINAL);
-                autoGRP = Getautono.Rows[0]["AutoNo"].ToString();
-                cmbGRP.Text = autoGRP;
+                // The next number is fetched only when inserting and is shown in cmbGRP; an update
+                // keeps the code loaded by FillGRPCode. An empty result makes Rows[0] throw. That,
+                // like any other failure here, is reported as a missing numbering scheme, and the
+                // save stops before any field is validated.
+                if (lblsave.Text == "Save")
+                {
+                    DataTable Getautono = df.GETAUTONUMBER("Inventory Structure", Data_File.S_TERMINAL);
+                    autoGRP = Getautono.Rows[0]["AutoNo"].ToString();
+                    cmbGRP.Text = autoGRP;
+                }
                 autoGRP = isnull(cmbGRP.Text, "");
             }
             catch (Exception)
@@ -180,10 +183,12 @@ namespace TorneVel.Inventory
             }
             else if (txtPath.Text != "")
             {
-                // With a path present, the bytes are re-read from that file rather than taken from
-                // the picture box. If the file cannot be read, SetImage's own catch leaves
-                // ImageInByte as it was, e.g. the bytes FillGRPCode loaded from the database.
-                SetImage(picBoxDepartment);
+                // With a path other than the camera snapshot, the bytes are re-read from that file
+                // rather than taken from the picture box. If the file cannot be read, SetImage's own
+                // catch leaves ImageInByte as it was, e.g. the bytes FillGRPCode loaded from the
+                // database. The snapshot is shared by every record, so its bytes are kept as read.
+                if (txtPath.Text != Application.StartupPath + @"\snapshot.bmp")
+                    SetImage(picBoxDepartment);
                 picBoxDepartment.SizeMode = PictureBoxSizeMode.StretchImage;
             }
             else
@@ -1189,10 +1194,11 @@ namespace TorneVel.Inventory
                 DepartmentValidate = 1;
                 // Null columns come back as "" from Convert.ToString and are then shown as "0" by
                 // isnull.
+                cmbGRP.Text = CommonMethod.isnull(Convert.ToString(dtDetails.Rows[0]["GRPCode"]), "");
                 cmbDivision.Text = CommonMethod.isnull(Convert.ToString(dtDetails.Rows[0]["Division"]), "0");
                 cmbSection.Text = CommonMethod.isnull(Convert.ToString(dtDetails.Rows[0]["Section"]), "0");
                 cmbDepartment.Text = CommonMethod.isnull(Convert.ToString(dtDetails.Rows[0]["Department"]), "0");
-                ((Control)cmbTaxName).Text = CommonMethod.isnull(Convert.ToString(dtDetails.Rows[0]["TaxCode"]), "0");
+                cmbTaxName.EditValue = dtDetails.Rows[0]["TaxCode"];
                 // UOM is set through EditValue, because ValueMember is UOMName and the stored UOM
                 // column holds the name.
                 SchLookUpUOM.EditValue = CommonMethod.isnull(Convert.ToString(dtDetails.Rows[0]["UOM"]), "0");
@@ -1235,7 +1241,9 @@ namespace TorneVel.Inventory
                     // The picture shown is the one decoded from memory; it replaces the image
                     // loaded from the file two lines earlier.
                     MemoryStream mem = new MemoryStream(ImageInByte);
+                    Image fileImage = picBoxDepartment.Image;
                     picBoxDepartment.Image = Image.FromStream(mem);
+                    fileImage.Dispose();
                     picBoxDepartment.SizeMode = PictureBoxSizeMode.StretchImage;
                 }
                 else
@@ -1244,7 +1252,7 @@ namespace TorneVel.Inventory
                 }
 
                 // Keeping PhotoPath here means a later save re-reads this path in SetImage instead
-                // of reusing the bytes just loaded.
+                // of reusing the bytes just loaded, unless it is the camera snapshot.
                 txtPath.Text = CommonMethod.isnull(Convert.ToString(dtDetails.Rows[0]["PhotoPath"]), "");
 
                
@@ -1561,8 +1569,8 @@ namespace TorneVel.Inventory
                     // fs.Length is read before the assignment, so a missing file throws here and
                     // ImageInByte keeps its previous contents.
                     ImageInByte = new byte[fs.Length];
-                    System.IO.FileStream fr = fs.OpenRead();
-                    fr.Read(ImageInByte, 0, ImageInByte.Length);
+                    using (System.IO.FileStream fr = fs.OpenRead())
+                        fr.Read(ImageInByte, 0, ImageInByte.Length);
                 }
 
                 pb.Image = null;
@@ -1584,9 +1592,9 @@ namespace TorneVel.Inventory
             try
             {
                 DialogResult openImage = openFileDialog1.ShowDialog();
-                txtPath.Text = openFileDialog1.FileName;
                 if (openImage == System.Windows.Forms.DialogResult.OK)
                 {
+                    txtPath.Text = openFileDialog1.FileName;
                     string fileName = openFileDialog1.FileName;
 
                     try
@@ -1638,15 +1646,15 @@ namespace TorneVel.Inventory
 
                 try
                 {
-                    picBoxDepartment.Image = new Bitmap(path);
+                    using (Bitmap shot = new Bitmap(path))
+                        picBoxDepartment.Image = new Bitmap(shot);
+                    // SetImage reads the file at txtPath, so the path is set first.
+                    txtPath.Text = path;
                     SetImage(picBoxDepartment);
                     picBoxDepartment.SizeMode = PictureBoxSizeMode.StretchImage;
                     picBoxDepartment.BorderStyle = BorderStyle.Fixed3D;
                     string s = System.IO.File.ReadAllText(fileName);
                     int count = s.Length;
-                    // Set last, so a failed load leaves txtPath unchanged and btnSave_Click falls
-                    // back to the filler image.
-                    txtPath.Text = path;
                 }
                 catch (IOException ex)
                 {

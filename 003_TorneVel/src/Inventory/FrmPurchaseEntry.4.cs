@@ -363,10 +363,11 @@ namespace TorneVel.Inventory
                     // rate.
                     string qty = isnull(txtQty.Text, "1");
                     decimal BagsDec = Convert.ToDecimal(CommonMethod.isnull(Convert.ToString(txtBags.Text), "1"));
-                    // The bags count is rewritten through the "1" format string, which prints the
-                    // literal character 1, so the field always ends up as 1 and BagsQty below is
-                    // always 1.
-                    txtBags.Text = BagsDec.ToString("1");
+                    // Zero bags is replaced with 1 so the quantity is not multiplied to zero; the
+                    // custom format "1" always yields the text "1". Any other count is kept, and
+                    // BagsQty below reads it.
+                    if (BagsDec == 0)
+                        txtBags.Text = BagsDec.ToString("1");
                     decimal QtyDec = Convert.ToDecimal(qty);
                     decimal BagsQty = Convert.ToDecimal(CommonMethod.isnull(Convert.ToString(txtBags.Text), "1"));
                     decimal TotalQty = QtyDec * BagsQty;

@@ -85,9 +85,13 @@ namespace TorneVel.Inventory
             try
             {
                 string results = "";
+                bool allSaved = true;
                 // GetChanges returns null when no row is in that state, so both tables are
                 // null-checked before their loops.
                 DataTable AddNewGetGridDate = GetGridDate.GetChanges(DataRowState.Added);
+                // GetChanges copies the rows; AddedRows are the grid's own rows in the same order,
+                // and each one saved is accepted there so that a later save does not send it again.
+                DataRow[] AddedRows = GetGridDate.Select("", "", DataViewRowState.Added);
                 DataTable UpdateNewGetGridDate = GetGridDate.GetChanges(DataRowState.Modified);
                 DataTable dt = df.GetDataByCommandText("SELECT ID,UOMName,AliasName,Extinct FROM UOMDetails");
                 if (dt.Rows.Count == 0)
@@ -95,6 +99,7 @@ namespace TorneVel.Inventory
                     // With no stored units, every grid row is sent as a new unit, whatever its row
                     // state, and nothing is sent as an update.
                     AddNewGetGridDate = GetGridDate;
+                    AddedRows = GetGridDate.Select();
                     UpdateNewGetGridDate = null;
                 }
                 if (AddNewGetGridDate != null)
@@ -109,11 +114,11 @@ namespace TorneVel.Inventory
                         results = BOUOM.spSaveUOM("SaveUOM", CommonMethod.isnull(Convert.ToString(AddNewGetGridDate.Rows[I]["UOMName"]), ""), CommonMethod.isnull(Convert.ToString(AddNewGetGridDate.Rows[I]["AliasName"]), ""),
                              Convert.ToBoolean(CommonMethod.isnull(Convert.ToString(AddNewGetGridDate.Rows[I]["Extinct"]), "")), Convert.ToInt16(CommonMethod.isnull(Convert.ToString(ValroTia.Data_File.S_LOCCODE), "")),
                              Convert.ToInt16(CommonMethod.isnull(Convert.ToString(AddNewGetGridDate.Rows[I]["ID"]), "")));
+                        if (results == "Saved") AddedRows[I].AcceptChanges(); else allSaved = false;
 
                     }
-                    // Each row overwrites results, so only the last row's reply decides which
-                    // alert is shown.
-                    if (results == "Saved")
+                    // The saved alert is shown only when every row's reply was "Saved".
+                    if (results == "Saved" && allSaved)
                     {
                         MessageBox.Show("UOM Saved Sucessfully..", "Nordvale Alert", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         // Reloading replaces the bound table and drops its change tracking. The
@@ -154,8 +159,9 @@ namespace TorneVel.Inventory
             catch (Exception ex)
             {
                 ErrorLog.WriteToFile(ValroTia.Data_File.errorFile, this.Name + " : " + MethodInfo.GetCurrentMethod().Name, ex.Message);
-                // A failure part way through the loops leaves the earlier rows already sent. The
-                // grid is not reloaded.
+                // A failure part way through the loops leaves the earlier rows already sent and
+                // accepted, so only the failed row and those after it are sent again. The grid is
+                // not reloaded.
                 MessageBox.Show("UOM not Saved Sucessfully..", "Nordvale Alert", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
 

@@ -183,7 +183,8 @@ namespace TorneVel.Inventory
                     return;
                 }
                 // Null means no photo was ever set in this process. A non-null value with a blank
-                // txtPath also saves the placeholder. Only a path causes the file to be re-read.
+                // txtPath also saves the placeholder. Only a path other than the camera snapshot
+                // causes the file to be re-read.
                 if (ImageInByte == null)
                 {   //for blank image saving
                     // Six-byte placeholder. FillVenderMaster shows a stored photo only when
@@ -192,7 +193,8 @@ namespace TorneVel.Inventory
                 }
                 else if (txtPath.Text != "")
                 {
-                    SetImage(PicBoxUserImage);
+                    if (txtPath.Text != Application.StartupPath + "\\snapshot.bmp")
+                        SetImage(PicBoxUserImage);
                     PicBoxUserImage.SizeMode = PictureBoxSizeMode.StretchImage;
                 }
                 else
@@ -326,9 +328,11 @@ namespace TorneVel.Inventory
                     fs.Close();
                     // Image.FromFile keeps the file open while that image lives. The next line
                     // replaces it with an image decoded from the same bytes in memory.
-                    PicBoxUserImage.Image = Image.FromFile(sImagepath);
+                    Image fileImage = Image.FromFile(sImagepath);
+                    PicBoxUserImage.Image = fileImage;
                     System.IO.MemoryStream stream = new System.IO.MemoryStream(ImageInByte);
                     PicBoxUserImage.Image = Image.FromStream(stream);
+                    fileImage.Dispose();
                     PicBoxUserImage.SizeMode = PictureBoxSizeMode.StretchImage;
                 }
                 else
@@ -563,11 +567,9 @@ namespace TorneVel.Inventory
             try
             {
                 DialogResult result = openFileDialog1.ShowDialog();
-                // txtPath takes the dialog's FileName before the result is checked, so it is
-                // updated even when the dialog is cancelled.
-                txtPath.Text = openFileDialog1.FileName;
                 if (result == DialogResult.OK)
                 {
+                    txtPath.Text = openFileDialog1.FileName;
                     string FileName = openFileDialog1.FileName;
                     {
                         try
@@ -618,13 +620,16 @@ namespace TorneVel.Inventory
                     {
                         // A Bitmap built from a path keeps the file open while that bitmap lives.
                         // SetImage then replaces the displayed image with one decoded in memory.
-                        PicBoxUserImage.Image = new Bitmap(path);
+                        Bitmap snapshot = new Bitmap(path);
+                        PicBoxUserImage.Image = snapshot;
+                        txtPath.Text = path;
                         SetImage(PicBoxUserImage);
+                        if (PicBoxUserImage.Image != snapshot)
+                            snapshot.Dispose();
                         PicBoxUserImage.SizeMode = PictureBoxSizeMode.StretchImage;
                         PicBoxUserImage.BorderStyle = BorderStyle.Fixed3D;
                         string imageText = File.ReadAllText(FileName);
                         int imageLength = imageText.Length;
-                        txtPath.Text = path;
                     }
                     catch (IOException io)
                     {

@@ -353,6 +353,7 @@ namespace TorneVel.Manufacturing
                 this.dtGetCostSheet.Rows.Clear();
                 this.SchLookUpJobberName.EditValue = null;
                 this.schLookUpAuto.EditValue = null;
+                lblsave.Text = "Save";
                 this.SchLookUpProductName.EditValue = null;
                 btnDelete.Enabled = false;
                 this.SchLookUpProductName.Focus();

@@ -97,7 +97,7 @@ namespace TorneVel.Manufacturing
                 if (!this.splashScreenManager1.IsSplashFormVisible)
                     this.splashScreenManager1.ShowWaitForm();
                 this.splashScreenManager1.SetWaitFormCaption("Loading Data...");
-                if (this.dEFromDate.Text != "From Date" || this.dEToDate.Text != "As On Date")
+                if (this.dEFromDate.Text != "From Date" && this.dEToDate.Text != "As On Date")
                 {
                     this.pivotGridConManufacturingReport.DataSource = null;
                     DataTable pivTable = null;
@@ -120,10 +120,10 @@ namespace TorneVel.Manufacturing
                         dt = df.GetDataByCommandText("declare @Date1 DateTime set @Date1='" + Convert.ToDateTime(FD).ToString("yyyy-MM-dd") + "' declare @Date2 DateTime set @Date2='" + Convert.ToDateTime(TD).ToString("yyyy-MM-dd") + "' select DATENAME(day,@Date1)+' '+   DATENAME(mm, @Date1) +' '+DATENAME(YY,@Date1), DATENAME(day,@Date2)+' '+   DATENAME(mm, @Date2) +' '+DATENAME(YY,@Date2)");
                         this.Text = "Manufacturing Analysis Report : Period : " + Convert.ToString(dt.Rows[0][0]) + " To " + Convert.ToString(dt.Rows[0][1]);
                     }
-                    if (this.dEFromDate.Text.Contains('/'))
+                    if (this.dEFromDate.Text.Contains('/') || !this.dEFromDate.Text.Contains('-'))
                     {
-                        DateTime FD = (DateTime.ParseExact(isnull(this.dEFromDate.Text, "19/09/1990"), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture));
-                        DateTime TD = (DateTime.ParseExact(isnull(this.dEToDate.Text, DateTime.Today.Date.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture)), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture));
+                        DateTime FD = this.dEFromDate.Text.Contains('/') ? (DateTime.ParseExact(isnull(this.dEFromDate.Text, "19/09/1990"), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture)) : this.dEFromDate.DateTime.Date;
+                        DateTime TD = this.dEFromDate.Text.Contains('/') ? (DateTime.ParseExact(isnull(this.dEToDate.Text, DateTime.Today.Date.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture)), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture)) : this.dEToDate.DateTime.Date;
                         pivTable = BOBOM.GetManufacturingReport(FD, TD);
                         this.pivotGridConManufacturingReport.DataSource = pivTable;
                         #region Title
@@ -154,6 +154,9 @@ namespace TorneVel.Manufacturing
             catch (Exception ex)
             {
                 ErrorLog.WriteToFile(Data_File.errorFile, "FrmManufacturingReport : btnProceed_Click", ex.Message);
+                if (this.splashScreenManager1.IsSplashFormVisible)
+                    this.splashScreenManager1.CloseWaitForm();
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -320,7 +323,8 @@ namespace TorneVel.Manufacturing
                     string reportName = "ManufacturingAnalysisReport";
                     string newLayout = "";
                     string fileName = Application.StartupPath + "\\ImportReport.xml";
-                    newLayout = System.IO.File.ReadAllText(fileName);
+                    if (System.IO.File.Exists(fileName))
+                        newLayout = System.IO.File.ReadAllText(fileName);
                     if (saveFile.FileName.Contains(".dat"))
                     {
                         this.pivotGridConManufacturingReport.DataSource = null;

@@ -136,8 +136,11 @@ namespace TorneVel.Manufacturing
                 DataTable dtI = df.GetDataByCommandText("SELECT 1 AS ID,'" + SqlText(CommonMethod.isnull(Convert.ToString(SchLookUpInventoryName.Text), "")) + "' AS InventoryName,'" + SqlText(CommonMethod.isnull(Convert.ToString(SchLookUpInventoryName.EditValue), "")) + "' AS GRPID,'" + SqlText(CommonMethod.isnull(Convert.ToString(SchLookUpProductName.Text), "")) + "' AS ProductName,'" + SqlText(CommonMethod.isnull(Convert.ToString(SchLookUpProductName.EditValue), "")) + "' AS PNID,CONVERT(DECIMAL(18,3),0) AS Qty,CONVERT(BIT,0) AS Extinct");
                 dtGetProductMapping.Merge(dtI);
                   
-
-                for (int i = 0; i < dtGetProductMapping.Rows.Count; i++)
+                // In update mode ID is the stored row's key (UpdteProductMapping changes the row with
+                // that ID), so stored rows keep theirs and the added row gets 0, which is no row's.
+                if (lblsave.Text == "Update")
+                    dtGetProductMapping.Rows[dtGetProductMapping.Rows.Count - 1]["ID"] = 0;
+                for (int i = 0; i < dtGetProductMapping.Rows.Count && lblsave.Text != "Update"; i++)
                 {
                     dtGetProductMapping.Rows[i]["ID"] = i + 1;
                 }
@@ -365,7 +368,7 @@ namespace TorneVel.Manufacturing
                     var rowhandle = Grid_ItemDetails.FocusedRowHandle;
                     dtGetProductMapping.Rows.RemoveAt(rowhandle);
 
-                    for (int i = 0; i < dtGetProductMapping.Rows.Count; i++)
+                    for (int i = 0; i < dtGetProductMapping.Rows.Count && lblsave.Text != "Update"; i++)
                     {
                         dtGetProductMapping.Rows[i]["ID"] = i + 1;
                     }

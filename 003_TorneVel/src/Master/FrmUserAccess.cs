@@ -30,6 +30,7 @@ namespace TorneVel.Master
         private Panel panel2;
         private Panel panel3;
         private DataTable dtGetFormAccessLoad = new DataTable();
+        private string loadedRoleName;
         private Data_File df = new Data_File();
         private System.ComponentModel.IContainer components = null;
 
@@ -64,6 +65,7 @@ namespace TorneVel.Master
                     this.dtGetFormAccessLoad = BOUserAccess.spGetUserAccess("GetFormAccessLoadNew", 0, "", 0, "", "", false, 0);
                     this.dgvAccessDetails.DataSource = this.dtGetFormAccessLoad;
                 }
+                this.loadedRoleName = this.SchLookUpUserName.Text;
             }
             catch (Exception exception)
             {
@@ -125,6 +127,10 @@ namespace TorneVel.Master
                 }
                 else
                 {
+                    if (this.loadedRoleName != this.SchLookUpUserName.Text)
+                    {
+                        this.GetFormAccessLoad();
+                    }
                     // Modified rows are captured before anything else touches the table. The merge
                     // below can change row states, and the insert path reloads the grid, so the
                     // list of user edits must be taken first.
@@ -143,9 +149,9 @@ namespace TorneVel.Master
                     }
                     DataTable valueTable = BOUserAccess.spGetUserAccess("GetVal", 0, "", 0, "", this.SchLookUpUserName.Text, false, 0);
                     // The lookup's first row is read without a row-count check. If the query
-                    // returns no rows, the IndexOutOfRangeException is caught and only logged, and
-                    // nothing is saved. Convert.ToInt16 limits the id to the Int16 range.
-                    int existingId = Convert.ToInt16(CommonMethod.isnull(Convert.ToString(valueTable.Rows[0]["ID"]), ""));
+                    // returns no rows, the IndexOutOfRangeException is caught, logged and reported, and
+                    // nothing is saved.
+                    int existingId = Convert.ToInt32(CommonMethod.isnull(Convert.ToString(valueTable.Rows[0]["ID"]), ""));
                     // An id of zero means the role has no stored rights yet, so every row is
                     // inserted. Any other id means only the rows changed in the grid are written.
                     if (existingId == 0)
@@ -180,7 +186,7 @@ namespace TorneVel.Master
                                 // form and role stay as they were stored.
                                 BOUserAccess.spGetUserAccess("UpdateFormRights", 0, "", 0, "", "",
                                     Convert.ToBoolean(CommonMethod.isnull(Convert.ToString(row["Access"]), "")),
-                                    Convert.ToInt16(CommonMethod.isnull(Convert.ToString(row["ID"]), "")));
+                                    Convert.ToInt32(CommonMethod.isnull(Convert.ToString(row["ID"]), "")));
                             }
                         }
                         MessageBox.Show("Access Update Sucessfully..", "AlriTra Alert", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -191,6 +197,7 @@ namespace TorneVel.Master
             catch (Exception exception)
             {
                 ErrorLog.WriteToFile(Data_File.errorFile, " FrmUserAccess : btnAccess_Click", exception.Message);
+                MessageBox.Show("Access could not be saved: " + exception.Message, "AlriTra Alert", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -356,7 +356,7 @@ namespace TorneVel.POS
             {
                 schLookUpCardNo.BringToFront();
             }
-            else if (e.KeyCode == Keys.Return)
+            else if (e.KeyCode == Keys.Return && schLookUpCardNo.EditValue != null)
             {
                 txtCardNo.Text = schLookUpCardNo.EditValue.ToString();
                 FillCardDetails();

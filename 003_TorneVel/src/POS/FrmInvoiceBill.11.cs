@@ -178,9 +178,9 @@ namespace TorneVel.POS
             (grid_ItemDetails.GetFocusedDataRow())["ItemDiscount"] = ItemDiscount;
             (grid_ItemDetails.GetFocusedRow() as DataRowView).Row["ItemDiscount"] = ItemDiscount;
             ItemDiscount = Convert.ToDecimal(grid_ItemDetails.GetFocusedRowCellValue("ItemDiscount"));
-            // In item mode, the total discount is the item discount plus the promo discount. Any
-            // bill-level memo discount on this row is left out of the total.
-            decimal Discount1_ = ItemDiscount + PromoDiscount_;
+            // In item mode, the total discount is the item discount plus the promo discount plus
+            // any bill-level memo discount already on this row.
+            decimal Discount1_ = ItemDiscount + PromoDiscount_ + Convert.ToDecimal(Convert.ToString(grid_ItemDetails.GetFocusedRowCellValue("MemoDiscount")).isnull("0"));
             (grid_ItemDetails.GetFocusedDataRow())["Discount"] = Discount1_;
             (grid_ItemDetails.GetFocusedRow() as DataRowView).Row["Discount"] = Discount1_;
             Discount1_ = Convert.ToDecimal(grid_ItemDetails.GetFocusedRowCellValue("Discount"));
@@ -246,7 +246,7 @@ namespace TorneVel.POS
             (grid_ItemDetails.GetFocusedDataRow())["ItemDiscount"] = isnull(Convert.ToString(Discount_), "0.00");
             (grid_ItemDetails.GetFocusedRow() as DataRowView).Row["ItemDiscount"] = isnull(Convert.ToString(Discount_), "0.00");
             Discount_ = Convert.ToDecimal(grid_ItemDetails.GetFocusedRowCellValue("ItemDiscount"));
-            decimal Discount1 = Discount_ + PromoDiscount;
+            decimal Discount1 = Discount_ + PromoDiscount + Convert.ToDecimal(Convert.ToString(grid_ItemDetails.GetFocusedRowCellValue("MemoDiscount")).isnull("0"));
             (grid_ItemDetails.GetFocusedDataRow())["Discount"] = isnull(Convert.ToString(Discount1), "0.00");
             (grid_ItemDetails.GetFocusedRow() as DataRowView).Row["Discount"] = isnull(Convert.ToString(Discount1), "0.00");
             Discount1 = Convert.ToDecimal(grid_ItemDetails.GetFocusedRowCellValue("Discount"));

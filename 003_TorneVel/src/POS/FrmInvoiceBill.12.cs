@@ -245,6 +245,8 @@ namespace TorneVel.POS
                         MessageBoxManager.No = "Preview";
                         MessageBoxManager.Cancel = "Cancel";
                         MessageBoxManager.Register();
+                        try
+                        {
 
                         DialogResult dr = MessageBox.Show("Do You Want to Print or Preview.", "WinNest Alert", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
 
@@ -279,9 +281,13 @@ namespace TorneVel.POS
                             POS_PrintMethod.PrintFlag = 1;
                             POS_PrintMethod.PreviewFlag = 0;
                         }
-                        // Runs after both Print and Preview, and after Cancel, undoing the
-                        // Register call above.
-                        MessageBoxManager.Unregister();
+                        }
+                        finally
+                        {
+                            // Runs after both Print and Preview, and after Cancel, undoing the
+                            // Register call above.
+                            MessageBoxManager.Unregister();
+                        }
                     }
                     else if (isPOS_SystemPrint_MsgPopup)
                     {
@@ -524,8 +530,8 @@ namespace TorneVel.POS
         }
 
         /// <summary>
-        /// The F10 shortcut only checks the customer tag and skips the EMI eligibility checks done
-        /// by the button click.
+        /// The F10 shortcut checks the customer tag and then runs the same EMI eligibility checks
+        /// as the button click.
         /// </summary>
         private void btnAdvanceOnAccount_KeyDown(object sender, KeyEventArgs e)
         {
@@ -535,10 +541,7 @@ namespace TorneVel.POS
                 {
                     if (labDisplayName.Text != "0.00")
                     {
-                        FalseData();
-                        txtEnterAdvance.Visible = true;
-                        txtEnterAdvance.Text = "0";
-                        txtEnterAdvance.Focus();
+                        btnAdvanceOnAccount_Click(sender, EventArgs.Empty);
                     }
                     else
                     {

@@ -87,6 +87,7 @@ namespace TorneVel.POS
                 labAccumlatedPoints.Text = string.Format("{0:0.00}", AccumlatedPoints);
 
                 decimal OpeningPoints = 0;
+                labEarnBillPointOP.Text = "0";
                 // Opening points are taken only while the customer has no accumulated points. Once
                 // TotalPoints is positive, the opening value is not read here.
                 if (AccumlatedPoints <= 0)
@@ -129,6 +130,7 @@ namespace TorneVel.POS
                     // This image is replaced straight away by the stream-loaded one below. The
                     // file copy stays under Images, named by customer number.
                     PicBoxLoyalty.Image = Image.FromFile(fileName);
+                    PicBoxLoyalty.Image.Dispose();
 
                     // The MemoryStream is left open because GDI+ needs the source stream for as
                     // long as the Image is in use.
@@ -208,6 +210,7 @@ namespace TorneVel.POS
                     fs.Flush();
                     fs.Close();
                     PicBoxLoyalty.Image = Image.FromFile(fileName);
+                    PicBoxLoyalty.Image.Dispose();
 
                     MemoryStream ms = new System.IO.MemoryStream(PhotoAttached);
                     PicBoxLoyalty.Image = Image.FromStream(ms);
@@ -282,7 +285,7 @@ namespace TorneVel.POS
             {
                 // Converts the on-screen date text. If labDateTime cannot be parsed, this throws,
                 // and the catch shows the administrator message.
-                string strDateTime = Convert.ToDateTime(labDateTime.Text).ToString("dd-MM-yyyy hh:mm:ss");
+                string strDateTime = Convert.ToDateTime(labDateTime.Text).ToString("dd-MM-yyyy HH:mm:ss");
 
                 string closeDrawerDetail = "";
                 for (int d = 0; d < GetLoad_Denomination.Rows.Count; d++)

@@ -325,12 +325,9 @@ namespace TorneVel.POS
                         // cannot be taken without one.
                         if (labDisplayName.Text != "0.00")
                         {
-                            FalseData();
-                            this.txtEnterAdvance.Visible = true;
-                            // The advance box starts from "0" each time it opens, not from the
-                            // last amount entered.
-                            this.txtEnterAdvance.Text = "0";
-                            this.txtEnterAdvance.Focus();
+                            // The button's own checks (the EMI scheme's among them) open the
+                            // advance box.
+                            btnAdvanceOnAccount_Click(sender, e);
                         }
                         else
                         {
@@ -380,11 +377,10 @@ namespace TorneVel.POS
                         // The edit is made on a copy and then rebound, so the grid refreshes from
                         // the new table as a whole.
                         dtGridSource = ((DataTable)this.dgvSalesDetails.DataSource).Copy();
-                        int Rowindex = this.grid_ItemDetails.FocusedRowHandle;
+                        int Rowindex = ((DataTable)this.dgvSalesDetails.DataSource).Rows.IndexOf(this.grid_ItemDetails.GetFocusedDataRow());
                         decimal Qty = Convert.ToDecimal(this.grid_ItemDetails.GetFocusedDataRow()["QTY"]);
-                        // The grid's focused row handle is used directly as a DataTable row index.
-                        // This holds only while the grid shows rows in table order, with no
-                        // sorting, grouping or filtering.
+                        // The focused data row's position in the bound table is used as the row
+                        // index, so sorting, grouping or filtering in the grid does not matter.
                         dtGridSource.Rows.RemoveAt(Rowindex);
 
                         for (int i = 0; i < dtGridSource.Rows.Count; i++)
@@ -407,6 +403,8 @@ namespace TorneVel.POS
                         // in the catch below, logged as Row_Delete, after ClearData has already
                         // run.
                         Barcode = CommonMethod.isnull(Convert.ToString(this.grid_ItemDetails.GetFocusedDataRow()["Barcode"]), "");
+                        // Payment totals are recalculated from the rebound lines.
+                        PaymentViewDetails();
                     }
                     catch (Exception ex)
                     {
@@ -415,9 +413,9 @@ namespace TorneVel.POS
                         ErrorLog.WriteToFile(ValroTia.Data_File.errorFile, "InVoice Bill : Row_Delete", ex.Message);
                     }
                 }
-                // This runs after every key branch above, including those that moved focus to a
-                // panel. Whenever the scan field is empty, focus is set back to it last.
-                if (txtScanBarcodeField.Text == "")
+                // This runs after every key branch above. When the scan field is empty and no
+                // other control has taken focus, focus is set back to it last.
+                if (txtScanBarcodeField.Text == "" && (this.ActiveControl == null || this.txtScanBarcodeField.ContainsFocus))
                 {
                     this.txtScanBarcodeField.Focus();
                 }

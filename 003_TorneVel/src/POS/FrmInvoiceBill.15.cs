@@ -18,7 +18,8 @@ namespace TorneVel.POS
         /// <summary>
         /// Re-prices the focused grid line after a quantity edit. Zero clears the editor and leaves
         /// the row untouched. A positive quantity is stock-checked and then fully recomputed. A
-        /// negative quantity takes the return path, which flips the signs of the existing values.
+        /// negative quantity takes the return path, which works the line out from its unit MRP
+        /// and tax rate with the sign flipped.
         /// </summary>
         private void Qty_EDit()
         {
@@ -40,6 +41,7 @@ namespace TorneVel.POS
                     Barcode = Convert.ToString(grid_ItemDetails.GetFocusedRowCellValue("Barcode"));
 
 
+                    object oPrevQty = grid_ItemDetails.GetFocusedRowCellValue("QTY");
                     // QTY is written before the promo and loyalty discounts run. That way they see
                     // the new quantity when they recompute the row's discount columns.
                     grid_ItemDetails.GetFocusedDataRow()["QTY"] = QtyValue;
@@ -89,9 +91,9 @@ namespace TorneVel.POS
                                     DialogResult dialogResult = MessageBox.Show("Available Stock is " + iAvaQty.ToString("0.00") + "\nDo You Want To Overwrite", "AlriTra Alert", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
                                     if (dialogResult == DialogResult.No)
                                     {
-                                        // Declining sets the editor to 0 and returns early. The
-                                        // QTY cell already holds the rejected quantity, and the
-                                        // line's value, price and tax are not recomputed.
+                                        // Declining sets the editor to 0, puts back the previous
+                                        // quantity and its discounts, and returns early.
+                                        RestoreRejectedQty(oPrevQty, Barcode);
                                         txt_EditQty.EditValue = Convert.ToDecimal(0);
                                         txt_EditQty.Focus();
                                         return;
@@ -103,6 +105,7 @@ namespace TorneVel.POS
 
                                     if (dialogResult == DialogResult.OK)
                                     {
+                                        RestoreRejectedQty(oPrevQty, Barcode);
                                         txt_EditQty.EditValue = Convert.ToDecimal(0);
                                         txt_EditQty.Focus();
                                         return;
@@ -117,6 +120,7 @@ namespace TorneVel.POS
 
                                     if (dialogResult == DialogResult.No)
                                     {
+                                        RestoreRejectedQty(oPrevQty, Barcode);
                                         txt_EditQty.EditValue = Convert.ToDecimal(0.00);
                                         txt_EditQty.Focus();
                                         return;
@@ -128,6 +132,7 @@ namespace TorneVel.POS
 
                                     if (dialogResult == DialogResult.OK)
                                     {
+                                        RestoreRejectedQty(oPrevQty, Barcode);
                                         txt_EditQty.EditValue = Convert.ToDecimal(0);
                                         txt_EditQty.Focus();
                                         return;
@@ -249,14 +254,14 @@ namespace TorneVel.POS
                         decimal Qty = 0;
                         Qty = Convert.ToDecimal(grid_ItemDetails.GetFocusedDataRow()["TaxAmount"]);
                         Qty = Convert.ToDecimal((grid_ItemDetails.GetFocusedRow() as DataRowView).Row["TaxAmount"]);
-                        // Qty holds the row's current TaxAmount, not a quantity. Only this last
-                        // read is used.
-                        Qty = Convert.ToDecimal(grid_ItemDetails.GetFocusedRowCellValue("TaxAmount"));
+                        // Qty holds the unit tax worked out from MRP and OutputPercen, not a
+                        // quantity. Only this last value is used.
+                        decimal iUnitMRP = Convert.ToDecimal(grid_ItemDetails.GetFocusedRowCellValue("MRP"));
+                        decimal iUnitRate = Convert.ToDecimal(grid_ItemDetails.GetFocusedRowCellValue("OutputPercen"));
+                        Qty = (Convert.ToString(RadGroupInclusive.EditValue) == "Exclusive") ? iUnitMRP * (iUnitRate / 100) : (iUnitMRP - ((iUnitMRP * 100) / (100 + iUnitRate)));
 
-                        // This multiplies the existing tax by the new quantity and negates it. For
-                        // example, tax 5.00 at quantity −2 becomes 10.00 (positive). Repeating an
-                        // edit compounds the value, because it starts from the previously stored
-                        // tax.
+                        // This multiplies the unit tax by the new quantity and negates it. For
+                        // example, unit tax 5.00 at quantity −2 becomes 10.00 (positive).
                         string sTaxAmount1 = Convert.ToString(-(_QtyValue * Qty));
                         decimal iTaxAmount1 = Convert.ToDecimal(CommonMethod.isnull(sTaxAmount1, "0.00"));
                         grid_ItemDetails.GetFocusedDataRow()["TaxAmount"] = iTaxAmount1;
@@ -315,6 +320,15 @@ namespace TorneVel.POS
                 // may be left partly updated.
                 ErrorLog.WriteToFile(Data_File.errorFile, "FrmInvoiceBill : Qty_EDit", ex.Message);
             }
+        }
+
+        private void RestoreRejectedQty(object oPrevQty, string Barcode)
+        {
+            grid_ItemDetails.GetFocusedDataRow()["QTY"] = oPrevQty;
+            if (isPOS_PromoDiscount == true)
+                ApplyPromoDiscount(Barcode);
+            if (isPOS_LoyaltyPromoDiscount == true)
+                ApplyLoyaltyPromoDiscount(Barcode, CommonMethod.isnull(Convert.ToString(schlockupCustomerLoyalty.EditValue), "0"));
         }
         #endregion
 

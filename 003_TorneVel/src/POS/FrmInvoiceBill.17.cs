@@ -24,9 +24,9 @@ namespace TorneVel.POS
             /// Finalises the current sale. It reads totals and payment fields from the form,
             /// flattens the item grid and the charge table into '^'-terminated strings, saves the
             /// invoice in one call, then clears the held bill, prints or previews, and sends an SMS
-            /// or email. A save result above zero is the new invoice ID. Any exception is logged
-            /// and shown as a generic failure, so a failure after the save still leaves the invoice
-            /// stored.
+            /// or email. A save result above zero is the new invoice ID. A print, SMS or email error
+            /// after the save is logged and shown, and the form is still cleared; any other
+            /// exception is logged and shown as a generic failure.
             /// </summary>
             public void PaymentSaveMethod()
             {
@@ -118,7 +118,7 @@ namespace TorneVel.POS
                         dblCharge = System.Convert.ToDecimal(CommonMethod.isnull(System.Convert.ToString(dcCharges), "0"));
                         // The charge flag comes from the first charge row only. It is applied to
                         // the whole bill.
-                        blCharge = System.Convert.ToBoolean(CommonMethod.isnull(System.Convert.ToString(dtsourceCharge.Rows[0]["Extinct"]), "0"));
+                        blCharge = System.Convert.ToBoolean(CommonMethod.isnull(System.Convert.ToString(dtsourceCharge.Rows[0]["Extinct"]), "False"));
                     }
 
                     decimal decNetPay = System.Convert.ToDecimal(CommonMethod.isnull(System.Convert.ToString(labNetPayable.Text), "0"));
@@ -239,7 +239,7 @@ namespace TorneVel.POS
                     string strStateTaxGroup = CommonMethod.isnull(System.Convert.ToString(this.RadGroupStateTax.EditValue), "0.00");
                     string strTaxInclusive = CommonMethod.isnull(System.Convert.ToString(this.RadGroupInclusive.EditValue), "0.00");
 
-                    DateTime txtPicDelDate_Date = DateTime.Now;
+                    DateTime txtPicDelDate_Date = this.dt_Pic_DeliveryDate.DateTime == DateTime.MinValue ? DateTime.Now : this.dt_Pic_DeliveryDate.DateTime.Date;
 
                     if (this.dt_Pic_DeliveryDate.Text.Contains('-')) txtPicDelDate_Date = DateTime.ParseExact(CommonMethod.isnull(this.dt_Pic_DeliveryDate.Text, "19-09-1990"), "dd-MM-yyyy", CultureInfo.InvariantCulture);
                     if (this.dt_Pic_DeliveryDate.Text.Contains('/')) txtPicDelDate_Date = DateTime.ParseExact(CommonMethod.isnull(this.dt_Pic_DeliveryDate.Text, "19/09/1990"), "dd/MM/yyyy", CultureInfo.InvariantCulture);
@@ -404,6 +404,9 @@ namespace TorneVel.POS
 
                             POS_PrintMethod.POSPrinterSize = CommonMethod.isnull(System.Convert.ToString(this.SchLookUpPrintType.EditValue), "3Inch");
 
+                            try
+                            {
+
 
                             if (isPOS_PrintPreview)
                             {
@@ -514,6 +517,16 @@ namespace TorneVel.POS
                                     s_email = CommonMethod.isnull(System.Convert.ToString(dtCusEmail.Rows[0]["EmailID"]), "");
                                     CommonMethod.sendMail(ValroTia.Data_File.S_CustEmailID, ValroTia.Data_File.S_CustPassword, s_email, CommonMethod.isnull(ValroTia.Data_File.S_COMPANYNAME, "0") + "  Sales Bill ", strMsgMail);
                                 }
+                            }
+
+                            }
+                            catch (Exception exPost)
+                            {
+                                // The invoice is already saved, so a print, SMS or email error is
+                                // shown as it is and the form is still cleared below.
+                                System.Windows.Forms.MessageBoxManager.Unregister();
+                                System.Windows.Forms.MessageBox.Show(exPost.Message, "AlriTra Alert", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+                                Utility.ErrorLog.WriteToFile(Data_File.errorFile, "FrmInvoiceBill : PaymentSaveMethod", exPost.Message.ToString());
                             }
 
                             // The form is cleared only after a successful save. A failed save

@@ -355,12 +355,9 @@ namespace TorneVel.POS
                         // and an advance needs a tagged customer.
                         if (labDisplayName.Text != "0.00")
                         {
-                            FalseData();
-                            txtEnterAdvance.Visible = true;
-                            // The advance box always starts at "0" rather than keeping an earlier
-                            // entry.
-                            txtEnterAdvance.Text = "0";
-                            txtEnterAdvance.Focus();
+                            // The button's own checks (the EMI scheme's among them) open the
+                            // advance box.
+                            btnAdvanceOnAccount_Click(sender, e);
                         }
                         else
                         {
@@ -418,9 +415,9 @@ namespace TorneVel.POS
 
                         decimal dNetAmt = Convert.ToDecimal(grid_ItemDetails.GetFocusedDataRow()["QTY"]);
 
-                        // The focused handle is used as the row index in the copy. This is the
-                        // same index only while the grid shows rows in table order.
-                        dtGridSource.Rows.RemoveAt(irow);
+                        // The focused data row's position in the bound table is used as the row
+                        // index in the copy, so it matches whatever order the grid shows.
+                        dtGridSource.Rows.RemoveAt(((DataTable)dgvSalesDetails.DataSource).Rows.IndexOf(grid_ItemDetails.GetFocusedDataRow()));
                         // Serial numbers are renumbered from 1 with no gaps. Deleting row 2 of 4
                         // leaves serials 1, 2, 3.
                         for (int i = 0; i < dtGridSource.Rows.Count; i++)
@@ -443,6 +440,9 @@ namespace TorneVel.POS
                         }
                        
                         Barcode = isnull(Convert.ToString(grid_ItemDetails.GetFocusedDataRow()["Barcode"]), "");
+                        dtGridSource = (DataTable)dgvSalesDetails.DataSource;
+                        dtGridSourceReturn = (DataTable)dgvSalesDetails.DataSource;
+                        PaymentViewDetails();
 
                     }
                     catch (System.Exception ex)
@@ -501,7 +501,7 @@ namespace TorneVel.POS
                         {
                             // Available stock is looked up for the selected stock point. If no row
                             // comes back, stock counts as 0.
-                            DataTable dtP = dg.spSelectInvoiceBill("NegativeQtyAlert", isnull(Convert.ToString(labStockPointName.Text), "0"), Barcode, "", "", "", "", "0.00", "");
+                            DataTable dtP = dg.spSelectInvoiceBill("NegativeQtyAlert", isnull(Convert.ToString(labStockPointName.Text), "0"), strBarcode, "", "", "", "", "0.00", "");
                             if (dtP.Rows.Count > 0)
                             {
                                 dqt = Convert.ToDecimal(isnull(dtP.Rows[0]["AVAQTY"].ToString(), "0"));
@@ -757,7 +757,7 @@ namespace TorneVel.POS
 
                     decimal dNetAmt = Convert.ToDecimal(grid_ItemDetails.GetFocusedDataRow()["QTY"]);
 
-                    dtGridSource.Rows.RemoveAt(irow);
+                    dtGridSource.Rows.RemoveAt(((DataTable)dgvSalesDetails.DataSource).Rows.IndexOf(grid_ItemDetails.GetFocusedDataRow()));
                     for (int i = 0; i < dtGridSource.Rows.Count; i++)
                     {
                         dtGridSource.Rows[i]["serialno"] = 1 + i;
@@ -803,8 +803,8 @@ namespace TorneVel.POS
             try
             {
                 // The timestamp is rebuilt from the label text in day-month-year order with the
-                // 12-hour hh field.
-                string systemdatetimenow = Convert.ToDateTime(labDateTime.Text).ToString("dd-MM-yyyy hh:mm:ss");
+                // 24-hour HH field.
+                string systemdatetimenow = Convert.ToDateTime(labDateTime.Text).ToString("dd-MM-yyyy HH:mm:ss");
                 // Blank amounts are sent as "0.00" and blank remarks as empty strings. The closing
                 // and count amounts are always sent as fixed zeros from this screen.
                 string rs = df.AddCloseDrawer(CommonMethod.isnull(txtDayOpen.Text, "0.00"),

@@ -422,7 +422,7 @@ namespace TorneVel.POS
                     for (int i = 0; i < dtPOS_DayOpening.Rows.Count; i++)
                     {
                         DayOpening_YPosition = LoginTerminal_YPosition + 20;
-                        string LblDayOpening = CommonMethod.isnull(Convert.ToString(dtDayOpening.Rows[i]["FieldName"]), "");
+                        string LblDayOpening = CommonMethod.isnull(Convert.ToString(dtDayOpening.Rows[0]["FieldName"]), "");
                         string DayOpening = LblDayOpening + CommonMethod.isnull(Convert.ToString(dtPOS_DayOpening.Rows[i]["DayOpening"]), "");
                         e.Graphics.DrawString(DayOpening, font11, Brushes.Black, DayOpening_XPosition, DayOpening_YPosition);
                     }
@@ -457,7 +457,7 @@ namespace TorneVel.POS
                     for (int i = 0; i < dtPOS_DayOpening.Rows.Count; i++)
                     {
                         DayOpeningRemarks_YPosition = DayOpening_YPosition + 20;
-                        string LblDayOpeningRemarks = CommonMethod.isnull(Convert.ToString(dtDayOpeningRemarks.Rows[i]["FieldName"]), "");
+                        string LblDayOpeningRemarks = CommonMethod.isnull(Convert.ToString(dtDayOpeningRemarks.Rows[0]["FieldName"]), "");
                         string DayOpeningRemarks = LblDayOpeningRemarks + CommonMethod.isnull(Convert.ToString(dtPOS_DayOpening.Rows[i]["DayOpenRemarks"]), "");
                         e.Graphics.DrawString(DayOpeningRemarks, font12, Brushes.Black, DayOpeningRemarks_XPosition, DayOpeningRemarks_YPosition);
                     }
@@ -489,7 +489,7 @@ namespace TorneVel.POS
 
                     for (int i = 0; i < dtPOS_PayIn.Rows.Count; i++)
                     {
-                        string LblPayIn = CommonMethod.isnull(Convert.ToString(dtPayIn.Rows[i]["FieldName"]), "");
+                        string LblPayIn = CommonMethod.isnull(Convert.ToString(dtPayIn.Rows[0]["FieldName"]), "");
                         string PayIn = LblPayIn + CommonMethod.isnull(Convert.ToString(dtPOS_PayIn.Rows[i]["PayIn"]), "");
                         e.Graphics.DrawString(PayIn, font13, Brushes.Black, PayIn_XPosition, PayIn_YPosition);
                         PayIn_YPosition = DayOpeningRemarks_YPosition + 20;
@@ -524,7 +524,7 @@ namespace TorneVel.POS
                     for (int i = 0; i < dtPOS_PayIn.Rows.Count; i++)
                     {
                         PayInRemarks_YPosition = PayIn_YPosition + 20;
-                        string LblPayInRemarks = CommonMethod.isnull(Convert.ToString(dtPayInRemarks.Rows[i]["FieldName"]), "");
+                        string LblPayInRemarks = CommonMethod.isnull(Convert.ToString(dtPayInRemarks.Rows[0]["FieldName"]), "");
                         string PayInRemarkss = LblPayInRemarks + CommonMethod.isnull(Convert.ToString(dtPOS_PayIn.Rows[i]["PayInRemarks"]), "");
                         e.Graphics.DrawString(PayInRemarkss, font14, Brushes.Black, PayInRemarks_XPosition, PayInRemarks_YPosition);
                     }
@@ -557,7 +557,7 @@ namespace TorneVel.POS
                     for (int i = 0; i < dtPOS_PayOut.Rows.Count; i++)
                     {
                         PayOut_YPosition = PayInRemarks_YPosition + 20;
-                        string LblPayOut = CommonMethod.isnull(Convert.ToString(dtPayOut.Rows[i]["FieldName"]), "");
+                        string LblPayOut = CommonMethod.isnull(Convert.ToString(dtPayOut.Rows[0]["FieldName"]), "");
                         string PayOutt = LblPayOut + CommonMethod.isnull(Convert.ToString(dtPOS_PayOut.Rows[i]["PayOut"]), "");
                         e.Graphics.DrawString(PayOutt, font15, Brushes.Black, PayOut_XPosition, PayOut_YPosition);
                     }
@@ -588,7 +588,7 @@ namespace TorneVel.POS
                     for (int i = 0; i < dtPOS_PayOut.Rows.Count; i++)
                     {
                         PayOutRemarks_YPosition = PayOut_YPosition + 20;
-                        string LblPayOutRemarks = CommonMethod.isnull(Convert.ToString(dtPayOutRemarks.Rows[i]["FieldName"]), "");
+                        string LblPayOutRemarks = CommonMethod.isnull(Convert.ToString(dtPayOutRemarks.Rows[0]["FieldName"]), "");
                         string PayOuttRemarks = LblPayOutRemarks + CommonMethod.isnull(Convert.ToString(dtPOS_PayOut.Rows[i]["PayOutRemarks"]), "");
                         e.Graphics.DrawString(PayOuttRemarks, font16, Brushes.Black, PayOutRemarks_XPosition, PayOutRemarks_YPosition);
                     }

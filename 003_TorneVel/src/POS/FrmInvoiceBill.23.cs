@@ -136,10 +136,8 @@ namespace TorneVel.POS
                     // The Tag holds the department ID. It is the key later passed to
                     // DepartmentBindScanBarcode, while the caption is only for display.
                     item.Tag = CommonMethod.isnull(Convert.ToString(dt1.Rows[i]["ID"]), "0");
-                    // The Photo column is cast directly to byte[], so a department with a null
-                    // photo throws here. The catch then stops the loading of any remaining
-                    // buttons.
-                    item.Image = CommonMethod.ByteArrayToImage((byte[])dt1.Rows[i]["Photo"]);
+                    // A department with no stored photo gets a button without an image.
+                    item.Image = dt1.Rows[i]["Photo"] == DBNull.Value ? null : CommonMethod.ByteArrayToImage((byte[])dt1.Rows[i]["Photo"]);
                     group.Items.Add(item);
                 }
                 GalConTouchDepartent.Gallery.Groups.Add(group);
@@ -200,9 +198,9 @@ namespace TorneVel.POS
                                             // reordering this array too.
                                             DataRow row = dtGridSource.NewRow();
                                             // Quantity-driven amounts (MRP_Value, QTY, SalesPrice,
-                                            // JWeight, MakingCharge) are summed across the group.
+                                            // JWeight, MakingCharge, TaxAmount) are summed across the group.
                                             // Per-unit and descriptive fields (MRP, discounts, tax
-                                            // percentage, TaxAmount) are taken from the first row
+                                            // percentage) are taken from the first row
                                             // of the group. Field<T> throws if a column's stored
                                             // type differs from the type named here, such as an
                                             // int TaxCode.
@@ -232,7 +230,7 @@ namespace TorneVel.POS
                                             g.First().Field<string>("DisplayName"),
                                             g.First().Field<decimal>("OutputPercen"),
                                             g.First().Field<int>("TaxCode"),
-                                            g.First().Field<decimal>("TaxAmount") };
+                                            g.Sum(r => r.Field<decimal>("TaxAmount")) };
                                             // Groups keep the order in which each barcode first
                                             // appeared. The merged rows therefore stay in scan
                                             // order, and CopyToDataTable never sees an empty
@@ -382,11 +380,12 @@ namespace TorneVel.POS
                     _SerialPort = new System.IO.Ports.SerialPort(PortName, BaudRate, System.IO.Ports.Parity.None, 8, System.IO.Ports.StopBits.One);
                     _SerialPort.DataReceived += new SerialDataReceivedEventHandler(SerialPortOnDataReceived);
                     _SerialPort.Open();
-                    // Whatever is already buffered right after Open is applied immediately. Later
-                    // readings arrive through SerialPortOnDataReceived.
+                    // Whatever is already buffered right after Open, if anything, is applied
+                    // immediately. Later readings arrive through SerialPortOnDataReceived.
                     string value = _SerialPort.ReadExisting();
                     ErrorLog.WriteToFile(Data_File.errorFile, "FrmInvoiceBill : btn_Weighing_Click", value);
-                    WeightingQty(value);
+                    if (!string.IsNullOrEmpty(value))
+                        WeightingQty(value);
                 }
                 else
                 {

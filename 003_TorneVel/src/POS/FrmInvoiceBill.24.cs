@@ -36,21 +36,20 @@ namespace TorneVel.POS
                 decimal ldecAccumlateVal = Convert.ToDecimal(Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(lstrAccumlateVal), "0"));
                 decimal ldecByCashVal = Convert.ToDecimal(Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(labByCash.Text), "0"));
                 decimal ldecRedeemPointCalValue = 0;
-                // Redemption is accepted only when the points do not exceed the accumulated
-                // balance and are no more than the cash amount. Both limits compare the raw
-                // points, not their converted money value.
-                if (ldecVal <= ldecAccumlateVal && ldecByCashVal >= ldecVal)
+                // Only the first row of the rate table is used. If the table is empty, the
+                // redeemed value stays 0.
+                DataTable dtPointsCal = df.GetDataByCommandText("SELECT TOP 1 Points,Amount,CalValue FROM AddRewardPointCalculation");
+                if (dtPointsCal.Rows.Count > 0)
                 {
-                    // Only the first row of the rate table is used. If the table is empty, the
-                    // redeemed value stays 0.
-                    DataTable dtPointsCal = df.GetDataByCommandText("SELECT TOP 1 Points,Amount,CalValue FROM AddRewardPointCalculation");
-                    if (dtPointsCal.Rows.Count > 0)
-                    {
-                        decimal ldecCalc = Convert.ToDecimal(Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(dtPointsCal.Rows[0]["CalValue"]), "0"));
-                        // Points are multiplied by CalValue. For example, 200 points at a CalValue
-                        // of 0.5 give 100.00.
-                        ldecRedeemPointCalValue = ldecVal * ldecCalc;
-                    }
+                    decimal ldecCalc = Convert.ToDecimal(Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(dtPointsCal.Rows[0]["CalValue"]), "0"));
+                    // Points are multiplied by CalValue. For example, 200 points at a CalValue
+                    // of 0.5 give 100.00.
+                    ldecRedeemPointCalValue = ldecVal * ldecCalc;
+                }
+                // Redemption is accepted only when the points do not exceed the accumulated
+                // balance and their converted money value is no more than the cash amount.
+                if (ldecVal <= ldecAccumlateVal && ldecByCashVal >= ldecRedeemPointCalValue)
+                {
                     // The box now shows money rather than points, so the points are kept in the
                     // label on the next line.
                     txtRedeemPoints.Text = isnull(ldecRedeemPointCalValue.ToString("0.00"), "0.00");
@@ -119,8 +118,8 @@ namespace TorneVel.POS
                     // The charge value is read while the focused row still exists, before the
                     // removal below.
                     decimal ldecChargeValue = Convert.ToDecimal(GridViewCharges.GetFocusedDataRow()["ChargeValue"]);
-                    // The focused row handle is used directly as the index into the copied table.
-                    dtsourceCharge.Rows.RemoveAt(focusedRowHandle);
+                    // The focused row handle is mapped to its data source index in the copied table.
+                    dtsourceCharge.Rows.RemoveAt(GridViewCharges.GetDataSourceRowIndex(focusedRowHandle));
                     GridControlCharges.DataSource = dtsourceCharge;
                     // After a deletion, focus moves to the last remaining row. With no rows left
                     // this sets -1, and the bill is cleared just below.
@@ -314,8 +313,8 @@ namespace TorneVel.POS
                             ldecNormalConvertDecimal = Convert.ToDecimal(grid_ItemDetails.GetFocusedRowCellValue("ItemDiscount"));
             
                             // The total discount here is the item discount plus the promo
-                            // discount. Any memo discount on the row is not added.
-                            decimal ldecDiscountTotal = ldecCalVal + ldecPromoDiscount;
+                            // discount plus any memo discount on the row.
+                            decimal ldecDiscountTotal = ldecCalVal + ldecPromoDiscount + Convert.ToDecimal(Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(grid_ItemDetails.GetFocusedRowCellValue("MemoDiscount")), "0"));
                             grid_ItemDetails.GetFocusedDataRow()["Discount"] = ldecDiscountTotal;
                             (grid_ItemDetails.GetFocusedRow() as DataRowView).Row["Discount"] = ldecDiscountTotal;
                             ldecDiscountTotal = Convert.ToDecimal(grid_ItemDetails.GetFocusedRowCellValue("Discount"));
@@ -383,15 +382,16 @@ namespace TorneVel.POS
                             ldecMRP_Value = Convert.ToDecimal(grid_ItemDetails.GetFocusedDataRow()["MRP_Value"]);
                             ldecMRP_Value = Convert.ToDecimal((grid_ItemDetails.GetFocusedRow() as DataRowView).Row["MRP_Value"]);
                             ldecMRP_Value = Convert.ToDecimal(grid_ItemDetails.GetFocusedRowCellValue("MRP_Value"));
-                            // A fixed item amount is stored as both PromoDiscount and Discount.
-                            // Any earlier promo, item or memo amounts are not added to it.
-                            decimal ldecNormalTotal = ldecVal;
+                            // A fixed item amount is added to PromoDiscount, and Discount holds
+                            // the promo, item and memo amounts together.
+                            decimal ldecNormalTotal = ldecVal + Convert.ToDecimal(Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(grid_ItemDetails.GetFocusedRowCellValue("PromoDiscount")), "0"));
                             string ldecNormalString = isnull(Convert.ToString(ldecNormalTotal), "0.00");
                             decimal ldecConvertDecimal = Convert.ToDecimal(ldecNormalString);
                             grid_ItemDetails.GetFocusedDataRow()["PromoDiscount"] = isnull(Convert.ToString(ldecConvertDecimal), "0.00");
                             (grid_ItemDetails.GetFocusedRow() as DataRowView).Row["PromoDiscount"] = isnull(Convert.ToString(ldecConvertDecimal), "0.00");
                             //..........Add Normal Discount to PromoDiscount...
                             ldecConvertDecimal = Convert.ToDecimal(grid_ItemDetails.GetFocusedRowCellValue("PromoDiscount"));
+                            ldecConvertDecimal += Convert.ToDecimal(Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(grid_ItemDetails.GetFocusedRowCellValue("ItemDiscount")), "0")) + Convert.ToDecimal(Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(grid_ItemDetails.GetFocusedRowCellValue("MemoDiscount")), "0"));
 
                             grid_ItemDetails.GetFocusedDataRow()["Discount"] = isnull(Convert.ToString(ldecConvertDecimal), "0.00");
                             (grid_ItemDetails.GetFocusedRow() as DataRowView).Row["Discount"] = isnull(Convert.ToString(ldecConvertDecimal), "0.00");

@@ -249,6 +249,19 @@ namespace DevExpress.XtraGrid.Views.Base
         public DataRow GetDataRow(int rowHandle) { var v = GetRow(rowHandle) as DataRowView; return v == null ? null : v.Row; }
         public object GetFocusedRow() { return GetRow(FocusedRowHandle); }
         public DataRow GetFocusedDataRow() { return GetDataRow(FocusedRowHandle); }
+        /// <summary>The row's index in the data source (a DataTable's row index), whatever order and filter the grid shows.</summary>
+        public int GetDataSourceRowIndex(int rowHandle)
+        {
+            object row = GetRow(rowHandle);
+            var view = row as DataRowView;
+            return row == null ? GridControl.InvalidRowHandle : view != null ? view.Row.Table.Rows.IndexOf(view.Row) : list.IndexOf(row);
+        }
+        /// <summary>The handle of the grid row that shows the data source's row at that index.</summary>
+        public int GetRowHandle(int dataSourceIndex)
+        {
+            for (int rowHandle = 0; rowHandle < RowCount; rowHandle++) if (GetDataSourceRowIndex(rowHandle) == dataSourceIndex) return rowHandle;
+            return GridControl.InvalidRowHandle;
+        }
 
         public object GetRowCellValue(int rowHandle, string fieldName) { return GetRowCellValue(rowHandle, Columns.ColumnByFieldName(fieldName), fieldName); }
         public object GetRowCellValue(int rowHandle, GridColumn column) { return column == null ? null : GetRowCellValue(rowHandle, column, column.FieldName); }

@@ -67,10 +67,10 @@ namespace TorneVel.POS
                         if (!isPOS_Individual) ///Combining Rows Start Here
                         {
                             // When lines are not shown individually, rows are merged per barcode.
-                            // MRP_Value, QTY, SalesPrice, JWeight and MakingCharge are summed, and
-                            // every other column is taken from the first row of the group. For
-                            // example, two rows for one barcode with QTY 1 and 2 and SalesPrice
-                            // 100 and 200 give one row with QTY 3 and SalesPrice 300.
+                            // MRP_Value, QTY, SalesPrice, JWeight, MakingCharge and TaxAmount are
+                            // summed, and every other column is taken from the first row of the
+                            // group. For example, two rows for one barcode with QTY 1 and 2 and
+                            // SalesPrice 100 and 200 give one row with QTY 3 and SalesPrice 300.
                             dtGridSource = dtGridSource.AsEnumerable().GroupBy(r => r.Field<string>("Barcode"))
                                                   .Select(g =>
                                                   {
@@ -108,13 +108,14 @@ namespace TorneVel.POS
                                     g.First().Field<string>("DisplayName"),
                                     g.First().Field<decimal>("OutputPercen"),
                                      g.First().Field<int>("TaxCode"),
-                                    g.First().Field<decimal>("TaxAmount"),
+                                    g.Sum(r => r.Field<decimal>("TaxAmount")),
                       g.First().Field<decimal>("PromoPercentage"),
                                     g.First().Field<decimal>("RSP")         
                                                         };
 
                                                       return row;
                                                   }).CopyToDataTable();
+                            dgvSalesDetails.DataSource = dtGridSource;
                         }////Combining Rows Close Here  
 
                     }

@@ -217,7 +217,7 @@ namespace TorneVel.POS
                             {
                                 // In non-individual mode, rows are collapsed per Barcode. Text
                                 // fields, rates and discounts come from the first row, while
-                                // MRP_Value, QTY, SalesPrice, JWeight and MakingCharge are summed.
+                                // MRP_Value, QTY, SalesPrice, JWeight, MakingCharge and TaxAmount are summed.
                                 // For example, two rows of QTY 1 and SalesPrice 50 become one row
                                 // with QTY 2 and SalesPrice 100.
                                 dtGridSource = dtGridSource.AsEnumerable().GroupBy(r => r.Field<string>("Barcode")).Select(g =>
@@ -253,7 +253,7 @@ namespace TorneVel.POS
                                                 g.First().Field<string>("DisplayName"),
                                                 g.First().Field<decimal>("OutputPercen"),
                                                 g.First().Field<int>("TaxCode"),
-                                                g.First().Field<decimal>("TaxAmount"),
+                                                g.Sum(r => r.Field<decimal>("TaxAmount")),
                                                 g.First().Field<decimal>("PromoPercentage"),
                                                  g.First().Field<decimal>("RSP")
                                    };
@@ -276,9 +276,9 @@ namespace TorneVel.POS
                             // From here on, dtGridSource is the same table the grid is bound to.
                             // Later merges and edits therefore start from what the grid shows.
                             dtGridSource = (DataTable)dgvSalesDetails.DataSource;
-                            // The last row is focused before the discount routines are called with
-                            // this barcode.
-                            grid_ItemDetails.FocusedRowHandle = grid_ItemDetails.RowCount - 1;
+                            // The scanned item's row is focused before the discount routines are
+                            // called with this barcode.
+                            grid_ItemDetails.FocusedRowHandle = GetScannedRowHandle(Barcode);
                             grid_ItemDetails.FocusedColumn = grid_ItemDetails.Columns["Barcode"];
 
                             // Promo discount is applied before the loyalty discount, and both run
@@ -302,8 +302,8 @@ namespace TorneVel.POS
                             }
 
                             // Focus is set again after the discount, payment and salesman calls,
-                            // leaving the newest row selected.
-                            grid_ItemDetails.FocusedRowHandle = grid_ItemDetails.RowCount - 1;
+                            // leaving the scanned item's row selected.
+                            grid_ItemDetails.FocusedRowHandle = GetScannedRowHandle(Barcode);
                             grid_ItemDetails.FocusedColumn = grid_ItemDetails.Columns["Barcode"];
                         }
 
@@ -378,6 +378,14 @@ namespace TorneVel.POS
         }
 
         #endregion
+
+        private int GetScannedRowHandle(string barcode)
+        {
+            DataRow match = dtGridSource.AsEnumerable().LastOrDefault(r => string.Equals(Convert.ToString(r["Barcode"]), barcode, StringComparison.CurrentCultureIgnoreCase) || string.Equals(Convert.ToString(r["OEM_Code"]), barcode, StringComparison.CurrentCultureIgnoreCase));
+            if (match == null)
+                return grid_ItemDetails.RowCount - 1;
+            return grid_ItemDetails.GetRowHandle(dtGridSource.Rows.IndexOf(match));
+        }
 
 
 

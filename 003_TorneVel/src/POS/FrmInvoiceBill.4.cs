@@ -50,7 +50,7 @@ namespace TorneVel.POS
                     // This only happens while that list is showing. Otherwise focus goes back to
                     // the scan box and nothing is fetched.
                     if (schLookUpReturnMemo.Visible)
-                        Barcode = schlookupScanBarcode.Text;
+                        Barcode = schLookUpReturnMemo.Text;
                     else
                     {
                         txtReturnScanBarcode.Focus();
@@ -104,7 +104,7 @@ namespace TorneVel.POS
                         {
                             // Merge the rows already on the return grid with the rows just
                             // fetched, grouping on Barcode so each barcode keeps one line. QTY,
-                            // MRP_Value, SalesPrice, JWeight and MakingCharge are summed across
+                            // MRP_Value, SalesPrice, JWeight, MakingCharge and TaxAmount are summed across
                             // the group; every other column comes from the group's first row. For
                             // example, scanning the same barcode twice, each with QTY 1 and
                             // SalesPrice 50, gives one row with QTY 2 and SalesPrice 100.
@@ -144,7 +144,7 @@ namespace TorneVel.POS
                                            g.First().Field<String>("DisplayName"),
                                            g.First().Field<decimal>("OutputPercen"),
                                            g.First().Field<int>("TaxCode"),
-                                           g.First().Field<decimal>("TaxAmount"),
+                                           g.Sum(r => r.Field<decimal>("TaxAmount")),
                                            g.First().Field<decimal>("PromoPercentage"),
                                            g.First().Field<decimal>("RSP")};
 
@@ -168,9 +168,9 @@ namespace TorneVel.POS
                         // that reads dtGridSource sees the return rows.
                         dtGridSource = (DataTable)dgvSalesDetails.DataSource;
 
-                        // Focus is set on the last row here, and set again after the discount
-                        // steps below, since those steps may move it.
-                        grid_ItemDetails.FocusedRowHandle = grid_ItemDetails.RowCount - 1;
+                        // Focus is set on the scanned item's row here, and set again after the
+                        // discount steps below, since those steps may move it.
+                        grid_ItemDetails.FocusedRowHandle = GetScannedRowHandle(Barcode);
                         grid_ItemDetails.FocusedColumn = grid_ItemDetails.Columns["Barcode"];
                         PaymentViewDetails();
                         FillSalesMan();
@@ -184,7 +184,7 @@ namespace TorneVel.POS
                             ApplyLoyaltyPromoDiscount(Barcode, Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(schlockupCustomerLoyalty.EditValue), "0"));
                         }
 
-                        grid_ItemDetails.FocusedRowHandle = grid_ItemDetails.RowCount - 1;
+                        grid_ItemDetails.FocusedRowHandle = GetScannedRowHandle(Barcode);
                         grid_ItemDetails.FocusedColumn = grid_ItemDetails.Columns["Barcode"];
                     }
                     // On success the return entry goes back to the plain scan box. The quantity

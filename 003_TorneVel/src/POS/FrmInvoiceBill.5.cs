@@ -153,7 +153,7 @@ namespace TorneVel.POS
                     // block is skipped.
                     if (NetSalesValue == "0")
                     {
-                        string dt_LogDateTime = Convert.ToDateTime(BillDate).ToString("dd-MM-yyyy hh:mm:ss");
+                        string dt_LogDateTime = Convert.ToDateTime(BillDate).ToString("dd-MM-yyyy HH:mm:ss");
                        string close = df.AddCloseDrawer("0.00", "0.00", "0.00", "0.00", "0.00", CommonMethod.isnull(labTerminNam.Text, ""), CommonMethod.isnull(labLoginUser.Text, ""), "", "", "", "0.00", "", "0.00", "0.00", "0.00", dt_LogDateTime);
                     }
                 }

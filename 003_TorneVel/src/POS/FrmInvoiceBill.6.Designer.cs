@@ -577,7 +577,7 @@ namespace TorneVel.POS
             this.gcLoginDate.AppearanceHeader.Options.UseFont = true;
             this.gcLoginDate.AppearanceHeader.Options.UseForeColor = true;
             resources.ApplyResources(this.gcLoginDate, "gcLoginDate");
-            this.gcLoginDate.DisplayFormat.FormatString = "yyyy-MM-dd hh:mm:ss";
+            this.gcLoginDate.DisplayFormat.FormatString = "yyyy-MM-dd HH:mm:ss";
             this.gcLoginDate.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             this.gcLoginDate.FieldName = "LoginDate";
             this.gcLoginDate.Name = "gcLoginDate";
@@ -591,7 +591,7 @@ namespace TorneVel.POS
             this.gcCloseDate.AppearanceHeader.Options.UseFont = true;
             this.gcCloseDate.AppearanceHeader.Options.UseForeColor = true;
             resources.ApplyResources(this.gcCloseDate, "gcCloseDate");
-            this.gcCloseDate.DisplayFormat.FormatString = "yyyy-MM-dd hh:mm:ss";
+            this.gcCloseDate.DisplayFormat.FormatString = "yyyy-MM-dd HH:mm:ss";
             this.gcCloseDate.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             this.gcCloseDate.FieldName = "CloseDate";
             this.gcCloseDate.Name = "gcCloseDate";

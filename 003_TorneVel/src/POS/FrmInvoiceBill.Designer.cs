@@ -35,6 +35,7 @@ namespace TorneVel.POS
                     fs.Close();
 
                     PicboxLoginUser.Image = Image.FromFile(fn);
+                    PicboxLoginUser.Image.Dispose();
 
                     System.IO.MemoryStream ms = new System.IO.MemoryStream(Photos);
                     PicboxLoginUser.Image = Image.FromStream(ms);
@@ -137,7 +138,7 @@ namespace TorneVel.POS
                     labLoyaltyCardType.Text = "0.00";
                     txtByCash.Text = "0.00";
                     txtBalanceRefund.Text = "0.00";
-                    cheBoxDiscountSelect.Checked = true;
+                    cheBoxDiscountSelect.Checked = !isPOS_MemoDiscount;
                     btnHold.Enabled = true;
                     dtGridSource = dg.spSelectInvoiceBill("EmptySourceBind", Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(labStockPointName.Text), "0"), "", "", "", "", "", "0.00", "");
                     dtGridSource.Rows.Clear();

@@ -385,8 +385,8 @@ namespace TorneVel.POS
                         if (!isPOS_Individual)
                         {
                             // When bills are not in individual mode, rows with the same barcode
-                            // are merged into one row. Quantity, MRP value, sales price, weight
-                            // and making charge are summed, and every other column is taken from
+                            // are merged into one row. Quantity, MRP value, sales price, weight,
+                            // making charge and tax amount are summed, and every other column is taken from
                             // the first row of the group. The array order must match the column
                             // order of dtGridSource exactly. For example, two rows of one barcode
                             // with QTY 1 and 2 become one row with QTY 3.
@@ -419,12 +419,13 @@ namespace TorneVel.POS
                                 g.First().Field<string>("DisplayName"),
                                 g.First().Field<decimal>("OutputPercen"),
                                 g.First().Field<int>("TaxCode"),
-                                g.First().Field<decimal>("TaxAmount"),
+                                g.Sum(r => r.Field<decimal>("TaxAmount")),
                                 g.First().Field<decimal>("PromoPercentage"),
                                 g.First().Field<decimal>("RSP"),
                                 };
                                 return row;
                             }).CopyToDataTable();
+                            dgvSalesDetails.DataSource = dtGridSource;
                         }
                     }
                     dtGridSource = (DataTable)dgvSalesDetails.DataSource;

@@ -175,7 +175,8 @@ namespace TorneVel.POS
                         Files.Write(ImageInByte, 0, ImageInByte.Length);
                         Files.Flush();
                         Files.Close();
-                        PicBoxUserImage.Image = Image.FromFile(Photopath);
+                        using (Image fileImage = Image.FromFile(Photopath))
+                            PicBoxUserImage.Image = new Bitmap(fileImage);
 
                         //Convert byte arry to image
                         MemoryStream ms = new MemoryStream(ImageInByte);
@@ -251,6 +252,7 @@ namespace TorneVel.POS
                     ImageInByte = new byte[fInfo.Length];
                     FileStream fs = fInfo.OpenRead();
                     fs.Read(ImageInByte, 0, ImageInByte.Length);
+                    fs.Close();
                 }
 
                 pb.Image = null;
@@ -326,8 +328,9 @@ namespace TorneVel.POS
                     }
 
                     // Chooses the bytes passed as Photo. Null means no photo was taken or browsed,
-                    // and is replaced by the six-byte blank. When txtPath holds a path, SetImage
-                    // re-reads the bytes from that file. Bytes present without a path are also
+                    // and is replaced by the six-byte blank. When txtPath holds a path other than
+                    // the shared snapshot file, SetImage re-reads the bytes from that file; the
+                    // snapshot's bytes are read when it is taken. Bytes present without a path are also
                     // replaced by the blank. Six bytes is what the "> 6" test in
                     // FillLoyaltyDetails reads as no image.
                     if (ImageInByte == null)
@@ -337,7 +340,8 @@ namespace TorneVel.POS
                     }
                     else if (txtPath.Text != "")
                     {
-                        SetImage(PicBoxUserImage);
+                        if (txtPath.Text != Application.StartupPath + "\\snapshot.bmp")
+                            SetImage(PicBoxUserImage);
                         PicBoxUserImage.SizeMode = PictureBoxSizeMode.StretchImage;
                     }
                     else
@@ -354,8 +358,7 @@ namespace TorneVel.POS
                     // narrow the state code and location code with Convert.ToInt16. A blank
                     // txtStateCode falls back to the company StateCode. If that is also blank, or
                     // a value exceeds 32767, the conversion throws and the catch shows the
-                    // administrator message. The update call also narrows the record ID to Int16,
-                    // so an ID such as 40000 cannot be passed.
+                    // administrator message. The update call passes the record ID as Int32.
                     if (lblsave.Text == "Save")
                     {
                         // insert 
@@ -416,7 +419,7 @@ namespace TorneVel.POS
                     {
                         // Update 
                         int MaxID = BOLoyalty.spLoyaltyCreation("UpdateLoyalty",
-                                                                               Convert.ToInt16(Lotus_Bill_Application.CommonMethod.isnull(System.Convert.ToString(schLookUpLoyaltyCardNo.EditValue), "0")),
+                                                                               Convert.ToInt32(Lotus_Bill_Application.CommonMethod.isnull(System.Convert.ToString(schLookUpLoyaltyCardNo.EditValue), "0")),
                                                                                Lotus_Bill_Application.CommonMethod.isnull(System.Convert.ToString(cmbLoyaltyType.Text), ""),
                                                                                Lotus_Bill_Application.CommonMethod.isnull(System.Convert.ToString(txtCustomerName.Text), ""),
                                                                                Lotus_Bill_Application.CommonMethod.isnull(System.Convert.ToString(txtCustomerNo.Text), ""),
@@ -921,7 +924,7 @@ namespace TorneVel.POS
         #region btnTake_Click
         /// <summary>
         /// Saves the camera image to snapshot.bmp in the startup folder, the same file SetImage
-        /// falls back on. That path then goes into txtPath, so the next save reads the file. Only
+        /// falls back on. That path goes into txtPath before SetImage reads the file. Only
         /// IOException is caught inside; other failures leave the method.
         /// </summary>
         private void btnTake_Click(object sender, EventArgs e)
@@ -942,13 +945,13 @@ namespace TorneVel.POS
                 string picpath = imgpath;
                 try
                 {
-                    PicBoxUserImage.Image = new Bitmap(imgpath);
+                    PicBoxUserImage.Image = new Bitmap(img);
+                    txtPath.Text = imgpath;
                     SetImage(PicBoxUserImage);
                     string text = File.ReadAllText(picpath);
                     Int32 size = text.Length;
 
                     PicBoxUserImage.SizeMode = PictureBoxSizeMode.StretchImage;
-                    txtPath.Text = imgpath;
 
                 }
                 catch (IOException ex)
@@ -974,9 +977,9 @@ namespace TorneVel.POS
             try
             {
                 DialogResult result = openFileDialog1.ShowDialog();
-                txtPath.Text = openFileDialog1.FileName;
                 if (result == DialogResult.OK)
                 {
+                    txtPath.Text = openFileDialog1.FileName;
                     string text = openFileDialog1.FileName;
                     try
                     {

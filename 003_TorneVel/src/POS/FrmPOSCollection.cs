@@ -192,7 +192,8 @@ namespace TorneVel.POS
                     fs.Write(ImageInByte, 0, ImageInByte.Length);
                     fs.Flush();
                     fs.Close();
-                    PicBoxUserImage.Image = System.Drawing.Image.FromFile(path);
+                    using (System.Drawing.Image fileImage = System.Drawing.Image.FromFile(path))
+                        PicBoxUserImage.Image = new Bitmap(fileImage);
 
                     System.IO.MemoryStream mstream = new System.IO.MemoryStream(ImageInByte);
                     // Replaces the file-based image with one built from the same bytes in memory.
@@ -284,7 +285,8 @@ namespace TorneVel.POS
                     fs.Write(ImageInByte, 0, ImageInByte.Length);
                     fs.Flush();
                     fs.Close();
-                    PicBoxUserImage.Image = System.Drawing.Image.FromFile(path);
+                    using (System.Drawing.Image fileImage = System.Drawing.Image.FromFile(path))
+                        PicBoxUserImage.Image = new Bitmap(fileImage);
 
                     System.IO.MemoryStream mstream = new System.IO.MemoryStream(ImageInByte);
                     PicBoxUserImage.Image = System.Drawing.Image.FromStream(mstream);
@@ -631,14 +633,16 @@ namespace TorneVel.POS
                 }
                 decimal T2 = Convert.ToDecimal(ta);
 
-                // Only trailing spaces, tabs and line breaks are removed. Text that is still not a
-                // number, including empty text, throws here, so the balance keeps its previous
+                // Only trailing spaces, tabs and line breaks are removed. Empty text counts as 0;
+                // text that is still not a number throws here, so the balance keeps its previous
                 // value.
                 string ga = System.Text.RegularExpressions.Regex.Replace(this.txtCashvalue.Text, @"[ \t\r\n]+$", "");
-                decimal C2 = Convert.ToDecimal(ga);
+                decimal C2 = ga == "" ? 0m : Convert.ToDecimal(ga);
                 // Writing back the parsed value normalises the text. When the text is unchanged,
-                // TextChanged is not raised again.
-                txtCashvalue.Text = Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(C2), "0.00");
+                // TextChanged is not raised again. Empty text and text ending in the decimal
+                // separator are left as typed.
+                if (ga != "" && !ga.EndsWith(System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator))
+                    txtCashvalue.Text = Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(C2), "0.00");
 
                 decimal T3 = Convert.ToDecimal(T2);
                 decimal ki = T3 - C2;

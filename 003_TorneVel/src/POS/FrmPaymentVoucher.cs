@@ -362,7 +362,7 @@ namespace TorneVel.POS
             {
                 txtVoucherNo.BringToFront();
             }
-            else if (e.KeyCode == Keys.Return)
+            else if (e.KeyCode == Keys.Return && schLookUpVoucherNo.EditValue != null)
             {
                 txtVoucherNo.Text = schLookUpVoucherNo.EditValue.ToString();
                 FillVoucherDetails();

@@ -116,10 +116,10 @@ namespace TorneVel.POS
                 DataTable dtBill = df.GetDataByCommandText("SELECT ID,BillNo,BillDate FROM ServiceBillMaster WHERE ID='" + Convert.ToString(schlookupBillNo.EditValue).Replace("'", "''") + "'");
                 string BillDate = CommonMethod.isnull(Convert.ToString(dtBill.Rows[0]["BillDate"]), "");
                 DataTable dt = df.spServiceBill("GetServiceBillNoEdit", schlookupBillNo.Text, "", "", false, "", "", BillDate, "1900-01-01");
-                // Rebinding the grid here means dtService still holds the last loaded table. A
-                // save made after opening a bill therefore uses the rows from the load or clear,
-                // not these ones.
-                GC_ServiceBill.DataSource = dt;
+                // Keeps the opened bill's table in dtService as well as binding it to the grid,
+                // because btnSave_Click reads the rows from dtService.
+                dtService = dt;
+                GC_ServiceBill.DataSource = dtService;
 
                 string BllDate = CommonMethod.isnull(Convert.ToString(dt.Rows[0]["BillDate"]), "");
                 // The dates are written back as dd/MM/yyyy text so that a later save parses them
@@ -221,8 +221,18 @@ namespace TorneVel.POS
                     if (result == DialogResult.Yes)
                     {
                         // Print runs PrintPage synchronously from here, using the fields set just
-                        // above and the editor contents that are still on screen.
-                        printDoc.Print();
+                        // above and the editor contents that are still on screen. The bill is
+                        // already saved, so a print error is shown as it is and the form is still
+                        // cleared.
+                        try
+                        {
+                            printDoc.Print();
+                        }
+                        catch (Exception exPrint)
+                        {
+                            ErrorLog.WriteToFile(Data_File.errorFile, "FrmServiceBilling : btnSave_Click", exPrint.Message);
+                            MessageBox.Show(exPrint.Message, "Brightway Alert", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        }
                     }
                     // The clear has to come after printing. Clearing first would empty the date
                     // editors that PrintPage reads.

@@ -78,10 +78,11 @@ namespace TorneVel
                 if (ImageInByte == null) { ImageInByte = new byte[] { 0x20, 0x20, 0x20, 0x20, 0x20, 0x20 }; }
                 else if (txtPath.Text != "")
                 {
-                    // SetImage rereads the file at txtPath, falling back to snapshot.bmp, into
-                    // ImageInByte. The saved bytes are therefore the file's contents at save time,
-                    // not whatever the picture box shows.
-                    SetImage(this.PicBoxUserImage);
+                    // SetImage rereads the file at txtPath into ImageInByte, unless txtPath is the
+                    // shared snapshot file, whose bytes are read when the picture is taken. The
+                    // saved bytes are therefore not whatever the picture box shows.
+                    if (txtPath.Text != Application.StartupPath + "\\snapshot.bmp")
+                        SetImage(this.PicBoxUserImage);
                     PicBoxUserImage.SizeMode = PictureBoxSizeMode.StretchImage;
                 }
                 else
@@ -324,11 +325,13 @@ namespace TorneVel
                     fs.Write(ImageInByte, 0, ImageInByte.Length);
                     fs.Flush();
                     fs.Close();
-                    // This image is replaced two lines later by one decoded from memory, so the
+                    // This image is replaced below by one decoded from memory, so the
                     // picture shown always comes from ImageInByte.
                     PicBoxUserImage.Image = Image.FromFile(path);
+                    Image fileImage = PicBoxUserImage.Image;
                     MemoryStream ms = new MemoryStream(ImageInByte);
                     PicBoxUserImage.Image = Image.FromStream(ms);
+                    fileImage.Dispose();
                     PicBoxUserImage.SizeMode = PictureBoxSizeMode.StretchImage;
 
 
@@ -704,8 +707,8 @@ namespace TorneVel
                 {
                     System.IO.FileInfo fInfo = new System.IO.FileInfo(path);
                     ImageInByte = new Byte[fInfo.Length];
-                    System.IO.FileStream fStream = fInfo.OpenRead();
-                    fStream.Read(ImageInByte, 0, ImageInByte.Length);
+                    using (System.IO.FileStream fStream = fInfo.OpenRead())
+                        fStream.Read(ImageInByte, 0, ImageInByte.Length);
 
                 }
                 // The old image is released from the box before the new one is decoded from the
@@ -732,9 +735,9 @@ namespace TorneVel
                 DialogResult oDialog = openFileDialog1.ShowDialog();
                 // SetImage reads from txtPath, so the path must be in place before SetImage is
                 // called below.
-                txtPath.Text = openFileDialog1.FileName;
                 if (oDialog == DialogResult.OK)
                 {
+                    txtPath.Text = openFileDialog1.FileName;
                     String file = openFileDialog1.FileName;                                
 
                     try
@@ -784,14 +787,14 @@ namespace TorneVel
                 // use traditional .net image stuff to set the PictureBox image  
                 try
                 {
-                    PicBoxUserImage.Image = new System.Drawing.Bitmap(imageFile);
+                    Bitmap snapshot = new System.Drawing.Bitmap(imageFile);
+                    PicBoxUserImage.Image = snapshot;
+                    txtPath.Text = imageFile;
                     SetImage(this.PicBoxUserImage);
+                    if (PicBoxUserImage.Image != snapshot) snapshot.Dispose();
                     string fileContent = System.IO.File.ReadAllText(file);
                     int msgLength = fileContent.Length;
                     PicBoxUserImage.SizeMode = PictureBoxSizeMode.StretchImage;                    
-                    // txtPath now points at the snapshot, so a later save rereads the captured
-                    // file.
-                    txtPath.Text = imageFile;                                      
                 }
                 catch (System.IO.IOException ex)
                 {

@@ -16,12 +16,12 @@ namespace LotusBillingLogin
     {
         /// <summary>
         /// Returns true only when the panel sits in the DockManager's auto-hide container for the
-        /// right edge. It returns false when no such container exists, so a panel that was never
+        /// bottom edge. It returns false when no such container exists, so a panel that was never
         /// auto-hidden there reads as not hidden.
         /// </summary>
         private bool IsPanelAutoHiddenBottom(DockPanel panel)
         {
-            AutoHideContainer container = panel.DockManager.AutoHideContainers[DockingStyle.Right];
+            AutoHideContainer container = panel.DockManager.AutoHideContainers[DockingStyle.Bottom];
             if (container == null) return false;
             return container.Contains(panel);
         }

@@ -85,15 +85,16 @@ namespace LotusBillingLogin.HR_Forms
                     DataTable dt = null;
                     
                     // The text is parsed by its separator because it can show dd-MM-yyyy or
-                    // dd/MM/yyyy. Text with neither separator loads nothing, but the wait form is
-                    // still closed below.
+                    // dd/MM/yyyy. A date text with neither separator takes the second branch with
+                    // the editors' own date values; an empty From box loads nothing, but the wait
+                    // form is still closed below.
                     if (dEFromDate.Text.Contains('-'))
                     {
                         // An empty From date falls back to a fixed early date, and an empty To
                         // date falls back to today. Parsing uses InvariantCulture so the machine's
                         // regional settings do not change how day and month are read.
                         DateTime FromDate = DateTime.ParseExact(isnull(dEFromDate.Text, "19/09/1990"), "dd-MM-yyyy", System.Globalization.CultureInfo.InvariantCulture);
-                        DateTime ToDate = DateTime.ParseExact(isnull(dEToDate.Text, DateTime.Today.Date.ToString("dd-MM-yyyy")), "dd-MM-yyyy", System.Globalization.CultureInfo.InvariantCulture);
+                        DateTime ToDate = DateTime.ParseExact(isnull(dEToDate.Text == "As On Date" ? "" : dEToDate.Text, DateTime.Today.Date.ToString("dd-MM-yyyy")), "dd-MM-yyyy", System.Globalization.CultureInfo.InvariantCulture);
                         
                         dt = BOHR_Reports.GetHRSalaryReport(FromDate, ToDate);
                         pivotGridConHR_SalaryAdvance.DataSource = dt;
@@ -112,10 +113,10 @@ namespace LotusBillingLogin.HR_Forms
                         // always what stays.
                         Text = "HR Salary Analysis Report : Period : " + Convert.ToString(sample.Rows[0][0]) + " To " + Convert.ToString(sample.Rows[0][1]);
                     }
-                    if (dEFromDate.Text.Contains('/'))
+                    if (dEFromDate.Text.Contains('/') || (!dEFromDate.Text.Contains('-') && dEFromDate.DateTime != DateTime.MinValue))
                     {
-                        DateTime FromDate = DateTime.ParseExact(isnull(dEFromDate.Text, "19/09/1990"), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
-                        DateTime ToDate = DateTime.ParseExact(isnull(dEToDate.Text, DateTime.Today.Date.ToString("dd/MM/yyyy")), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
+                        DateTime FromDate = dEFromDate.Text.Contains('/') ? DateTime.ParseExact(isnull(dEFromDate.Text, "19/09/1990"), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) : dEFromDate.DateTime.Date;
+                        DateTime ToDate = dEFromDate.Text.Contains('/') ? DateTime.ParseExact(isnull(dEToDate.Text == "As On Date" ? "" : dEToDate.Text, DateTime.Today.Date.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture)), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) : dEToDate.Text == "As On Date" ? DateTime.Today : dEToDate.DateTime.Date;
                         
                         dt = BOHR_Reports.GetHRSalaryReport(FromDate, ToDate);
                         pivotGridConHR_SalaryAdvance.DataSource = dt;

@@ -112,18 +112,18 @@ namespace TorneVel
             {
                 if (!splashScreenManager1.IsSplashFormVisible) splashScreenManager1.ShowWaitForm();
                 splashScreenManager1.SetWaitFormCaption("Loading Data...");
-                if (dEFromDate.Text != "" || dEToDate.Text != "")
+                // Proceeds only when both boxes hold a date; an empty date box gives its NullText
+                // as Text.
+                if (dEFromDate.Text != "From Date" && dEToDate.Text != "As On Date")
                 {
                     pivGridConPurchase.DataSource = null;
                     string format = dEFromDate.Text.Contains('-') ? "dd-MM-yyyy" : dEFromDate.Text.Contains('/') ? "dd/MM/yyyy" : null;
-                    if (format != null)
-                    {
-                        DateTime frmDate = DateTime.ParseExact(isnull(dEFromDate.Text, "19/09/1990"), format, System.Globalization.CultureInfo.InvariantCulture);
-                        DateTime toDate = DateTime.ParseExact(isnull(dEToDate.Text, DateTime.Today.Date.ToString(format, System.Globalization.CultureInfo.InvariantCulture)), format, System.Globalization.CultureInfo.InvariantCulture);
-                        pivGridConPurchase.DataSource = df.GetPurchaseReport(frmDate, toDate);
-                        DataTable dt = df.GetDataByCommandText("declare @Date1 DateTime set @Date1='" + frmDate.ToString("yyyy-MM-dd") + "' declare @Date2 DateTime set @Date2='" + toDate.ToString("yyyy-MM-dd") + "' select DATENAME(day,@Date1)+' '+   DATENAME(mm, @Date1) +' '+DATENAME(YY,@Date1), DATENAME(day,@Date2)+' '+   DATENAME(mm, @Date2) +' '+DATENAME(YY,@Date2)");
-                        this.Text = "Purchase Analysis Report : Period : " + Convert.ToString(dt.Rows[0][0]) + " To " + Convert.ToString(dt.Rows[0][1]);
-                    }
+                    // With neither separator (format null) the editors' own date values are used.
+                    DateTime frmDate = format == null ? dEFromDate.DateTime.Date : DateTime.ParseExact(isnull(dEFromDate.Text, "19/09/1990"), format, System.Globalization.CultureInfo.InvariantCulture);
+                    DateTime toDate = format == null ? dEToDate.DateTime.Date : DateTime.ParseExact(isnull(dEToDate.Text, DateTime.Today.Date.ToString(format, System.Globalization.CultureInfo.InvariantCulture)), format, System.Globalization.CultureInfo.InvariantCulture);
+                    pivGridConPurchase.DataSource = df.GetPurchaseReport(frmDate, toDate);
+                    DataTable dt = df.GetDataByCommandText("declare @Date1 DateTime set @Date1='" + frmDate.ToString("yyyy-MM-dd") + "' declare @Date2 DateTime set @Date2='" + toDate.ToString("yyyy-MM-dd") + "' select DATENAME(day,@Date1)+' '+   DATENAME(mm, @Date1) +' '+DATENAME(YY,@Date1), DATENAME(day,@Date2)+' '+   DATENAME(mm, @Date2) +' '+DATENAME(YY,@Date2)");
+                    this.Text = "Purchase Analysis Report : Period : " + Convert.ToString(dt.Rows[0][0]) + " To " + Convert.ToString(dt.Rows[0][1]);
                     if (splashScreenManager1.IsSplashFormVisible) splashScreenManager1.CloseWaitForm();
                 }
                 else

@@ -14,8 +14,8 @@ namespace TorneVel
         #region Button_Events
         /// <summary>
         /// Loads returns for the picked range into the pivot grid and sets the form caption to the
-        /// period. Accepts dates shown as dd-MM-yyyy or dd/MM/yyyy; any other text in the From box
-        /// leaves the grid empty without a message.
+        /// period. Accepts dates shown as dd-MM-yyyy or dd/MM/yyyy; a date shown with another
+        /// separator is taken from the editors' own date values.
         /// </summary>
         private void btnPurchaseReturnProceed_Click(object sender, EventArgs e)
         {
@@ -23,9 +23,9 @@ namespace TorneVel
             {
                 if (!splashScreenManager1.IsSplashFormVisible)  this.splashScreenManager1.ShowWaitForm();
                 this.splashScreenManager1.SetWaitFormCaption("Loading Data...");
-                // Proceeds if either box has text, so a blank To box still reaches the parse
-                // below.
-                if (dtPicPurchaseReturnFrom.Text != "" || dtPicPurchaseReturnTo.Text != "")
+                // Proceeds only when both boxes hold a date; an empty date box gives its NullText
+                // as Text.
+                if (dtPicPurchaseReturnFrom.Text != "From Date" && dtPicPurchaseReturnTo.Text != "As On Date")
                 {
                     // Clearing the source first means a parse or query failure leaves an empty
                     // grid rather than the previous range's data.
@@ -58,12 +58,13 @@ namespace TorneVel
                         System.Data.DataTable dtUserRunDate = df.GetDataByCommandText("declare @Date1 DateTime set @Date1='" + Convert.ToDateTime(date1).ToString("yyyy-MM-dd") + "' declare @Date2 DateTime set @Date2='" + Convert.ToDateTime(date2).ToString("yyyy-MM-dd") + "' select DATENAME(day,@Date1)+' '+   DATENAME(mm, @Date1) +' '+DATENAME(YY,@Date1), DATENAME(day,@Date2)+' '+   DATENAME(mm, @Date2) +' '+DATENAME(YY,@Date2)");
                         this.Text = " Purchase Return Analysis Report : Period : " + Convert.ToString(dtUserRunDate.Rows[0][0]) + " To " + Convert.ToString(dtUserRunDate.Rows[0][1]);
                     }
-                    // Same as the dash branch but for slash-separated dates. Both branches are
-                    // independent ifs, so text holding both characters would run the query twice.
-                    if (dtPicPurchaseReturnFrom.Text.Contains('/'))
+                    // Same as the dash branch but for slash-separated dates, or for the editors'
+                    // own dates when the From text holds neither. Both branches are independent
+                    // ifs, so text holding both characters would run the query twice.
+                    if (dtPicPurchaseReturnFrom.Text.Contains('/') || !dtPicPurchaseReturnFrom.Text.Contains('-'))
                     {
-                        DateTime date1 = DateTime.ParseExact(isnull(dtPicPurchaseReturnFrom.Text, "19/09/1990"), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
-                        DateTime date2 = DateTime.ParseExact(isnull(dtPicPurchaseReturnTo.Text, DateTime.Today.Date.ToString()), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
+                        DateTime date1 = dtPicPurchaseReturnFrom.Text.Contains('/') ? DateTime.ParseExact(isnull(dtPicPurchaseReturnFrom.Text, "19/09/1990"), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) : dtPicPurchaseReturnFrom.DateTime.Date;
+                        DateTime date2 = dtPicPurchaseReturnFrom.Text.Contains('/') ? DateTime.ParseExact(isnull(dtPicPurchaseReturnTo.Text, DateTime.Today.Date.ToString()), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) : dtPicPurchaseReturnTo.DateTime.Date;
                         dtstpd = df.GetPurchaseReturnReport(date1, date2);
                         pivGridConPurchaseReturn.DataSource = dtstpd;
 
@@ -77,8 +78,7 @@ namespace TorneVel
                         this.Text = " Purchase Return Analysis Report : Period : " + Convert.ToString(dtUserRunDate.Rows[0][0]) + " To " + Convert.ToString(dtUserRunDate.Rows[0][1]);
                     }
 
-                    // The wait form is closed only on the normal paths; an exception in the try
-                    // leaves it open, since the catch does not close it.
+                    // The wait form is closed here on the normal paths; the catch closes it too.
                     if (splashScreenManager1.IsSplashFormVisible)  this.splashScreenManager1.CloseWaitForm();
                 }
                 else
@@ -91,6 +91,8 @@ namespace TorneVel
             catch (Exception ex)
             {
                 Utility.ErrorLog.WriteToFile(ValroTia.Data_File.errorFile, "btnPurchaseReturnProceed_Click", ex.Message);
+                if (splashScreenManager1.IsSplashFormVisible)  this.splashScreenManager1.CloseWaitForm();
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -180,9 +182,9 @@ namespace TorneVel
                     string layoutName = "PurchaseReturnReport";
                     string s = "";
                     string filename = System.Windows.Forms.Application.StartupPath + "\\ImportReport.xml";
-                    // Reads ImportReport.xml from the startup folder; if that file is missing this
-                    // throws before anything is saved.
-                    s = System.IO.File.ReadAllText(filename);
+                    // Reads ImportReport.xml from the startup folder only if the form load wrote it.
+                    if (System.IO.File.Exists(filename))
+                        s = System.IO.File.ReadAllText(filename);
 
                     // The dialog filter only offers *.xml, so this branch runs only if the user
                     // types a .dat name.

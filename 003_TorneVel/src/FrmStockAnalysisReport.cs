@@ -199,11 +199,12 @@ namespace TorneVel
                         // catch below with the wait form closed.
                         this.Text = this.Text + " Stock Analysis : AsOnDate : " + Convert.ToString(dt3.Rows[0][0]);
                     }
-                    // Same steps as above for "dd/MM/yyyy" input; the caption here says "Stock
-                    // Analysis Report" while the dash branch says "Stock Analysis".
-                    if (dEToDateSTR.Text.Contains('/'))
+                    // Same steps as above for "dd/MM/yyyy" input, or for the editor's own date when
+                    // a date text holds neither separator; the caption here says "Stock Analysis
+                    // Report" while the dash branch says "Stock Analysis".
+                    if (dEToDateSTR.Text.Contains('/') || (!dEToDateSTR.Text.Contains('-') && dEToDateSTR.DateTime != DateTime.MinValue))
                     {
-                        DateTime InDate = DateTime.ParseExact(isnull(dEToDateSTR.Text, DateTime.Today.Date.ToString()), "dd/MM/yyyy", CultureInfo.InvariantCulture);
+                        DateTime InDate = dEToDateSTR.Text.Contains('/') ? DateTime.ParseExact(isnull(dEToDateSTR.Text, DateTime.Today.Date.ToString()), "dd/MM/yyyy", CultureInfo.InvariantCulture) : dEToDateSTR.DateTime.Date;
                         sample = df.GetStockReport(InDate);
                         pivGridConStockReport.DataSource = sample;
                         if (dt1 != null && dt1.Rows.Count > 0)
@@ -322,9 +323,10 @@ namespace TorneVel
                     string view = "StockAnalysisReport";
                     string str = "";
                     string fileName = Application.StartupPath + "\\ImportReport.xml";
-                    // ImportReport.xml must exist in the startup folder; if it is missing this
-                    // throws and nothing is saved, even though str is not used afterwards.
-                    str = System.IO.File.ReadAllText(fileName);
+                    // ImportReport.xml is read only if the form load wrote it; str is not used
+                    // afterwards.
+                    if (System.IO.File.Exists(fileName))
+                        str = System.IO.File.ReadAllText(fileName);
 
 
                     // With the "*.xml" filter the ".dat" branch runs only if the user types a name

@@ -33,11 +33,11 @@ namespace TorneVel.Accounts
             InitializeComponent();
         }
         /// <summary>
-        /// Returns false when the manager has no auto-hide container on the right side.
+        /// Returns false when the manager has no auto-hide container on the bottom side.
         /// </summary>
         private bool IsPanelAutoHiddenBottom(DockPanel panel)
         {
-            AutoHideContainer container = panel.DockManager.AutoHideContainers[DockingStyle.Right];
+            AutoHideContainer container = panel.DockManager.AutoHideContainers[DockingStyle.Bottom];
             if (container == null) return false;
             return container.Contains(panel);
         }
@@ -116,15 +116,15 @@ namespace TorneVel.Accounts
                     splashScreenManager1.ShowWaitForm();
                 splashScreenManager1.SetWaitFormCaption("Loading Data...");
 
-                DateTime FromDate = DateTime.MinValue;
+                DateTime FromDate = dEFromDate.DateTime.Date;
                 // Each date box is parsed by its separator: "-" uses dd-MM-yyyy, "/" uses
-                // dd/MM/yyyy. If the text holds neither, the date stays DateTime.MinValue and is
-                // passed on that way.
+                // dd/MM/yyyy. If the text holds neither, the editor's own date value is used
+                // (DateTime.MinValue while the box is empty).
                 if (dEFromDate.Text.Contains('-'))
                     FromDate = DateTime.ParseExact(CommonMethod.isnull(dEFromDate.Text, "19/09/1990"), "dd-MM-yyyy", System.Globalization.CultureInfo.InvariantCulture);
                 if (dEFromDate.Text.Contains('/'))
                     FromDate = DateTime.ParseExact(CommonMethod.isnull(dEFromDate.Text, "19/09/1990"), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
-                DateTime ToDate = DateTime.MinValue;
+                DateTime ToDate = dEToDate.DateTime.Date;
                 if (dEToDate.Text.Contains('-'))
                     ToDate = DateTime.ParseExact(CommonMethod.isnull(dEToDate.Text, "19/09/1990"), "dd-MM-yyyy", System.Globalization.CultureInfo.InvariantCulture);
                 if (dEToDate.Text.Contains('/'))

@@ -116,12 +116,12 @@ namespace TorneVel.Accounts
         {
             try
             {
-                DateTime OpeningDate = DateTime.MinValue;
-                DateTime RefDocNo = DateTime.MinValue;
+                DateTime OpeningDate = dtOpeningDate.DateTime.Date;
+                DateTime RefDocNo = dtRefDocNo.DateTime.Date;
 
                 // Each date text is tested against both separators in turn, so a text with both
-                // '-' and '/' is parsed by the later block, and a text with neither leaves the
-                // value at DateTime.MinValue.
+                // '-' and '/' is parsed by the later block, and a text with neither keeps the
+                // editor's own date value (DateTime.MinValue while the box is empty).
                 if (dtOpeningDate.Text.Contains('-'))
                     OpeningDate = DateTime.ParseExact(CommonMethod.isnull(dtOpeningDate.Text, "19/09/1990"), "dd-MM-yyyy", System.Globalization.CultureInfo.InvariantCulture);
 

@@ -51,8 +51,8 @@ namespace LotusBillingLogin.HR_Forms
         {
             try
             {
-                DateTime FromDate = DateTime.Now;
-                DateTime ToDate = DateTime.Now;
+                DateTime FromDate = dEFromDate.DateTime == DateTime.MinValue ? DateTime.Now : dEFromDate.DateTime.Date;
+                DateTime ToDate = dEToDate.DateTime == DateTime.MinValue ? DateTime.Now : dEToDate.DateTime.Date;
 
                 if (dEFromDate.Text.Contains("-"))
                 {

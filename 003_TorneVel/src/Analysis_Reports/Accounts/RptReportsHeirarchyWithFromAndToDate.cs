@@ -153,12 +153,13 @@ namespace TorneVel.Analysis_Reports.Accounts
                 }
                 else
                 {
-                    DateTime FromDate = DateTime.MinValue;
-                    DateTime ToDate = DateTime.MinValue;
+                    DateTime FromDate = dEFromDate.DateTime.Date;
+                    DateTime ToDate = dEToDate.DateTime.Date;
 
                     // The text is parsed by whichever separator it contains. If it holds neither
-                    // '-' nor '/', FromDate stays DateTime.MinValue, which is what happens while
-                    // the From Date editor is empty for the as-on-date reports.
+                    // '-' nor '/', the editor's own date value is kept; FromDate is
+                    // DateTime.MinValue while the From Date editor is empty for the as-on-date
+                    // reports.
                     if (dEFromDate.Text.Contains('-'))
                         FromDate = DateTime.ParseExact(CommonMethod.isnull(dEFromDate.Text, "19/09/1990"), "dd-MM-yyyy", CultureInfo.InvariantCulture);
 

@@ -481,9 +481,9 @@ namespace TorneVel.Analysis_Reports.CustomReport
                     splashScreenManager1.ShowWaitForm();
                 splashScreenManager1.SetWaitFormCaption("Loading Data...");
 
-                DateTime dtfrmdt = DateTime.MinValue;
+                DateTime dtfrmdt = dtFromDate.DateTime.Date;
                 // The date text may use '-' or '/' as separator, so the parse format follows the
-                // separator found. Text with neither leaves DateTime.MinValue to be passed on, and
+                // separator found. Text with neither keeps the editor's own date value, and
                 // text that does not fit the chosen format makes ParseExact throw into the catch
                 // below.
                 if (dtFromDate.Text.Contains('-'))
@@ -491,7 +491,7 @@ namespace TorneVel.Analysis_Reports.CustomReport
                 else if (dtFromDate.Text.Contains('/'))
                     dtfrmdt = DateTime.ParseExact(CommonMethod.isnull(dtFromDate.Text, "19/09/1990"), "dd/MM/yyyy", CultureInfo.InvariantCulture);
 
-                DateTime dttodate = DateTime.MinValue;
+                DateTime dttodate = dEToDate.DateTime.Date;
                 if (dEToDate.Text.Contains('-'))
                     dttodate = DateTime.ParseExact(CommonMethod.isnull(dEToDate.Text, "19/09/1990"), "dd-MM-yyyy", CultureInfo.InvariantCulture);
                 else if (dEToDate.Text.Contains('/'))

@@ -112,9 +112,9 @@ namespace TorneVel
 
         private bool IsPanelAutoHiddenBottom(DevExpress.XtraBars.Docking.DockPanel panel)
         {
-            // Only the right-side auto-hide container is checked, despite the method name; a panel
-            // auto-hidden on any other edge returns false.
-            DevExpress.XtraBars.Docking.AutoHideContainer container = panel.DockManager.AutoHideContainers[DevExpress.XtraBars.Docking.DockingStyle.Right];
+            // Only the bottom auto-hide container is checked; a panel auto-hidden on any other edge
+            // returns false.
+            DevExpress.XtraBars.Docking.AutoHideContainer container = panel.DockManager.AutoHideContainers[DevExpress.XtraBars.Docking.DockingStyle.Bottom];
             // A dock manager has no container for a side until some panel auto-hides there, so a
             // null here means the panel is not hidden on that side.
             if (container == null) return false;

@@ -25,12 +25,12 @@ namespace TorneVel.Accounts
         }
 
         /// <summary>
-        /// True only when the panel sits in the auto-hide container on the right edge. The indexer
+        /// True only when the panel sits in the auto-hide container on the bottom edge. The indexer
         /// yields null when there is no container on that side.
         /// </summary>
         private bool IsPanelAutoHiddenBottom(DevExpress.XtraBars.Docking.DockPanel panel)
         {
-            AutoHideContainer autoHideContainer = panel.DockManager.AutoHideContainers[DockingStyle.Right];
+            AutoHideContainer autoHideContainer = panel.DockManager.AutoHideContainers[DockingStyle.Bottom];
             return autoHideContainer != null && autoHideContainer.Contains(panel);
         }
 

@@ -321,12 +321,12 @@ namespace TorneVel.POS
 
         #region Docking Layout Save Load
         /// <summary>
-        /// Looks only at the right-side auto-hide container. Returns false when that container does
+        /// Looks only at the bottom auto-hide container. Returns false when that container does
         /// not exist.
         /// </summary>
         private bool IsPanelAutoHiddenBottom(DockPanel panel)
         {
-            AutoHideContainer container = panel.DockManager.AutoHideContainers[DockingStyle.Right];
+            AutoHideContainer container = panel.DockManager.AutoHideContainers[DockingStyle.Bottom];
             if (container == null) return false;
             return container.Contains(panel);
         }

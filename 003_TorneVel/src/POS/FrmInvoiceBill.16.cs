@@ -41,8 +41,10 @@ namespace TorneVel.POS
                 
                 decimal DecimalByCash = Convert.ToDecimal(ByCash);
                 // Setting Text here raises this handler again. The second pass sees the same
-                // value, so the refund is recomputed unchanged.
-                txtByCash.Text = isnull(Convert.ToString(DecimalByCash),"0.00");
+                // value, so the refund is recomputed unchanged. Text ending in the decimal
+                // separator is left as typed.
+                if (!ByCash.EndsWith(System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator))
+                    txtByCash.Text = isnull(Convert.ToString(DecimalByCash),"0.00");
                 decimal rfCashAmount = Convert.ToDecimal(rfCash);
                 // The change is cash received minus the rounded amount due, e.g. 500 - 248 =
                 // 252.00. It is negative while the cash is short.

@@ -60,6 +60,7 @@ namespace TorneVel.POS
             InitializeComponent();
 
             printDocHandover.PrintPage += new PrintPageEventHandler(PrintPageHandover);
+            POS_PrintMethod.printDoc.PrintPage -= new PrintPageEventHandler(POS_PrintMethod.POSPrintMethod);
             POS_PrintMethod.printDoc.PrintPage += new PrintPageEventHandler(POS_PrintMethod.POSPrintMethod);
             POS_PrintMethod.PrintPreDialog = new PrintPreviewDialog();
             POS_PrintMethod.PrintPreDialog.Document = POS_PrintMethod.printDoc;

@@ -619,8 +619,10 @@ namespace LotusBillingLogin.HR_Forms
                 decimal Advance = Convert.ToDecimal(AdvanceAmount);
                 // Writing the text back raises TextChanged again. The second pass writes the same
                 // string, and TextBox raises no event when the text is unchanged, so this stops
-                // after one repeat. For example, "500 " becomes "500".
-                txtEmployeeAdvance.Text = CommonMethod.isnull(Convert.ToString(Advance), "0.00");
+                // after one repeat. For example, "500 " becomes "500". Text ending in the decimal
+                // separator is left as typed.
+                if (!AdvanceAmount.EndsWith(System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator))
+                    txtEmployeeAdvance.Text = CommonMethod.isnull(Convert.ToString(Advance), "0.00");
                 decimal ActualSalaryDecimal = Convert.ToDecimal(ActualSalary);
                 // For example, a take-home of 12346.00 minus an amount of 12000 gives "346.00".
                 // Paying 12400 gives "-54.00". Only an amount equal to the rounded take-home gives

@@ -231,6 +231,27 @@ namespace Lotus.Tests
             }
         }
 
+        [Fact]
+        public void ChoosingAVoucherWithoutAChequeDateClearsTheDateShown()
+        {
+            using (FrmMainWindow main = ShowMainWindow())
+            {
+                int bank = Ledger(main, "btn_generalLedger", "Chq Bank " + tag, 14);
+                int rent = Ledger(main, "btn_generalLedger", "Chq Rent " + tag, 13);
+                int dated;
+                using (Voucher(main, "btnPDCPayable", bank, rent, 40m, cheque: "D" + tag)) dated = Data_File.A_AccVoucID;
+                using (var pdc = Voucher(main, "btnPDCPayable", bank, rent, 30m))
+                {
+                    int plain = Data_File.A_AccVoucID;
+                    // The voucher without a cheque, chosen after the one with a date, shows no date of its own.
+                    Set(pdc, "srch_VoucherNo", dated.ToString());
+                    Assert.Equal(DateTime.Today.AddDays(10), Get<DateEdit>(pdc, "deChqDate").DateTime.Date);
+                    Set(pdc, "srch_VoucherNo", plain.ToString());
+                    Assert.Null(Get<DateEdit>(pdc, "deChqDate").EditValue);
+                }
+            }
+        }
+
         /// <summary>The row of a report table that names the ledger.</summary>
         private static DataRow Row(object table, string name)
         {
@@ -347,6 +368,20 @@ namespace Lotus.Tests
                 Assert.Equal(new[] { "JOU", "REC" }, lines.Select(r => Convert.ToString(r["Voucher No"])).Where(n => n != "").Select(n => n.Substring(0, 3)));
                 Assert.Equal(400m, Num(lines.Last(), "Balance"));
                 Assert.Contains("Party " + tag, Export(st, "btnExportExcel_Click"));
+            }
+        }
+
+        [Fact]
+        public void ComparisonReportAsksForBothDatesWhenOneIsEmpty()
+        {
+            using (FrmMainWindow main = ShowMainWindow())
+            {
+                Lotus.Data.Global_Data.GetComparitionReportName = "";
+                var pl = Screen<RptComparitionReport>(main, "btnProfitAndLos");
+                Set(pl, "dEFromDate", DateTime.Today);
+                boxes.Clear();
+                Call(pl, "btnSimpleProceed_Click");
+                Assert.Equal("Select from and to date to proceed", boxes.Single());
             }
         }
 

@@ -181,6 +181,14 @@ namespace Lotus.Tests
             {
                 Set(form, "cmbVendorName", Vendor());
                 Call(form, "btnSave_Click");
+                // The net amount of a line is spread over its quantity times its bags (no bags count as one).
+                Set(form, "txtQty", "10.00");
+                Set(form, "txtNetAmountPerQty", "500.00");
+                Call(form, "txtNetAmountPerQty_Leave");
+                Assert.Equal("50", Get<Control>(form, "txtRate").Text);
+                Set(form, "txtBags", "2");
+                Call(form, "txtNetAmountPerQty_Leave");
+                Assert.Equal("25", Get<Control>(form, "txtRate").Text);
             }
             Assert.Contains("mandatory", boxes.Last());
         }
@@ -195,6 +203,11 @@ namespace Lotus.Tests
                 form.GetType().GetMethod("GetBillCollectionBill").Invoke(form, null);
                 var bills = Get<SearchLookUpEdit>(form, "schlookUpBillNo");
                 Set(form, "schlookUpBillNo", ((DataTable)bills.Properties.DataSource).Rows.Cast<DataRow>().First(r => Convert.ToString(r["IB_BillNo"]) == bill)["SNo"]);
+                // A cash amount is typed with its decimal point, and a cleared cash box leaves the whole amount due.
+                Set(form, "txtCashvalue", "600.");
+                Assert.Equal("600.", Get<Control>(form, "txtCashvalue").Text);
+                Set(form, "txtCashvalue", "");
+                Assert.Equal("2000.00", Get<Control>(form, "txtBalanceValue").Text);
                 Set(form, "txtCashvalue", "600");
                 Assert.Equal("1400.00", Get<Control>(form, "txtBalanceValue").Text);
                 Call(form, "btnsave_Click");
@@ -270,6 +283,16 @@ namespace Lotus.Tests
                 Call(form, "btnSave_Click");
             }
             Assert.Equal("Boxes", Value("SELECT AliasName FROM UOMDetails WHERE UOMName='P8BOX'"));
+            using (var form = ShowForm(new FrmUOM()))
+            {
+                var grid = Get<DataTable>(form, "GetGridDate");
+                grid.Rows.Add(0, "P8BOX", "Boxes again", false);
+                grid.Rows.Add(0, "P8CTN", "Cartons", false);
+                Call(form, "btnSave_Click");
+                // The unit already there is refused: the user is told so, and only that row is left to send again.
+                Assert.Equal("Record Not Save..", boxes.Last());
+                Assert.Equal(new[] { "P8BOX" }, grid.GetChanges(DataRowState.Added).Rows.Cast<DataRow>().Select(r => Convert.ToString(r["UOMName"])));
+            }
         }
 
         [Fact]
@@ -288,6 +311,20 @@ namespace Lotus.Tests
                 Call(form, "btnsave_Click");
             }
             Assert.Equal("2", Value("SELECT COUNT(*) FROM ProductMapping WHERE InventoryName='P8 Gift Set'"));
+            // The mapping reopened keeps its rows' own IDs: a row dropped, a raw material added, the row left changed.
+            using (var form = ShowForm(new FrmProductMapping()))
+            {
+                Set(form, "schLookUpAuto", Value("SELECT ID FROM ProductMappingMaster WHERE ProductName='P8 Gift Set'"));
+                Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "Grid_ItemDetails").FocusedRowHandle = 0;
+                Call(form, "Grid_ItemDetails_KeyDown", null, new KeyEventArgs(Keys.Delete));
+                Set(form, "SchLookUpInventoryName", set);
+                Set(form, "SchLookUpProductName", Department("P8 Socks"));
+                Call(form, "btnAddItem_Click");
+                var rows = Get<DataTable>(form, "dtGetProductMapping").Rows;
+                rows[0]["Qty"] = 3m; rows[1]["Qty"] = 1m;
+                Call(form, "btnsave_Click");
+            }
+            Assert.Equal(new[] { "2.000", "3.000" }, new[] { Department("P8 Shirts"), Department("P8 Trousers") }.Select(p => Value("SELECT Qty FROM ProductMapping WHERE InventoryName='P8 Gift Set' AND PNID='" + p + "'")));
             using (var form = ShowForm(new FrmCostSheet()))
             {
                 Set(form, "SchLookUpProductName", Value("SELECT ID FROM ProductMappingMaster WHERE ProductName='P8 Gift Set'"));
@@ -299,6 +336,39 @@ namespace Lotus.Tests
                 Call(form, "btnsave_Click");
             }
             Assert.Equal("550.00", Value("SELECT NetAmount FROM CostSheet WHERE ProductName='P8 Gift Set'"));
+            // A sheet picked and then cleared leaves the screen making a new sheet.
+            using (var form = ShowForm(new FrmCostSheet()))
+            {
+                Set(form, "schLookUpAuto", Value("SELECT ID FROM CostSheet WHERE ProductName='P8 Gift Set'"));
+                Call(form, "btnclear_Click");
+                Set(form, "SchLookUpProductName", Value("SELECT ID FROM ProductMappingMaster WHERE ProductName='P8 Gift Set'"));
+                var jobber = Get<SearchLookUpEdit>(form, "SchLookUpJobberName");
+                Set(form, "SchLookUpJobberName", ((DataTable)jobber.Properties.DataSource).Rows[0][jobber.Properties.ValueMember]);
+                Call(form, "btnAddItem_Click");
+                var sheet = Get<DataTable>(form, "dtGetCostSheet").Rows[0];
+                sheet["ProductCost"] = 600m; sheet["LaborCost"] = 60m; sheet["NetAmount"] = 660m;
+                Call(form, "btnsave_Click");
+            }
+            Assert.Equal("660.00", Value("SELECT MAX(NetAmount) FROM CostSheet WHERE ProductName='P8 Gift Set'"));
+        }
+
+        [Fact]
+        public void StockMovementReportAsksForBothDatesAndStoresItsFirstLayout()
+        {
+            string layout = Path.Combine(Path.GetTempPath(), "p8movement.xml");
+            File.Delete(layout);
+            File.Delete(Path.Combine(Application.StartupPath, "ImportReport.xml"));
+            using (var form = ShowForm(new FrmInventoryMovementAnalysisReport()))
+            {
+                Set(form, "dEFromDateSMR", DateTime.Today);
+                int shown = boxes.Count;
+                Call(form, "btnProceedSMR_Click");
+                Assert.Equal("Select Date To Proceed", boxes.Skip(shown).Single());
+                dialogPath = layout;
+                Call(form, "btnSaveLayoutSMR_Click");
+                dialogPath = null;
+            }
+            Assert.Equal(File.ReadAllText(layout).Length, Value("SELECT Layout FROM ReportLayout WHERE ReportName='InventoryMovementAnalysisReport'").Length);
         }
 
         [Fact]

@@ -182,6 +182,11 @@ namespace Lotus.Tests
                 Click(hr, "btnProceed");
                 var pivot = Get<DevExpress.XtraPivotGrid.PivotGridControl>(hr, "pivotGridConHR_SalaryAdvance");
                 Assert.Equal("EMPH03", ((DataTable)pivot.DataSource).Rows.Cast<DataRow>().Single()["EmployeeID"]);
+                // The To date left empty runs the report up to today.
+                Get<DateEdit>(hr, "dEToDate").EditValue = null;
+                Click(hr, "btnProceed");
+                Assert.Contains(((DataTable)pivot.DataSource).Rows.Cast<DataRow>(), r => Convert.ToString(r["EmployeeID"]) == "EMPH03");
+                Get<DateEdit>(hr, "dEToDate").EditValue = new DateTime(2025, 9, 30);
                 answer = Path.Combine(dir, "salary.csv");
                 Click(hr, "btnExportExcel");
                 Assert.Contains("Arun", File.ReadAllText(answer));

@@ -124,6 +124,11 @@ namespace Lotus.Tests
                 Click(form, "btnProceed");
                 Assert.Contains("Select Date To Proceed", boxes.Last());
                 Get<DevExpress.XtraEditors.DateEdit>(form, "dEFromDate").EditValue = DateTime.Today;
+                // One date alone is not enough either.
+                Get<DevExpress.XtraEditors.DateEdit>(form, "dEFromDate").EditValue = DateTime.Today;
+                boxes.Clear();
+                Click(form, "btnProceed");
+                Assert.Contains("Select Date To Proceed", boxes.Single());
                 Get<DevExpress.XtraEditors.DateEdit>(form, "dEToDate").EditValue = DateTime.Today;
                 Click(form, "btnProceed");
                 var rows = (DataTable)Get<DevExpress.XtraPivotGrid.PivotGridControl>(form, "pivotGridConManufacturingReport").DataSource;

@@ -154,6 +154,12 @@ namespace Lotus.Tests
                 Set(till, "txt_EditQty", "3");
                 Key(till, "txt_EditQty", Keys.Return);
                 Assert.Equal(new[] { 1m, 3m }, Lines(till).Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["QTY"])).ToArray());
+                // Scanning an item again that is not on the last line: F3 changes that item's line.
+                Scan(till, "POSF0001");
+                Press(Get<Control>(till, "txtScanBarcodeField"), Keys.F3);
+                Set(till, "txt_EditQty", "1");
+                Key(till, "txt_EditQty", Keys.Return);
+                Assert.Equal(new[] { 1m, 3m }, Lines(till).Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["QTY"])).ToArray());
 
                 Key(till, "txtScanBarcodeField", Keys.F5);
                 Set(till, "schLookUpItemDiscount", Convert.ToInt32(Value("SELECT ID FROM DiscountMaster WHERE DiscountName='Ten F1'")));
@@ -174,12 +180,74 @@ namespace Lotus.Tests
                 AssertReceiptShowsItsLines(new[] { "Shirt F1", "Cap F2" });
                 Assert.Equal(9m, Stock("POSF0001"));
                 Assert.Equal(7m, Stock("POSF0002"));
+
+                // A quantity above the stock is refused: the line keeps the quantity it had.
+                Scan(till, "POSF0001");
+                Scan(till, "POSF0002");
+                answer = "OK";
+                Key(till, "txtScanBarcodeField", Keys.F3);
+                Set(till, "txt_EditQty", "50");
+                Key(till, "txt_EditQty", Keys.Return);
+                Assert.Contains(boxes, b => b.StartsWith("Available Stock is"));
+                Assert.Equal(new[] { 1m, 1m }, Lines(till).Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["QTY"])).ToArray());
+                // Delete in the scan box, and in the return scan box, takes the focused line off the bill and out of its totals.
+                var lines = Get<DevExpress.XtraGrid.Views.Grid.GridView>(till, "grid_ItemDetails");
+                lines.FocusedRowHandle = 1;
+                Key(till, "txtScanBarcodeField", Keys.Delete);
+                Assert.Equal("POSF0001", Convert.ToString(Lines(till).Rows.Cast<DataRow>().Single()["Barcode"]));
+                Assert.Equal("250.00", Get<Control>(till, "labSalesValue").Text);
+                Scan(till, "POSF0002");
+                lines.FocusedRowHandle = 1;
+                Key(till, "txtReturnScanBarcode", Keys.Delete);
+                Assert.Equal("POSF0001", Convert.ToString(Lines(till).Rows.Cast<DataRow>().Single()["Barcode"]));
+                Assert.Equal("250.00", Get<Control>(till, "labSalesValue").Text);
+
+                // The bill is saved, then its print fails (no printer here): the till still clears for the next bill.
+                boxes.Clear();
+                billNo = Get<Control>(till, "labBillno").Text;
+                Key(till, "txtScanBarcodeField", Keys.F12);
+                Set(till, "txtByCash", "250");
+                answer = "Yes";
+                Key(till, "txtByCash", Keys.F12);
+                Assert.Equal(billNo, Value("SELECT IB_BillNo FROM InvoiceBillMaster ORDER BY ID DESC"));
+                Assert.DoesNotContain("Failed. Please try again.", boxes);
+                Assert.Equal(0, Lines(till).Rows.Count);
+
+                // A bill (memo) discount, then an item discount on the same line: both stay in the line's price.
+                Scan(till, "POSF0001");
+                Key(till, "txtScanBarcodeField", Keys.F5);
+                Set(till, "schLookUpItemDiscount", Convert.ToInt32(Value("SELECT ID FROM DiscountMaster WHERE DiscountName='Ten F1'")));
+                Key(till, "txtItemDiscount", Keys.Return);
+                Assert.Equal("225.00", Get<Control>(till, "labNetPayable").Text);
+                Key(till, "txtScanBarcodeField", Keys.F5);
+                Get<CheckBox>(till, "cheBoxDiscountSelect").Checked = false;
+                Key(till, "txtItemDiscount", Keys.Return);
+                Assert.Equal("200.00", Get<Control>(till, "labNetPayable").Text);
             }
             finally
             {
                 till.Close();
                 main.Close();
             }
+        }
+
+        [Fact]
+        public void TillSumsTheTaxOfABarcodeScannedTwice()
+        {
+            InventoryDatabaseTests.Purchase("POSX0001", "Shirt X1", 10);
+            Query("INSERT INTO TaxMaster (TaxName, DisplayName, InputPercen, OutputTaxName, OutputPercen) VALUES ('GST X5', 'GST X5', 5, 'GST X5', 5)");
+            Query("UPDATE ItemDetail SET TaxCode=(SELECT TaxCode FROM TaxMaster WHERE TaxName='GST X5') WHERE Barcode='POSX0001'");
+            FrmMainWindow main;
+            var till = Till(out main);
+            try
+            {
+                Scan(till, "POSX0001");
+                decimal one = Convert.ToDecimal(Lines(till).Rows[0]["TaxAmount"]);
+                Assert.NotEqual(0m, one);
+                Scan(till, "POSX0001");
+                Assert.Equal(2 * one, Convert.ToDecimal(Lines(till).Rows.Cast<DataRow>().Single()["TaxAmount"]));
+            }
+            finally { till.Close(); main.Close(); }
         }
 
         [Fact]
@@ -249,6 +317,13 @@ namespace Lotus.Tests
                 Assert.Contains("Bill Canceled Successfully.", boxes);
                 Assert.True(Convert.ToBoolean(Value("SELECT Extinct FROM InvoiceBillMaster WHERE ID=" + sale["ID"])));
                 Assert.Equal(11m, Stock("POSG0001"));
+
+                // A held bill with the item on two lines comes back as one line of both quantities.
+                int twoLines = BOHoldInvoiceBill.spSaveHoldInvoiceBill(0, "", DateTime.Now, "", "", "TERMINAL1", "admin", "", 1, 750, "POSG0001^POSG0001^", "Shirt G1^Shirt G1^",
+                    "PCS^PCS^", "1^2^", "250^250^", "250^500^", "^^", "250^500^", "0^0^", "1^2^", "0^0^", "V00001^V00001^");
+                Call(till, "btnHold_Click");
+                Set(till, "SchLookUpHoldBill", twoLines);
+                Assert.Equal(3m, Convert.ToDecimal(Lines(till).Rows.Cast<DataRow>().Single()["QTY"]));
             }
             finally
             {
@@ -369,6 +444,14 @@ namespace Lotus.Tests
                 Set(form, "schlookupBillNo", Convert.ToInt32(bill["ID"]));
                 Assert.Equal("LCS0001", Get<TextEdit>(form, "SchLookUpCustomer").EditValue);
                 Assert.True(Prints(form, "PrintPage", Field(form, "printDoc")));
+
+                // The bill found again, its first line retyped in the grid, is saved with that line.
+                ((DataTable)Get<DevExpress.XtraGrid.GridControl>(form, "GC_ServiceBill").DataSource).Rows[0]["Item"] = "Oil changed";
+                Get<Control>(form, "dateTimePicBillDate").Text = DateTime.Today.ToString("dd'/'MM'/'yyyy");
+                Get<Control>(form, "dateTimePicDeliveryDate").Text = DateTime.Today.AddDays(2).ToString("dd'/'MM'/'yyyy");
+                Call(form, "btnSave_Click");
+                object again = Query("SELECT ID FROM ServiceBillMaster ORDER BY ID DESC").Rows[0][0];
+                Assert.Equal("Oil changed", Query("SELECT Item FROM ServiceBill WHERE MasterID=" + again + " ORDER BY SNo").Rows[0][0]);
             }
             finally
             {
@@ -491,6 +574,11 @@ namespace Lotus.Tests
                 Call(form, "btnsave_Click");
                 Assert.Contains("Record Update Succesfully.", boxes);
                 Assert.Equal(250m, Convert.ToDecimal(Value("SELECT CashValue FROM POSCollection WHERE ID=" + id)));
+
+                // Cash with paise is typed key by key, its decimal point kept as it comes.
+                Set(form, "txtCashvalue", "");
+                Type(Get<Control>(form, "txtCashvalue"), "250.5");
+                Assert.Equal("250.5", Get<Control>(form, "txtCashvalue").Text);
             }
             finally
             {
@@ -532,6 +620,12 @@ namespace Lotus.Tests
                 Call(form, "btnAccess_Click");
                 Assert.Contains("Access Update Sucessfully..", boxes);
                 Assert.False(Convert.ToBoolean(Value(right)));
+
+                // Administrator picked from the list, without Return, and saved: Supervisor's rights stay as they are.
+                rights().Select("FormName='Loyalty Creation'").Single()["Access"] = true;
+                Set(form, "SchLookUpUserName", 1);
+                Call(form, "btnAccess_Click");
+                Assert.False(Convert.ToBoolean(Value(right)));
             }
             finally
             {
@@ -546,6 +640,11 @@ namespace Lotus.Tests
             InventoryDatabaseTests.Purchase("POSR0001", "Shirt R1", 5);
             var card = new FrmCardCreation();
             card.Show();
+            // A card number that the list doesn't hold, typed in the search and Return, loads nothing.
+            var cardBox = Get<SearchLookUpEdit>(card, "schLookUpCardNo");
+            cardBox.ShowPopup();
+            cardBox.PopupForm.LookUpPopup.teFind.Text = "NO SUCH CARD";
+            Press(cardBox.PopupForm.LookUpPopup.teFind, Keys.Return);
             Set(card, "txtCardName", "Rupay C1");
             Call(card, "btnsave_Click");
             card.Close();

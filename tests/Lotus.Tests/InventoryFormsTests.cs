@@ -325,29 +325,26 @@ namespace Lotus.Tests
                 Call(form, "btnsave_Click");
             }
             Assert.Equal(new[] { "2.000", "3.000" }, new[] { Department("P8 Shirts"), Department("P8 Trousers") }.Select(p => Value("SELECT Qty FROM ProductMapping WHERE InventoryName='P8 Gift Set' AND PNID='" + p + "'")));
-            using (var form = ShowForm(new FrmCostSheet()))
+            // The gift set's sheet: its product, the first jobber, one line of these costs, saved.
+            void SaveCostSheet(FrmCostSheet form, decimal productCost, decimal laborCost)
             {
                 Set(form, "SchLookUpProductName", Value("SELECT ID FROM ProductMappingMaster WHERE ProductName='P8 Gift Set'"));
                 var jobber = Get<SearchLookUpEdit>(form, "SchLookUpJobberName");
                 Set(form, "SchLookUpJobberName", ((DataTable)jobber.Properties.DataSource).Rows[0][jobber.Properties.ValueMember]);
                 Call(form, "btnAddItem_Click");
                 var sheet = Get<DataTable>(form, "dtGetCostSheet").Rows[0];
-                sheet["ProductCost"] = 500m; sheet["LaborCost"] = 50m; sheet["NetAmount"] = 550m;
+                sheet["ProductCost"] = productCost; sheet["LaborCost"] = laborCost; sheet["NetAmount"] = productCost + laborCost;
                 Call(form, "btnsave_Click");
             }
+            using (var form = ShowForm(new FrmCostSheet()))
+                SaveCostSheet(form, 500m, 50m);
             Assert.Equal("550.00", Value("SELECT NetAmount FROM CostSheet WHERE ProductName='P8 Gift Set'"));
             // A sheet picked and then cleared leaves the screen making a new sheet.
             using (var form = ShowForm(new FrmCostSheet()))
             {
                 Set(form, "schLookUpAuto", Value("SELECT ID FROM CostSheet WHERE ProductName='P8 Gift Set'"));
                 Call(form, "btnclear_Click");
-                Set(form, "SchLookUpProductName", Value("SELECT ID FROM ProductMappingMaster WHERE ProductName='P8 Gift Set'"));
-                var jobber = Get<SearchLookUpEdit>(form, "SchLookUpJobberName");
-                Set(form, "SchLookUpJobberName", ((DataTable)jobber.Properties.DataSource).Rows[0][jobber.Properties.ValueMember]);
-                Call(form, "btnAddItem_Click");
-                var sheet = Get<DataTable>(form, "dtGetCostSheet").Rows[0];
-                sheet["ProductCost"] = 600m; sheet["LaborCost"] = 60m; sheet["NetAmount"] = 660m;
-                Call(form, "btnsave_Click");
+                SaveCostSheet(form, 600m, 60m);
             }
             Assert.Equal("660.00", Value("SELECT MAX(NetAmount) FROM CostSheet WHERE ProductName='P8 Gift Set'"));
         }

@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Installs and starts the database side: MariaDB (set up as PLAN.md says), the SQL Server stand-in in front of it
+# Installs and starts the database side: MariaDB (set up from stubs/SqlServer/mariadb.cnf), the SQL Server stand-in in front of it
 # on 127.0.0.1:${LOTUS_TDS_PORT:-1433}, and the company database ${1:-LotusERP} created from the scripts.
 set -euo pipefail
 cd "$(dirname "$0")/.."

@@ -6,7 +6,7 @@ usage: load_scripts.py DBNAME [SCRIPT_ROOT]   (MariaDB as the local root user)""
 import glob, os, re, subprocess, sys
 
 db = sys.argv[1]
-root = sys.argv[2] if len(sys.argv) > 2 else os.path.join(os.path.dirname(__file__), '..', '004_LotusBillingLogin', 'DBScripts')
+root = sys.argv[2] if len(sys.argv) > 2 else os.path.join(os.path.dirname(__file__), '..', 'LotusBillingLogin', 'DBScripts')
 subprocess.run(['mariadb', '-e', 'CREATE DATABASE IF NOT EXISTS `%s`' % db], check=True)
 failed = 0
 for path in sorted(glob.glob(os.path.join(root, '*', '*', '*.sql'))):

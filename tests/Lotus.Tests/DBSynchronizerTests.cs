@@ -64,13 +64,13 @@ namespace Lotus.Tests
                 ((TextBox)Field(form, "txtDBFilePath")).Text = Path.GetTempPath();
                 ((DevExpress.XtraEditors.RadioGroup)Field(form, "radCreate")).EditValue = "Create DB";
                 ((DevExpress.XtraEditors.RadioGroup)Field(form, "rgExecutionType")).EditValue = "Normal Execution";
-                ((TextBox)Field(form, "txtScriptPath")).Text = Path.Combine(DatabaseFixture.RepoRoot, "004_LotusBillingLogin", "DBScripts");
+                ((TextBox)Field(form, "txtScriptPath")).Text = Path.Combine(DatabaseFixture.RepoRoot, "LotusBillingLogin", "DBScripts");
                 closer.Start();
                 // Proceed refused for want of the script folder stays Proceed: the click after the folder is given runs, not exits.
                 ((TextBox)Field(form, "txtScriptPath")).Text = "";
                 form.GetType().GetMethod("btnProceed_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
                 Assert.Equal("&Proceed", ((Button)Field(form, "btnProceed")).Text);
-                ((TextBox)Field(form, "txtScriptPath")).Text = Path.Combine(DatabaseFixture.RepoRoot, "004_LotusBillingLogin", "DBScripts");
+                ((TextBox)Field(form, "txtScriptPath")).Text = Path.Combine(DatabaseFixture.RepoRoot, "LotusBillingLogin", "DBScripts");
                 form.GetType().GetMethod("btnProceed_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
                 closer.Stop();
 

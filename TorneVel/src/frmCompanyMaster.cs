@@ -242,7 +242,7 @@ namespace TorneVel
                 txtCompanyName.Focus();
                 lblsave.Text = "Save";
                 // Turns the duplicate-name check in txtCompanyName_Leave back on.
-                CompanyName = 0;
+                CompanyLoaded = 0;
             }
             catch (Exception ex)
             {
@@ -269,17 +269,16 @@ namespace TorneVel
             }
         }
         /// <summary>
-        /// 0 while entering a new company, 1 once an existing one is loaded. Despite the name, it
-        /// holds no company name.
+        /// 0 while entering a new company, 1 once an existing one is loaded.
         /// </summary>
-        int CompanyName = 0;
+        int CompanyLoaded = 0;
         void FillCompany()
         {
             try
             {
                 // 1 marks a record loaded from the lookup, which makes txtCompanyName_Leave skip
                 // its duplicate-name check. ClearData sets it back to 0.
-                CompanyName = 1;
+                CompanyLoaded = 1;
                 // Quotes are doubled so the code stays inside the SQL literal. If no row matches,
                 // Rows[0] throws and the catch only logs it, leaving the fields set so far.
                 DataTable dtFillCompany = df.GetDataByCommandText("SELECT CompanyCode,CompanyName,Initial ,BarcodePrefix,Address1,Address2,PhoneNo,FaxNo,Location,Pincode,TinNo,CSTNo,SetDefault,DATALENGTH(Photo) AS PhotoLength,Photo,PhotoPath,AccountDetails,StateCode,BillPrefix FROM dbo.CompanyMaster where CompanyCode='" + Convert.ToString(schLookUpCompany.EditValue).Replace("'", "''") + "'");
@@ -814,14 +813,14 @@ namespace TorneVel
         }
 
         /// <summary>
-        /// Runs only for a new entry (CompanyName == 0). An exact-name match keeps focus in the
+        /// Runs only for a new entry (CompanyLoaded == 0). An exact-name match keeps focus in the
         /// box; otherwise, or when a record is loaded, focus moves to the barcode prefix.
         /// </summary>
         private void txtCompanyName_Leave(object sender, EventArgs e)
         {
             try
             {
-                if (CompanyName == 0)
+                if (CompanyLoaded == 0)
                 {
                     // Single quotes are doubled so a name with an apostrophe stays inside the SQL
                     // string literal.

@@ -218,11 +218,10 @@ namespace TorneVel.Accounts
             return flag;
         }        
         /// <summary>
-        /// Returns true when input is invalid, which is the opposite of what the name suggests.
-        /// Checks run in order, and only the first failure is reported and focused. An empty name
-        /// is caught before the duplicate-name query runs.
+        /// Returns true when input is invalid. Checks run in order, and only the first failure is
+        /// reported and focused. An empty name is caught before the duplicate-name query runs.
         /// </summary>
-        private bool Validate()
+        private bool HasInvalidInput()
         {
             bool flag = false;
             try
@@ -310,7 +309,7 @@ namespace TorneVel.Accounts
         {
             try
             {
-                if (!Validate())
+                if (!HasInvalidInput())
                 {
                     // The ledger ID is 0 when nothing is selected, which is how a new record is
                     // told apart from an edit. Empty text fields are sent as "".
@@ -611,8 +610,8 @@ namespace TorneVel.Accounts
                         {
                             case "Srch_GroupUnder":
                                 // The group is checked as soon as it is picked. The check is
-                                // repeated in Validate, because the value can also be set without
-                                // this event doing anything while the guard is up.
+                                // repeated in HasInvalidInput, because the value can also be set
+                                // without this event doing anything while the guard is up.
                                 if (InValidGroup())
                                 {
                                     MessageBox.Show("Selected group already used.", "Alert", MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -151,12 +151,7 @@ namespace TorneVel.POS
                         _QtyValue = Convert.ToDecimal(grid_ItemDetails.GetFocusedRowCellValue("QTY"));
 
 
-                        decimal Qty = 0;
-                        Qty = Convert.ToDecimal(grid_ItemDetails.GetFocusedDataRow()["MRP"]);
-                        Qty = Convert.ToDecimal((grid_ItemDetails.GetFocusedRow() as DataRowView).Row["MRP"]);
-                        // Despite its name, Qty holds the unit MRP here. Only this last read is
-                        // used.
-                        Qty = Convert.ToDecimal(grid_ItemDetails.GetFocusedRowCellValue("MRP"));
+                        decimal iUnitMRP = Convert.ToDecimal(grid_ItemDetails.GetFocusedRowCellValue("MRP"));
 
                         //OB DISC
                         decimal iObPromoDiscount = 0;
@@ -172,7 +167,7 @@ namespace TorneVel.POS
 
                         // Line value equals quantity times unit MRP. For example, 3 × 45.50 gives
                         // 136.50.
-                        string sMRPDisc_Bill = Convert.ToString(_QtyValue * Qty);
+                        string sMRPDisc_Bill = Convert.ToString(_QtyValue * iUnitMRP);
 
                         decimal iMRP_Value = Convert.ToDecimal(CommonMethod.isnull(sMRPDisc_Bill, "0.00"));
 
@@ -251,18 +246,14 @@ namespace TorneVel.POS
                         (grid_ItemDetails.GetFocusedRow() as DataRowView).Row["QTY"] = _QtyValue;
                         _QtyValue = Convert.ToDecimal(grid_ItemDetails.GetFocusedRowCellValue("QTY"));
 
-                        decimal Qty = 0;
-                        Qty = Convert.ToDecimal(grid_ItemDetails.GetFocusedDataRow()["TaxAmount"]);
-                        Qty = Convert.ToDecimal((grid_ItemDetails.GetFocusedRow() as DataRowView).Row["TaxAmount"]);
-                        // Qty holds the unit tax worked out from MRP and OutputPercen, not a
-                        // quantity. Only this last value is used.
+                        // The unit tax is worked out from MRP and OutputPercen.
                         decimal iUnitMRP = Convert.ToDecimal(grid_ItemDetails.GetFocusedRowCellValue("MRP"));
                         decimal iUnitRate = Convert.ToDecimal(grid_ItemDetails.GetFocusedRowCellValue("OutputPercen"));
-                        Qty = (Convert.ToString(RadGroupInclusive.EditValue) == "Exclusive") ? iUnitMRP * (iUnitRate / 100) : (iUnitMRP - ((iUnitMRP * 100) / (100 + iUnitRate)));
+                        decimal iUnitTax = (Convert.ToString(RadGroupInclusive.EditValue) == "Exclusive") ? iUnitMRP * (iUnitRate / 100) : (iUnitMRP - ((iUnitMRP * 100) / (100 + iUnitRate)));
 
                         // This multiplies the unit tax by the new quantity and negates it. For
                         // example, unit tax 5.00 at quantity −2 becomes 10.00 (positive).
-                        string sTaxAmount1 = Convert.ToString(-(_QtyValue * Qty));
+                        string sTaxAmount1 = Convert.ToString(-(_QtyValue * iUnitTax));
                         decimal iTaxAmount1 = Convert.ToDecimal(CommonMethod.isnull(sTaxAmount1, "0.00"));
                         grid_ItemDetails.GetFocusedDataRow()["TaxAmount"] = iTaxAmount1;
                         (grid_ItemDetails.GetFocusedRow() as DataRowView).Row["TaxAmount"] = iTaxAmount1;

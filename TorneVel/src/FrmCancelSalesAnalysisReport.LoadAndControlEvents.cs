@@ -116,8 +116,8 @@ namespace TorneVel
                             this.Text = Convert.ToString(dt1.Rows[0][1]);
                         }
                         //take global date from date control
-                        DataTable dt2 = df.GetDataByCommandText("declare @Date1 DateTime set @Date1='" + Convert.ToDateTime(dtFrom).ToString("yyyy-MM-dd") + "' declare @Date2 DateTime set @Date2='"
-                            + Convert.ToDateTime(dtTo).ToString("yyyy-MM-dd") + "' select DATENAME(day,@Date1)+' '+   DATENAME(mm, @Date1) +' '+DATENAME(YY,@Date1), DATENAME(day,@Date2)+' '+   DATENAME(mm, @Date2) +' '+DATENAME(YY,@Date2)");
+                        DataTable dt2 = df.GetDataByCommandText("declare @Date1 DateTime set @Date1='" + dtFrom.ToString("yyyy-MM-dd") + "' declare @Date2 DateTime set @Date2='"
+                            + dtTo.ToString("yyyy-MM-dd") + "' select DATENAME(day,@Date1)+' '+   DATENAME(mm, @Date1) +' '+DATENAME(YY,@Date1), DATENAME(day,@Date2)+' '+   DATENAME(mm, @Date2) +' '+DATENAME(YY,@Date2)");
                         //set report heading with date range
                         this.Text = " Cancel Analysis Report : Period : " + Convert.ToString(dt2.Rows[0][0]) + " To " + Convert.ToString(dt2.Rows[0][1]);
 
@@ -143,8 +143,8 @@ namespace TorneVel
                             this.Text = Convert.ToString(dt1.Rows[0][1]);
                         }
                         //take global date from date control
-                        DataTable dt2 = df.GetDataByCommandText("declare @Date1 DateTime set @Date1='" + Convert.ToDateTime(dtFrom).ToString("yyyy-MM-dd") + "' declare @Date2 DateTime set @Date2='"
-                            + Convert.ToDateTime(dtTo).ToString("yyyy-MM-dd") + "' select DATENAME(day,@Date1)+' '+   DATENAME(mm, @Date1) +' '+DATENAME(YY,@Date1), DATENAME(day,@Date2)+' '+   DATENAME(mm, @Date2) +' '+DATENAME(YY,@Date2)");
+                        DataTable dt2 = df.GetDataByCommandText("declare @Date1 DateTime set @Date1='" + dtFrom.ToString("yyyy-MM-dd") + "' declare @Date2 DateTime set @Date2='"
+                            + dtTo.ToString("yyyy-MM-dd") + "' select DATENAME(day,@Date1)+' '+   DATENAME(mm, @Date1) +' '+DATENAME(YY,@Date1), DATENAME(day,@Date2)+' '+   DATENAME(mm, @Date2) +' '+DATENAME(YY,@Date2)");
                         //set report heading with date range
                         this.Text = " Cancel Analysis Report : Period : " + Convert.ToString(dt2.Rows[0][0]) + " To " + Convert.ToString(dt2.Rows[0][1]);
                     }

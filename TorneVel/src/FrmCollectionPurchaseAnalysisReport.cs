@@ -314,8 +314,8 @@ namespace TorneVel
                         {
                         // The text is non-empty here because it contains "-", so the fallback to
                         // today's date is never taken.
-                        DateTime dt11 = DateTime.ParseExact(isnull(dtPikToCollectionPOS.Text, DateTime.Today.Date.ToString()), "dd-MM-yyyy", System.Globalization.CultureInfo.InvariantCulture);
-                        dt = df.PurchaseCollectionAnalysisReport(VendorID, dt11);
+                        DateTime asOnDate = DateTime.ParseExact(isnull(dtPikToCollectionPOS.Text, DateTime.Today.Date.ToString()), "dd-MM-yyyy", System.Globalization.CultureInfo.InvariantCulture);
+                        dt = df.PurchaseCollectionAnalysisReport(VendorID, asOnDate);
                         pivGridConCollectionReport.DataSource = dt;
                         if (dt1 != null && dt1.Rows.Count > 0)
                         {
@@ -324,23 +324,23 @@ namespace TorneVel
                         }
                         // The server formats the date as the day number, the month name and the
                         // year. That text becomes the suffix of the window title.
-                        DataTable dt15 = df.GetDataByCommandText("declare @Date1 DateTime set @Date1='" + Convert.ToDateTime(dt11).ToString("yyyy-MM-dd") + "' select DATENAME(day,@Date1)+' '+   DATENAME(mm, @Date1) +' '+DATENAME(YY,@Date1)");
-                        this.Text = this.Text + " Purchase Collection Analysis Report : AsOnDate : " + Convert.ToString(dt15.Rows[0][0]);
+                        DataTable dtAsOnDate = df.GetDataByCommandText("declare @Date1 DateTime set @Date1='" + asOnDate.ToString("yyyy-MM-dd") + "' select DATENAME(day,@Date1)+' '+   DATENAME(mm, @Date1) +' '+DATENAME(YY,@Date1)");
+                        this.Text = this.Text + " Purchase Collection Analysis Report : AsOnDate : " + Convert.ToString(dtAsOnDate.Rows[0][0]);
 
 
                     }
                         if (dtPikToCollectionPOS.Text.Contains('/') || (!dtPikToCollectionPOS.Text.Contains('-') && dtPikToCollectionPOS.DateTime != DateTime.MinValue))
                         {
-                            DateTime dt11 = dtPikToCollectionPOS.Text.Contains('/') ? DateTime.ParseExact(isnull(dtPikToCollectionPOS.Text, DateTime.Today.Date.ToString()), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) : dtPikToCollectionPOS.DateTime.Date;
-                            dt = df.PurchaseCollectionAnalysisReport(VendorID, dt11);
+                            DateTime asOnDate = dtPikToCollectionPOS.Text.Contains('/') ? DateTime.ParseExact(isnull(dtPikToCollectionPOS.Text, DateTime.Today.Date.ToString()), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) : dtPikToCollectionPOS.DateTime.Date;
+                            dt = df.PurchaseCollectionAnalysisReport(VendorID, asOnDate);
                             pivGridConCollectionReport.DataSource = dt;
                             if (dt1 != null && dt1.Rows.Count > 0)
                             {
                                 this.Text = "";
                                 this.Text = Convert.ToString(dt1.Rows[0][1]);
                             }
-                            DataTable dt15 = df.GetDataByCommandText("declare @Date1 DateTime set @Date1='" + Convert.ToDateTime(dt11).ToString("yyyy-MM-dd") + "' select DATENAME(day,@Date1)+' '+   DATENAME(mm, @Date1) +' '+DATENAME(YY,@Date1)");
-                            this.Text = this.Text + " Purchase Collection Analysis Report : AsOnDate : " + Convert.ToString(dt15.Rows[0][0]);
+                            DataTable dtAsOnDate = df.GetDataByCommandText("declare @Date1 DateTime set @Date1='" + asOnDate.ToString("yyyy-MM-dd") + "' select DATENAME(day,@Date1)+' '+   DATENAME(mm, @Date1) +' '+DATENAME(YY,@Date1)");
+                            this.Text = this.Text + " Purchase Collection Analysis Report : AsOnDate : " + Convert.ToString(dtAsOnDate.Rows[0][0]);
                         }
                         if (splashScreenManager1.IsSplashFormVisible)
                             splashScreenManager1.CloseWaitForm();

@@ -335,8 +335,8 @@ namespace TorneVel
                     // own date.
                     if (dtPikToCollectionPOS.Text.Contains('-'))
                     {
-                        DateTime dt = DateTime.ParseExact(isnull(dtPikToCollectionPOS.Text, DateTime.Today.Date.ToString()), "dd-MM-yyyy", CultureInfo.InvariantCulture);
-                        result = df.GetCollectionAnalysisReport(CustomerNumber, dt);
+                        DateTime toTransactionDate = DateTime.ParseExact(isnull(dtPikToCollectionPOS.Text, DateTime.Today.Date.ToString()), "dd-MM-yyyy", CultureInfo.InvariantCulture);
+                        result = df.GetCollectionAnalysisReport(CustomerNumber, toTransactionDate);
                         pivGridConCollectionReport.DataSource = result;
                         if (dt1 != null && dt1.Rows.Count > 0)
                         {
@@ -347,8 +347,8 @@ namespace TorneVel
                         }
                         // The database formats the date as day, month name and year, for example 5
                         // March 2024, for the title suffix.
-                        DataTable Date = df.GetDataByCommandText("declare @Date1 DateTime set @Date1='" + Convert.ToDateTime(dt).ToString("yyyy-MM-dd") + "' select DATENAME(day,@Date1)+' '+   DATENAME(mm, @Date1) +' '+DATENAME(YY,@Date1)");
-                        this.Text = this.Text + " POS Collection Analysis Report : AsOnDate : " + Convert.ToString(Date.Rows[0][0]);
+                        DataTable dtAsOnDate = df.GetDataByCommandText("declare @Date1 DateTime set @Date1='" + toTransactionDate.ToString("yyyy-MM-dd") + "' select DATENAME(day,@Date1)+' '+   DATENAME(mm, @Date1) +' '+DATENAME(YY,@Date1)");
+                        this.Text = this.Text + " POS Collection Analysis Report : AsOnDate : " + Convert.ToString(dtAsOnDate.Rows[0][0]);
                     }
                     if (dtPikToCollectionPOS.Text.Contains('/') || (!dtPikToCollectionPOS.Text.Contains('-') && dtPikToCollectionPOS.DateTime != DateTime.MinValue))
                     {
@@ -362,8 +362,8 @@ namespace TorneVel
                             this.Text = Convert.ToString(dt1.Rows[0][1]);
                         }
 
-                        DataTable Date = df.GetDataByCommandText("declare @Date1 DateTime set @Date1='" + Convert.ToDateTime(toTransactionDate).ToString("yyyy-MM-dd") + "' select DATENAME(day,@Date1)+' '+   DATENAME(mm, @Date1) +' '+DATENAME(YY,@Date1)");
-                        this.Text = this.Text + " POS Collection Analysis Report : AsOnDate : " + Convert.ToString(Date.Rows[0][0]);
+                        DataTable dtAsOnDate = df.GetDataByCommandText("declare @Date1 DateTime set @Date1='" + toTransactionDate.ToString("yyyy-MM-dd") + "' select DATENAME(day,@Date1)+' '+   DATENAME(mm, @Date1) +' '+DATENAME(YY,@Date1)");
+                        this.Text = this.Text + " POS Collection Analysis Report : AsOnDate : " + Convert.ToString(dtAsOnDate.Rows[0][0]);
                     }
 
                     // The wait form is closed here on the success path; the validation path and

@@ -178,7 +178,7 @@ namespace TorneVel
                         // The server formats both dates as day, month name and year for the title.
                         // The dates are sent as yyyy-MM-dd so the server reads them the same way
                         // under any language setting.
-                        DataTable dt = df.GetDataByCommandText("declare @Date1 DateTime set @Date1='" + Convert.ToDateTime(fromdate).ToString("yyyy-MM-dd") + "' declare @Date2 DateTime set @Date2='" + Convert.ToDateTime(todate).ToString("yyyy-MM-dd") + "' select DATENAME(day,@Date1)+' '+   DATENAME(mm, @Date1) +' '+DATENAME(YY,@Date1), DATENAME(day,@Date2)+' '+   DATENAME(mm, @Date2) +' '+DATENAME(YY,@Date2)");
+                        DataTable dt = df.GetDataByCommandText("declare @Date1 DateTime set @Date1='" + fromdate.ToString("yyyy-MM-dd") + "' declare @Date2 DateTime set @Date2='" + todate.ToString("yyyy-MM-dd") + "' select DATENAME(day,@Date1)+' '+   DATENAME(mm, @Date1) +' '+DATENAME(YY,@Date1), DATENAME(day,@Date2)+' '+   DATENAME(mm, @Date2) +' '+DATENAME(YY,@Date2)");
                         // This replaces any title set from dt1 just above, so the period title is
                         // what the user sees.
                         this.Text = " Stock Movement Report : Period : " + Convert.ToString(dt.Rows[0][0]) + " To " + Convert.ToString(dt.Rows[0][1]);
@@ -195,7 +195,7 @@ namespace TorneVel
                             this.Text = "";
                             this.Text = Convert.ToString(dt1.Rows[0][1]);
                         }
-                        DataTable dt = df.GetDataByCommandText("declare @Date1 DateTime set @Date1='" + Convert.ToDateTime(fromdate1).ToString("yyyy-MM-dd") + "' declare @Date2 DateTime set @Date2='" + Convert.ToDateTime(todate1).ToString("yyyy-MM-dd") + "' select DATENAME(day,@Date1)+' '+   DATENAME(mm, @Date1) +' '+DATENAME(YY,@Date1), DATENAME(day,@Date2)+' '+   DATENAME(mm, @Date2) +' '+DATENAME(YY,@Date2)");
+                        DataTable dt = df.GetDataByCommandText("declare @Date1 DateTime set @Date1='" + fromdate1.ToString("yyyy-MM-dd") + "' declare @Date2 DateTime set @Date2='" + todate1.ToString("yyyy-MM-dd") + "' select DATENAME(day,@Date1)+' '+   DATENAME(mm, @Date1) +' '+DATENAME(YY,@Date1), DATENAME(day,@Date2)+' '+   DATENAME(mm, @Date2) +' '+DATENAME(YY,@Date2)");
                         this.Text = "Stock Movement Report : Period : " + Convert.ToString(dt.Rows[0][0]) + " To " + Convert.ToString(dt.Rows[0][1]);
                     }
 

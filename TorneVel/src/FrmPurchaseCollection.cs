@@ -625,30 +625,29 @@ namespace TorneVel
             {
                 // The amount due is rounded to a whole number before subtracting. Math.Round uses
                 // banker's rounding, so 1234.56 becomes 1235.00 but 2.50 becomes 2.00.
-                string amts = CommonMethod.isnull(Convert.ToString(txtCollectionAmount.Text), "0.00");
-                decimal decimalamts;
-                if (decimal.TryParse(amts, out decimalamts))
+                string amountText = CommonMethod.isnull(Convert.ToString(txtCollectionAmount.Text), "0.00");
+                decimal roundedAmount;
+                if (decimal.TryParse(amountText, out roundedAmount))
                 {
-                    decimalamts = Math.Round(decimalamts);
-                    amts = decimalamts.ToString("0.00");
+                    roundedAmount = Math.Round(roundedAmount);
+                    amountText = roundedAmount.ToString("0.00");
                 }
-                decimal  CollectionAmount = Convert.ToDecimal(amts);
+                decimal  collectionAmount = Convert.ToDecimal(amountText);
 
                 // Trailing spaces, tabs and line breaks are removed before parsing. Empty text
                 // counts as 0. Non-numeric text makes Convert.ToDecimal throw; the error is logged
                 // and the balance keeps its last value.
-                string rCash = System.Text.RegularExpressions.Regex.Replace(txtCashvalue.Text, @"[ \t\r\n]+$", "");
-                decimal cv = rCash == "" ? 0m : Convert.ToDecimal(rCash);
+                string cashText = System.Text.RegularExpressions.Regex.Replace(txtCashvalue.Text, @"[ \t\r\n]+$", "");
+                decimal cashAmount = cashText == "" ? 0m : Convert.ToDecimal(cashText);
                 // Writing back the parsed value changes the text when it differs, for example
                 // "0050" becomes "50". The handler then runs again on the normalized text. Empty
                 // text and text ending in the decimal separator are left as typed.
-                if (rCash != "" && !rCash.EndsWith(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator))
-                    txtCashvalue.Text = CommonMethod.isnull(Convert.ToString(cv), "0.00");
-                decimal CVal = Convert.ToDecimal(CollectionAmount);
+                if (cashText != "" && !cashText.EndsWith(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator))
+                    txtCashvalue.Text = CommonMethod.isnull(Convert.ToString(cashAmount), "0.00");
                 // The balance is the rounded amount due minus the cash, e.g. 1235.00 - 1000 =
                 // 235.00. Negative results are shown here and rejected at save.
-                decimal bv = CVal - cv;
-                txtBalanceValue.Text = string.Format("{0:0.00}", bv);
+                decimal balance = collectionAmount - cashAmount;
+                txtBalanceValue.Text = string.Format("{0:0.00}", balance);
             }
             catch (Exception ex)
             {

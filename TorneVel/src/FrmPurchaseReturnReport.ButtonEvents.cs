@@ -55,7 +55,7 @@ namespace TorneVel
                         // Lets the database render both dates as day, month name and year, e.g.
                         // 2024-03-05 becomes "5 March 2024". The dates are formatted yyyy-MM-dd
                         // before being placed in the SQL text.
-                        System.Data.DataTable dtUserRunDate = df.GetDataByCommandText("declare @Date1 DateTime set @Date1='" + Convert.ToDateTime(date1).ToString("yyyy-MM-dd") + "' declare @Date2 DateTime set @Date2='" + Convert.ToDateTime(date2).ToString("yyyy-MM-dd") + "' select DATENAME(day,@Date1)+' '+   DATENAME(mm, @Date1) +' '+DATENAME(YY,@Date1), DATENAME(day,@Date2)+' '+   DATENAME(mm, @Date2) +' '+DATENAME(YY,@Date2)");
+                        System.Data.DataTable dtUserRunDate = df.GetDataByCommandText("declare @Date1 DateTime set @Date1='" + date1.ToString("yyyy-MM-dd") + "' declare @Date2 DateTime set @Date2='" + date2.ToString("yyyy-MM-dd") + "' select DATENAME(day,@Date1)+' '+   DATENAME(mm, @Date1) +' '+DATENAME(YY,@Date1), DATENAME(day,@Date2)+' '+   DATENAME(mm, @Date2) +' '+DATENAME(YY,@Date2)");
                         this.Text = " Purchase Return Analysis Report : Period : " + Convert.ToString(dtUserRunDate.Rows[0][0]) + " To " + Convert.ToString(dtUserRunDate.Rows[0][1]);
                     }
                     // Same as the dash branch but for slash-separated dates, or for the editors'
@@ -74,7 +74,7 @@ namespace TorneVel
                             this.Text = Convert.ToString(dt1.Rows[0][1]);
                         }
 
-                        System.Data.DataTable dtUserRunDate = df.GetDataByCommandText("declare @Date1 DateTime set @Date1='" + Convert.ToDateTime(date1).ToString("yyyy-MM-dd") + "' declare @Date2 DateTime set @Date2='" + Convert.ToDateTime(date2).ToString("yyyy-MM-dd") + "' select DATENAME(day,@Date1)+' '+   DATENAME(mm, @Date1) +' '+DATENAME(YY,@Date1), DATENAME(day,@Date2)+' '+   DATENAME(mm, @Date2) +' '+DATENAME(YY,@Date2)");
+                        System.Data.DataTable dtUserRunDate = df.GetDataByCommandText("declare @Date1 DateTime set @Date1='" + date1.ToString("yyyy-MM-dd") + "' declare @Date2 DateTime set @Date2='" + date2.ToString("yyyy-MM-dd") + "' select DATENAME(day,@Date1)+' '+   DATENAME(mm, @Date1) +' '+DATENAME(YY,@Date1), DATENAME(day,@Date2)+' '+   DATENAME(mm, @Date2) +' '+DATENAME(YY,@Date2)");
                         this.Text = " Purchase Return Analysis Report : Period : " + Convert.ToString(dtUserRunDate.Rows[0][0]) + " To " + Convert.ToString(dtUserRunDate.Rows[0][1]);
                     }
 

@@ -231,7 +231,7 @@ namespace TorneVel
                     // Unbinding first means a failed load leaves the grid empty instead of showing
                     // the previous period's lines.
                     pivGridConSalesReport.DataSource = null;
-                    DataTable TblPhy = null;
+                    DataTable dtSalesReport = null;
                     DateTime frmDate;
                     DateTime toDate;
                     DataTable dt=null;
@@ -246,8 +246,8 @@ namespace TorneVel
                         // then parsed with.
                         toDate = DateTime.ParseExact(isnull(dEToDateSR.Text, DateTime.Today.Date.ToString("dd-MM-yyyy", System.Globalization.CultureInfo.InvariantCulture)), "dd-MM-yyyy", System.Globalization.CultureInfo.InvariantCulture);
                     
-                        TblPhy = df.GetSalesReport(frmDate, toDate);
-                        pivGridConSalesReport.DataSource = TblPhy;
+                        dtSalesReport = df.GetSalesReport(frmDate, toDate);
+                        pivGridConSalesReport.DataSource = dtSalesReport;
 
                         if (dt1 != null && dt1.Rows.Count > 0)
                         {
@@ -257,7 +257,7 @@ namespace TorneVel
                        // The server turns both dates into day, month name and year text for the
                        // caption. The dates are passed as yyyy-MM-dd so the server reads them the
                        // same way whatever the local culture.
-                       dt = df.GetDataByCommandText("declare @Date1 DateTime set @Date1='" + Convert.ToDateTime(frmDate).ToString("yyyy-MM-dd") + "' declare @Date2 DateTime set @Date2='" + Convert.ToDateTime(toDate).ToString("yyyy-MM-dd") + "' select DATENAME(day,@Date1)+' '+   DATENAME(mm, @Date1) +' '+DATENAME(YY,@Date1), DATENAME(day,@Date2)+' '+   DATENAME(mm, @Date2) +' '+DATENAME(YY,@Date2)");
+                       dt = df.GetDataByCommandText("declare @Date1 DateTime set @Date1='" + frmDate.ToString("yyyy-MM-dd") + "' declare @Date2 DateTime set @Date2='" + toDate.ToString("yyyy-MM-dd") + "' select DATENAME(day,@Date1)+' '+   DATENAME(mm, @Date1) +' '+DATENAME(YY,@Date1), DATENAME(day,@Date2)+' '+   DATENAME(mm, @Date2) +' '+DATENAME(YY,@Date2)");
                         // The caption is replaced here after the query above, so this text is what
                         // the user sees.
                         this.Text = "Sales Analysis Report : Period : " + Convert.ToString(dt.Rows[0][0])+ " To "+ Convert.ToString(dt.Rows[0][1]);
@@ -270,15 +270,15 @@ namespace TorneVel
                         frmDate = dEFromDateSR.Text.Contains('/') ? DateTime.ParseExact(isnull(dEFromDateSR.Text, "19/09/1990"), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) : dEFromDateSR.DateTime.Date;
                         toDate = dEFromDateSR.Text.Contains('/') ? DateTime.ParseExact(isnull(dEToDateSR.Text, DateTime.Today.Date.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture)), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) : dEToDateSR.DateTime.Date;
                       
-                        TblPhy = df.GetSalesReport(frmDate, toDate);
-                        pivGridConSalesReport.DataSource = TblPhy;
+                        dtSalesReport = df.GetSalesReport(frmDate, toDate);
+                        pivGridConSalesReport.DataSource = dtSalesReport;
 
                         if (dt1 != null && dt1.Rows.Count > 0)
                         {
                             this.Text = "";
                             this.Text = Convert.ToString(dt1.Rows[0][1]);
                         }
-                       dt = df.GetDataByCommandText("declare @Date1 DateTime set @Date1='" + Convert.ToDateTime(frmDate).ToString("yyyy-MM-dd") + "' declare @Date2 DateTime set @Date2='" + Convert.ToDateTime(toDate).ToString("yyyy-MM-dd") + "' select DATENAME(day,@Date1)+' '+   DATENAME(mm, @Date1) +' '+DATENAME(YY,@Date1), DATENAME(day,@Date2)+' '+   DATENAME(mm, @Date2) +' '+DATENAME(YY,@Date2)");
+                       dt = df.GetDataByCommandText("declare @Date1 DateTime set @Date1='" + frmDate.ToString("yyyy-MM-dd") + "' declare @Date2 DateTime set @Date2='" + toDate.ToString("yyyy-MM-dd") + "' select DATENAME(day,@Date1)+' '+   DATENAME(mm, @Date1) +' '+DATENAME(YY,@Date1), DATENAME(day,@Date2)+' '+   DATENAME(mm, @Date2) +' '+DATENAME(YY,@Date2)");
                         this.Text = " Sales Analysis Report : Period : " + Convert.ToString(dt.Rows[0][0]) + " To " + Convert.ToString(dt.Rows[0][1]);
                     }
 

@@ -194,7 +194,7 @@ namespace TorneVel
                         // The date is formatted as yyyy-MM-dd before being put in the SQL text, so
                         // the server does not read it by its own language setting; DATENAME then
                         // turns 2024-03-05 into "5 March 2024".
-                        dt3 = df.GetDataByCommandText("declare @Date1 DateTime set @Date1='" + Convert.ToDateTime(dt).ToString("yyyy-MM-dd") + "' select DATENAME(day,@Date1)+' '+   DATENAME(mm, @Date1) +' '+DATENAME(YY,@Date1)");
+                        dt3 = df.GetDataByCommandText("declare @Date1 DateTime set @Date1='" + dt.ToString("yyyy-MM-dd") + "' select DATENAME(day,@Date1)+' '+   DATENAME(mm, @Date1) +' '+DATENAME(YY,@Date1)");
                         // Rows[0] is read without a check; an empty result throws and ends in the
                         // catch below with the wait form closed.
                         this.Text = this.Text + " Stock Analysis : AsOnDate : " + Convert.ToString(dt3.Rows[0][0]);
@@ -212,7 +212,7 @@ namespace TorneVel
                             this.Text = "";
                             this.Text = Convert.ToString(dt1.Rows[0][1]);
                         }
-                        DataTable dt2 = df.GetDataByCommandText("declare @Date1 DateTime set @Date1='" + Convert.ToDateTime(InDate).ToString("yyyy-MM-dd") + "' select DATENAME(day,@Date1)+' '+   DATENAME(mm, @Date1) +' '+DATENAME(YY,@Date1)");
+                        DataTable dt2 = df.GetDataByCommandText("declare @Date1 DateTime set @Date1='" + InDate.ToString("yyyy-MM-dd") + "' select DATENAME(day,@Date1)+' '+   DATENAME(mm, @Date1) +' '+DATENAME(YY,@Date1)");
                         this.Text = this.Text + " Stock Analysis Report : AsOnDate : " + Convert.ToString(dt2.Rows[0][0]);
                     }
                     if (splashScreenManager1.IsSplashFormVisible)

@@ -602,12 +602,12 @@ namespace LotusBillingLogin.HR_Forms
             try
             {
                 string TakeHomeSalaryAmount = CommonMethod.isnull(Convert.ToString(txtTakeHomeSalary.Text), "0.00");
-                decimal sal;
-                if (decimal.TryParse(TakeHomeSalaryAmount, out sal))
+                decimal RoundedSalary;
+                if (decimal.TryParse(TakeHomeSalaryAmount, out RoundedSalary))
                 {
                     // Round the value and format it with 2 decimal places
-                    sal = Math.Round(sal);
-                    TakeHomeSalaryAmount = sal.ToString("0.00");
+                    RoundedSalary = Math.Round(RoundedSalary);
+                    TakeHomeSalaryAmount = RoundedSalary.ToString("0.00");
                 }
 
                 // If the take-home text did not parse above, this throws and the error is only
@@ -623,12 +623,11 @@ namespace LotusBillingLogin.HR_Forms
                 // separator is left as typed.
                 if (!AdvanceAmount.EndsWith(System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator))
                     txtEmployeeAdvance.Text = CommonMethod.isnull(Convert.ToString(Advance), "0.00");
-                decimal ActualSalaryDecimal = Convert.ToDecimal(ActualSalary);
                 // For example, a take-home of 12346.00 minus an amount of 12000 gives "346.00".
                 // Paying 12400 gives "-54.00". Only an amount equal to the rounded take-home gives
                 // "0.00".
-                decimal UpdateSalary = ActualSalaryDecimal - Advance;
-                txtSalaryBalance.Text = string.Format("{0:0.00}", UpdateSalary);
+                decimal SalaryBalance = ActualSalary - Advance;
+                txtSalaryBalance.Text = string.Format("{0:0.00}", SalaryBalance);
             }
             catch (Exception fail)
             { Utility.ErrorLog.WriteToFile(ValroTia.Data_File.errorFile, " FrmEmployeeSalaryDetails : txtEmployeeAdvance_TextChanged", fail.Message); }

@@ -108,7 +108,7 @@ namespace LotusBillingLogin.HR_Forms
                         // caption. For example, 2024-03-05 becomes "5 March 2024", with the month
                         // name in the server session's language. The dates are sent as yyyy-MM-dd
                         // so the server reads them the same way whatever its date setting.
-                        var sample = df.GetDataByCommandText("declare @Date1 DateTime set @Date1='" + Convert.ToDateTime(FromDate).ToString("yyyy-MM-dd") + "' declare @Date2 DateTime set @Date2='" + Convert.ToDateTime(ToDate).ToString("yyyy-MM-dd") + "' select DATENAME(day,@Date1)+' '+   DATENAME(mm, @Date1) +' '+DATENAME(YY,@Date1), DATENAME(day,@Date2)+' '+   DATENAME(mm, @Date2) +' '+DATENAME(YY,@Date2)");
+                        var sample = df.GetDataByCommandText("declare @Date1 DateTime set @Date1='" + FromDate.ToString("yyyy-MM-dd") + "' declare @Date2 DateTime set @Date2='" + ToDate.ToString("yyyy-MM-dd") + "' select DATENAME(day,@Date1)+' '+   DATENAME(mm, @Date1) +' '+DATENAME(YY,@Date1), DATENAME(day,@Date2)+' '+   DATENAME(mm, @Date2) +' '+DATENAME(YY,@Date2)");
                         // This overwrites any caption set just above, so the period title is
                         // always what stays.
                         Text = "HR Salary Analysis Report : Period : " + Convert.ToString(sample.Rows[0][0]) + " To " + Convert.ToString(sample.Rows[0][1]);
@@ -127,7 +127,7 @@ namespace LotusBillingLogin.HR_Forms
                             Text = Convert.ToString(dt1.Rows[0][1]);
                         }
 
-                        var sample = df.GetDataByCommandText("declare @Date1 DateTime set @Date1='" + Convert.ToDateTime(FromDate).ToString("yyyy-MM-dd") + "' declare @Date2 DateTime set @Date2='" + Convert.ToDateTime(ToDate).ToString("yyyy-MM-dd") + "' select DATENAME(day,@Date1)+' '+   DATENAME(mm, @Date1) +' '+DATENAME(YY,@Date1), DATENAME(day,@Date2)+' '+   DATENAME(mm, @Date2) +' '+DATENAME(YY,@Date2)");
+                        var sample = df.GetDataByCommandText("declare @Date1 DateTime set @Date1='" + FromDate.ToString("yyyy-MM-dd") + "' declare @Date2 DateTime set @Date2='" + ToDate.ToString("yyyy-MM-dd") + "' select DATENAME(day,@Date1)+' '+   DATENAME(mm, @Date1) +' '+DATENAME(YY,@Date1), DATENAME(day,@Date2)+' '+   DATENAME(mm, @Date2) +' '+DATENAME(YY,@Date2)");
                         Text = "HR Salary Analysis Report : Period : " + Convert.ToString(sample.Rows[0][0]) + " To " + Convert.ToString(sample.Rows[0][1]);
                     }
 

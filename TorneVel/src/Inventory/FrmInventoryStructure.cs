@@ -203,7 +203,7 @@ namespace TorneVel.Inventory
                 // Category and HSN Code may be empty here, even though their Enter/Tab handlers
                 // insist on UOM and HSN.
                 if ((cmbDivision.Text != "" && cmbSection.Text != ""
-                    && cmbDepartment.Text != "" && ((Control)cmbTaxName).Text != "" && ((Control)txtScanUnit).Text !="" ))
+                    && cmbDepartment.Text != "" && cmbTaxName.Text != "" && txtScanUnit.Text !="" ))
 
 
                 {
@@ -225,8 +225,8 @@ namespace TorneVel.Inventory
                         // the ValueMember set in GetTaxSearch).
                         string save = df.AddInventoryStructure(CommonMethod.isnull(Convert.ToString(cmbGRP.Text), ""), CommonMethod.isnull(Convert.ToString(cmbDivision.Text), "")
                         , CommonMethod.isnull(Convert.ToString(cmbSection.Text), ""), CommonMethod.isnull(Convert.ToString(cmbDepartment.Text), "")
-       , CommonMethod.isnull(Convert.ToString(((Control)cmbTaxName).Text), ""), CommonMethod.isnull(Convert.ToString(((Control)SchLookUpUOM).Text), "")
-       , CommonMethod.isnull(Convert.ToString(cmbCategory.Text), ""), CommonMethod.isnull(Convert.ToString(((Control)txtScanUnit).Text), "")
+       , CommonMethod.isnull(Convert.ToString(cmbTaxName.Text), ""), CommonMethod.isnull(Convert.ToString(SchLookUpUOM.Text), "")
+       , CommonMethod.isnull(Convert.ToString(cmbCategory.Text), ""), CommonMethod.isnull(Convert.ToString(txtScanUnit.Text), "")
        , CommonMethod.isnull(Convert.ToString(txtAddCategory1.Text), "Category1"), CommonMethod.isnull(Convert.ToString(txtAddCategory2.Text), "Category2")
        , CommonMethod.isnull(Convert.ToString(txtAddCategory3.Text), "Category3"), CommonMethod.isnull(Convert.ToString(txtAddCategory4.Text), "Category4")
        , CommonMethod.isnull(Convert.ToString(cmbTaxName.EditValue), ""), CommonMethod.isnull(Convert.ToString(txtHSNCode.Text), "")
@@ -263,8 +263,8 @@ namespace TorneVel.Inventory
                         // "Please Contact Administrator" message. An empty value becomes "0".
                         string save = df.UpdateInventoryStructure(CommonMethod.isnull(Convert.ToString(cmbGRP.Text), ""), CommonMethod.isnull(Convert.ToString(cmbDivision.Text), "")
                        , CommonMethod.isnull(Convert.ToString(cmbSection.Text), ""), CommonMethod.isnull(Convert.ToString(cmbDepartment.Text), "")
-       , CommonMethod.isnull(Convert.ToString(((Control)cmbTaxName).Text), ""), CommonMethod.isnull(Convert.ToString(((Control)SchLookUpUOM).Text), "")
-       , CommonMethod.isnull(Convert.ToString(cmbCategory.Text), ""), CommonMethod.isnull(Convert.ToString(((Control)txtScanUnit).Text), "")
+       , CommonMethod.isnull(Convert.ToString(cmbTaxName.Text), ""), CommonMethod.isnull(Convert.ToString(SchLookUpUOM.Text), "")
+       , CommonMethod.isnull(Convert.ToString(cmbCategory.Text), ""), CommonMethod.isnull(Convert.ToString(txtScanUnit.Text), "")
        , CommonMethod.isnull(Convert.ToString(txtAddCategory1.Text), "Category1"), CommonMethod.isnull(Convert.ToString(txtAddCategory2.Text), "Category2")
        , CommonMethod.isnull(Convert.ToString(txtAddCategory3.Text), "Category3"), CommonMethod.isnull(Convert.ToString(txtAddCategory4.Text), "Category4")
        , CommonMethod.isnull(Convert.ToString(cmbTaxName.EditValue), ""), CommonMethod.isnull(Convert.ToString(txtHSNCode.Text), "")
@@ -1202,7 +1202,7 @@ namespace TorneVel.Inventory
                 // UOM is set through EditValue, because ValueMember is UOMName and the stored UOM
                 // column holds the name.
                 SchLookUpUOM.EditValue = CommonMethod.isnull(Convert.ToString(dtDetails.Rows[0]["UOM"]), "0");
-                ((Control)txtScanUnit).Text = CommonMethod.isnull(Convert.ToString(dtDetails.Rows[0]["ScanUnit"]), "0");
+                txtScanUnit.Text = CommonMethod.isnull(Convert.ToString(dtDetails.Rows[0]["ScanUnit"]), "0");
                 txtAddCategory1.Text = CommonMethod.isnull(Convert.ToString(dtDetails.Rows[0]["Cat1"]), "0");
                 txtAddCategory2.Text = CommonMethod.isnull(Convert.ToString(dtDetails.Rows[0]["Cat2"]), "0");
                 txtAddCategory3.Text = CommonMethod.isnull(Convert.ToString(dtDetails.Rows[0]["Cat3"]), "0");

@@ -371,13 +371,12 @@ namespace TorneVel.Inventory
                     decimal QtyDec = Convert.ToDecimal(qty);
                     decimal BagsQty = Convert.ToDecimal(CommonMethod.isnull(Convert.ToString(txtBags.Text), "1"));
                     decimal TotalQty = QtyDec * BagsQty;
-                    decimal TotalQtyDec = Convert.ToDecimal(TotalQty);
                     decimal amt = Convert.ToDecimal(CommonMethod.isnull(Convert.ToString(txtNetAmountPerQty.Text), "0"));
                     // Rate is the net amount spread over the total quantity: net 250 over qty 10
                     // gives 25. A quantity of zero throws divide-by-zero and the rate is left
                     // unchanged.
-                    decimal RateStr = Convert.ToDecimal(CommonMethod.isnull(Convert.ToString((amt / TotalQtyDec)), "0"));
-                    txtRate.Text = CommonMethod.isnull(Convert.ToString(RateStr), "0");
+                    decimal RateDec = Convert.ToDecimal(CommonMethod.isnull(Convert.ToString((amt / TotalQty)), "0"));
+                    txtRate.Text = CommonMethod.isnull(Convert.ToString(RateDec), "0");
                 }
             }
             catch (Exception Ex)

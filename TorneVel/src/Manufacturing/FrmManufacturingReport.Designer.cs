@@ -117,7 +117,7 @@ namespace TorneVel.Manufacturing
                             this.Text = Convert.ToString(dt1.Rows[0][1]);
                         }
                         #endregion
-                        dt = df.GetDataByCommandText("declare @Date1 DateTime set @Date1='" + Convert.ToDateTime(FD).ToString("yyyy-MM-dd") + "' declare @Date2 DateTime set @Date2='" + Convert.ToDateTime(TD).ToString("yyyy-MM-dd") + "' select DATENAME(day,@Date1)+' '+   DATENAME(mm, @Date1) +' '+DATENAME(YY,@Date1), DATENAME(day,@Date2)+' '+   DATENAME(mm, @Date2) +' '+DATENAME(YY,@Date2)");
+                        dt = df.GetDataByCommandText("declare @Date1 DateTime set @Date1='" + FD.ToString("yyyy-MM-dd") + "' declare @Date2 DateTime set @Date2='" + TD.ToString("yyyy-MM-dd") + "' select DATENAME(day,@Date1)+' '+   DATENAME(mm, @Date1) +' '+DATENAME(YY,@Date1), DATENAME(day,@Date2)+' '+   DATENAME(mm, @Date2) +' '+DATENAME(YY,@Date2)");
                         this.Text = "Manufacturing Analysis Report : Period : " + Convert.ToString(dt.Rows[0][0]) + " To " + Convert.ToString(dt.Rows[0][1]);
                     }
                     if (this.dEFromDate.Text.Contains('/') || !this.dEFromDate.Text.Contains('-'))
@@ -134,7 +134,7 @@ namespace TorneVel.Manufacturing
                         }
                         #endregion
 
-                        dt = df.GetDataByCommandText("declare @Date1 DateTime set @Date1='" + Convert.ToDateTime(FD).ToString("yyyy-MM-dd") + "' declare @Date2 DateTime set @Date2='" + Convert.ToDateTime(TD).ToString("yyyy-MM-dd") + "' select DATENAME(day,@Date1)+' '+   DATENAME(mm, @Date1) +' '+DATENAME(YY,@Date1), DATENAME(day,@Date2)+' '+   DATENAME(mm, @Date2) +' '+DATENAME(YY,@Date2)");
+                        dt = df.GetDataByCommandText("declare @Date1 DateTime set @Date1='" + FD.ToString("yyyy-MM-dd") + "' declare @Date2 DateTime set @Date2='" + TD.ToString("yyyy-MM-dd") + "' select DATENAME(day,@Date1)+' '+   DATENAME(mm, @Date1) +' '+DATENAME(YY,@Date1), DATENAME(day,@Date2)+' '+   DATENAME(mm, @Date2) +' '+DATENAME(YY,@Date2)");
                         this.Text = "Manufacturing Analysis Report : Period : " + Convert.ToString(dt.Rows[0][0]) + " To " + Convert.ToString(dt.Rows[0][1]);
                     }
 

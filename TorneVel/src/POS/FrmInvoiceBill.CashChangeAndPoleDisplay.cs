@@ -21,20 +21,20 @@ namespace TorneVel.POS
         {
             try
             {
-                decimal dblRoundOffCash = 0;
-                dblRoundOffCash = Convert.ToDecimal(isnull(labByCash.Text, "0.00"));
+                decimal amountDue = 0;
+                amountDue = Convert.ToDecimal(isnull(labByCash.Text, "0.00"));
                 
-                decimal rfCash = 0;
-                string rfRoundOffCash = isnull(Convert.ToString(dblRoundOffCash), "0.00");
-                decimal tempNet = 0;
-                if (decimal.TryParse(rfRoundOffCash, out tempNet))
+                decimal roundedDue = 0;
+                string dueText = isnull(Convert.ToString(amountDue), "0.00");
+                decimal parsedDue = 0;
+                if (decimal.TryParse(dueText, out parsedDue))
                 {
                     // Math.Round on a decimal uses banker's rounding: 10.50 becomes 10, 11.50
                     // becomes 12.
-                    tempNet = Math.Round(tempNet);
-                    rfRoundOffCash = tempNet.ToString("0.00");
+                    parsedDue = Math.Round(parsedDue);
+                    dueText = parsedDue.ToString("0.00");
                 }
-                rfCash = Convert.ToDecimal(isnull(rfRoundOffCash, "0.00"));
+                roundedDue = Convert.ToDecimal(isnull(dueText, "0.00"));
                 // Only trailing whitespace is stripped. An empty box becomes "0" if isnull treats
                 // empty as missing.
                 string ByCash = isnull(Regex.Replace(txtByCash.Text, @"[ \t\r\n]+$", ""), "0");
@@ -45,11 +45,10 @@ namespace TorneVel.POS
                 // separator is left as typed.
                 if (!ByCash.EndsWith(System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator))
                     txtByCash.Text = isnull(Convert.ToString(DecimalByCash),"0.00");
-                decimal rfCashAmount = Convert.ToDecimal(rfCash);
                 // The change is cash received minus the rounded amount due, e.g. 500 - 248 =
                 // 252.00. It is negative while the cash is short.
-                decimal checkvalue = DecimalByCash - rfCashAmount;
-                txtBalanceRefund.Text = string.Format("{0:0.00}", checkvalue);
+                decimal balanceRefund = DecimalByCash - roundedDue;
+                txtBalanceRefund.Text = string.Format("{0:0.00}", balanceRefund);
             }
             catch (Exception ex)
             {

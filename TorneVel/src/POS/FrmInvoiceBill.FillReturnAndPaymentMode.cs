@@ -42,7 +42,6 @@ namespace TorneVel.POS
                 // Lower-case the text and then title-case it using the current culture before the
                 // lookups. For example, "ab12cd" becomes "Ab12cd".
                 Barcode = Thread.CurrentThread.CurrentCulture.TextInfo.ToTitleCase(Barcode.ToLower());
-                string Barcode1 = txtReturnScanBarcode.Text.ToUpper();
 
                 if (txtReturnScanBarcode.Text == "")
                 {

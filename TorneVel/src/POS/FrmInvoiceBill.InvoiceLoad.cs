@@ -131,7 +131,7 @@ namespace TorneVel.POS
                     string dday1 = Convert.ToString(dt_DateEntry.Rows[0]["IB_BillDate"]);
                     // This overwrites the value just read from GetDateBill, so the shown bill date
                     // is always today's local short date.
-                    dday1 = Convert.ToDateTime(dtday1).ToShortDateString();
+                    dday1 = dtday1.ToShortDateString();
                     labBillDate.Text = dday1;
                     dday1 = CommonMethod.isnull(Convert.ToString(labBillDate.Text), "0");
                 }

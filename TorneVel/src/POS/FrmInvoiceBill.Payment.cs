@@ -33,7 +33,7 @@ namespace TorneVel.POS
                 try
                 {
                     DateTime dtBillDate = System.DateTime.Now;
-                    string strBillDate = System.Convert.ToDateTime(dtBillDate).ToShortDateString();
+                    string strBillDate = dtBillDate.ToShortDateString();
 
                     labBillDate.Text = strBillDate;
                     strBillDate = isnull(System.Convert.ToString(labBillDate.Text), "0");

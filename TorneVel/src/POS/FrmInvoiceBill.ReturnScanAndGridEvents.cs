@@ -411,7 +411,6 @@ namespace TorneVel.POS
                         // The row is removed from a copy and the copy is rebound, so the grid sees
                         // a new table.
                         dtGridSource = ((DataTable)dgvSalesDetails.DataSource).Copy();
-                        int irow = grid_ItemDetails.FocusedRowHandle;
 
                         decimal dNetAmt = Convert.ToDecimal(grid_ItemDetails.GetFocusedDataRow()["QTY"]);
 
@@ -494,8 +493,8 @@ namespace TorneVel.POS
                     }
                     else if (strval != "")
                     {
-                        decimal dqt;
-                        dqt = 0;
+                        decimal dAvaQty;
+                        dAvaQty = 0;
                         string strBarcode = isnull(Convert.ToString(grid_ItemDetails.GetRowCellValue(grid_ItemDetails.FocusedRowHandle, grid_ItemDetails.Columns["Barcode"])), "");
                         if (strBarcode != "")
                         {
@@ -504,29 +503,29 @@ namespace TorneVel.POS
                             DataTable dtP = dg.spSelectInvoiceBill("NegativeQtyAlert", isnull(Convert.ToString(labStockPointName.Text), "0"), strBarcode, "", "", "", "", "0.00", "");
                             if (dtP.Rows.Count > 0)
                             {
-                                dqt = Convert.ToDecimal(isnull(dtP.Rows[0]["AVAQTY"].ToString(), "0"));
+                                dAvaQty = Convert.ToDecimal(isnull(dtP.Rows[0]["AVAQTY"].ToString(), "0"));
                             }
 
-                            object sbnumber = Convert.ToDecimal(isnull((e.Value.ToString()), "0"));
+                            object EnteredQty = Convert.ToDecimal(isnull((e.Value.ToString()), "0"));
                             // With zero stock, the user is asked to confirm whatever quantity was
                             // entered. Answering No rejects the edit and keeps the cell in
                             // editing.
-                            if (dqt == 0)
+                            if (dAvaQty == 0)
                             {
-                                DialogResult dialog = MessageBox.Show("Available Stock is " + dqt.ToString("0.00") + "\nDo You Want To Overwrite", "Bluefin Alert", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
+                                DialogResult dialog = MessageBox.Show("Available Stock is " + dAvaQty.ToString("0.00") + "\nDo You Want To Overwrite", "Bluefin Alert", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
                                 if (dialog == DialogResult.No)
                                 {
                                     e.Valid = false;
-                                    e.ErrorText = "Available Stock is " + dqt.ToString("0.00") + "\nDo You Want To Overwrite";
+                                    e.ErrorText = "Available Stock is " + dAvaQty.ToString("0.00") + "\nDo You Want To Overwrite";
                                 }
                             }
-                            else if (Convert.ToDecimal(isnull((sbnumber.ToString()), "0")) > dqt)
+                            else if (Convert.ToDecimal(isnull((EnteredQty.ToString()), "0")) > dAvaQty)
                             {
-                                DialogResult dialog = MessageBox.Show("Entered Qty ['" + Convert.ToDecimal(isnull((sbnumber.ToString()), "0")).ToString("0.00") + "'] is Greater Than The Available Stock Qty ['" + dqt.ToString("0.00") + "'] \nDo You Want To Overwrite", "Bluefin Alert", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
+                                DialogResult dialog = MessageBox.Show("Entered Qty ['" + Convert.ToDecimal(isnull((EnteredQty.ToString()), "0")).ToString("0.00") + "'] is Greater Than The Available Stock Qty ['" + dAvaQty.ToString("0.00") + "'] \nDo You Want To Overwrite", "Bluefin Alert", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
                                 if (dialog == DialogResult.No)
                                 {
                                     e.Valid = false;
-                                    e.ErrorText = "Entered Qty ['" + Convert.ToDecimal(isnull((sbnumber.ToString()), "0")).ToString("0.00") + "'] is Greater Than The Available Stock Qty ['" + dqt.ToString("0.00") + "'].";
+                                    e.ErrorText = "Entered Qty ['" + Convert.ToDecimal(isnull((EnteredQty.ToString()), "0")).ToString("0.00") + "'] is Greater Than The Available Stock Qty ['" + dAvaQty.ToString("0.00") + "'].";
                                 }
                             }
                         }
@@ -753,7 +752,6 @@ namespace TorneVel.POS
                 else if (e.KeyCode == Keys.Delete)
                 {
                     dtGridSource = ((DataTable)dgvSalesDetails.DataSource).Copy();
-                    int irow = grid_ItemDetails.FocusedRowHandle;
 
                     decimal dNetAmt = Convert.ToDecimal(grid_ItemDetails.GetFocusedDataRow()["QTY"]);
 

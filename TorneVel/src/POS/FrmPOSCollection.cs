@@ -624,30 +624,29 @@ namespace TorneVel.POS
         {
             try
             {
-                string ta = Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(txtCollectionAmount.Text), "0.00");
-                decimal T1;
-                if (decimal.TryParse(ta, out T1))
+                string amountText = Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(txtCollectionAmount.Text), "0.00");
+                decimal roundedAmount;
+                if (decimal.TryParse(amountText, out roundedAmount))
                 {
-                    T1 = Math.Round(T1);
-                    ta = T1.ToString("0.00");
+                    roundedAmount = Math.Round(roundedAmount);
+                    amountText = roundedAmount.ToString("0.00");
                 }
-                decimal T2 = Convert.ToDecimal(ta);
+                decimal collectionAmount = Convert.ToDecimal(amountText);
 
                 // Only trailing spaces, tabs and line breaks are removed. Empty text counts as 0;
                 // text that is still not a number throws here, so the balance keeps its previous
                 // value.
-                string ga = System.Text.RegularExpressions.Regex.Replace(this.txtCashvalue.Text, @"[ \t\r\n]+$", "");
-                decimal C2 = ga == "" ? 0m : Convert.ToDecimal(ga);
+                string cashText = System.Text.RegularExpressions.Regex.Replace(this.txtCashvalue.Text, @"[ \t\r\n]+$", "");
+                decimal cashAmount = cashText == "" ? 0m : Convert.ToDecimal(cashText);
                 // Writing back the parsed value normalises the text. When the text is unchanged,
                 // TextChanged is not raised again. Empty text and text ending in the decimal
                 // separator are left as typed.
-                if (ga != "" && !ga.EndsWith(System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator))
-                    txtCashvalue.Text = Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(C2), "0.00");
+                if (cashText != "" && !cashText.EndsWith(System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator))
+                    txtCashvalue.Text = Lotus_Bill_Application.CommonMethod.isnull(Convert.ToString(cashAmount), "0.00");
 
-                decimal T3 = Convert.ToDecimal(T2);
-                decimal ki = T3 - C2;
+                decimal balance = collectionAmount - cashAmount;
 
-                txtBalanceValue.Text = string.Format("{0:0.00}", ki);
+                txtBalanceValue.Text = string.Format("{0:0.00}", balance);
                
             }
             catch (Exception ex)

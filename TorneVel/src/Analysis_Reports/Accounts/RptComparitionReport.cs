@@ -452,7 +452,7 @@ namespace TorneVel.Analysis_Reports.Accounts
 
                     // This runs in both branches, so the title shows the entered period even when
                     // the range was rejected and no data was loaded.
-                    Text = this.Text + " : Period : " + Convert.ToDateTime(FromDate).ToString("dd/MM/yyyy") + " To " + Convert.ToDateTime(ToDate).ToString("dd/MM/yyyy");
+                    Text = this.Text + " : Period : " + FromDate.ToString("dd/MM/yyyy") + " To " + ToDate.ToString("dd/MM/yyyy");
 
                 }
                 else

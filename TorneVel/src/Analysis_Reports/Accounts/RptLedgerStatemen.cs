@@ -313,7 +313,7 @@ namespace TorneVel.Analysis_Reports.Accounts
                 this.Text = "";
 
                 Text = this.Text + "Statement : Period : " +
-                       Convert.ToDateTime(FDate).ToString("dd/MM/yyyy") + " To " + Convert.ToDateTime(TDate).ToString("dd/MM/yyyy");
+                       FDate.ToString("dd/MM/yyyy") + " To " + TDate.ToString("dd/MM/yyyy");
                 if (splashScreenManager1.IsSplashFormVisible)
                     splashScreenManager1.CloseWaitForm();
             }

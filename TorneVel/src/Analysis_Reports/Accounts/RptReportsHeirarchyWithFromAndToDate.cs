@@ -273,7 +273,7 @@ namespace TorneVel.Analysis_Reports.Accounts
 
                     // For the as-on-date reports, FromDate may be DateTime.MinValue, and it is
                     // still printed in the title.
-                    this.Text = this.Text + " : Period : " + Convert.ToDateTime(FromDate).ToString("dd/MM/yyyy") + " To " + Convert.ToDateTime(ToDate).ToString("dd/MM/yyyy");
+                    this.Text = this.Text + " : Period : " + FromDate.ToString("dd/MM/yyyy") + " To " + ToDate.ToString("dd/MM/yyyy");
 
                     if (splashScreenManager1.IsSplashFormVisible)
                         splashScreenManager1.CloseWaitForm();

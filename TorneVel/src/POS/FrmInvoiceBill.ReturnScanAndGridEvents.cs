@@ -414,9 +414,9 @@ namespace TorneVel.POS
 
                         decimal dNetAmt = Convert.ToDecimal(grid_ItemDetails.GetFocusedDataRow()["QTY"]);
 
-                        // The focused data row's position in the bound table is used as the row
+                        // The focused row's index in the grid's data source is used as the row
                         // index in the copy, so it matches whatever order the grid shows.
-                        dtGridSource.Rows.RemoveAt(((DataTable)dgvSalesDetails.DataSource).Rows.IndexOf(grid_ItemDetails.GetFocusedDataRow()));
+                        dtGridSource.Rows.RemoveAt(grid_ItemDetails.GetDataSourceRowIndex(grid_ItemDetails.FocusedRowHandle));
                         // Serial numbers are renumbered from 1 with no gaps. Deleting row 2 of 4
                         // leaves serials 1, 2, 3.
                         for (int i = 0; i < dtGridSource.Rows.Count; i++)
@@ -755,7 +755,7 @@ namespace TorneVel.POS
 
                     decimal dNetAmt = Convert.ToDecimal(grid_ItemDetails.GetFocusedDataRow()["QTY"]);
 
-                    dtGridSource.Rows.RemoveAt(((DataTable)dgvSalesDetails.DataSource).Rows.IndexOf(grid_ItemDetails.GetFocusedDataRow()));
+                    dtGridSource.Rows.RemoveAt(grid_ItemDetails.GetDataSourceRowIndex(grid_ItemDetails.FocusedRowHandle));
                     for (int i = 0; i < dtGridSource.Rows.Count; i++)
                     {
                         dtGridSource.Rows[i]["serialno"] = 1 + i;

@@ -377,9 +377,9 @@ namespace TorneVel.POS
                         // The edit is made on a copy and then rebound, so the grid refreshes from
                         // the new table as a whole.
                         dtGridSource = ((DataTable)this.dgvSalesDetails.DataSource).Copy();
-                        int Rowindex = ((DataTable)this.dgvSalesDetails.DataSource).Rows.IndexOf(this.grid_ItemDetails.GetFocusedDataRow());
+                        int Rowindex = this.grid_ItemDetails.GetDataSourceRowIndex(this.grid_ItemDetails.FocusedRowHandle);
                         decimal Qty = Convert.ToDecimal(this.grid_ItemDetails.GetFocusedDataRow()["QTY"]);
-                        // The focused data row's position in the bound table is used as the row
+                        // The focused row's index in the grid's data source is used as the row
                         // index, so sorting, grouping or filtering in the grid does not matter.
                         dtGridSource.Rows.RemoveAt(Rowindex);
 

@@ -124,9 +124,11 @@ namespace DBSynchronizer
 
                     using (ZipFile zip = new ZipFile())
                     {
-                        zip.AddDirectory(txtClientDbPath.Text); 
+                        // The password and encryption apply to the entries added after them, so
+                        // they are set before the database folder is added.
                         zip.Password = Global_Data.HiddenDBCKey;
                         zip.Encryption = EncryptionAlgorithm.WinZipAes256;
+                        zip.AddDirectory(txtClientDbPath.Text); 
                         // The entry name is fixed, so the reader looks the tag up by this name.
                         zip.AddEntry("AlriTra", encryptKey);
                         zip.Save(txtZipFilePath.Text + @"\" + zipFilePath);

@@ -321,10 +321,12 @@ namespace Lotus.Tests
                 Set(form, "SchLookUpProductName", Department("P8 Socks"));
                 Call(form, "btnAddItem_Click");
                 var rows = Get<DataTable>(form, "dtGetProductMapping").Rows;
-                rows[0]["Qty"] = 3m; rows[1]["Qty"] = 1m;
+                rows[rows.Count - 2]["Qty"] = 3m; rows[rows.Count - 1]["Qty"] = 1m;
                 Call(form, "btnsave_Click");
             }
             Assert.Equal(new[] { "2.000", "3.000" }, new[] { Department("P8 Shirts"), Department("P8 Trousers") }.Select(p => Value("SELECT Qty FROM ProductMapping WHERE InventoryName='P8 Gift Set' AND PNID='" + p + "'")));
+            // The dropped row is kept as extinct, so the bill of materials no longer takes it.
+            Assert.Equal("True", Value("SELECT Extinct FROM ProductMapping WHERE InventoryName='P8 Gift Set' AND PNID='" + Department("P8 Shirts") + "'"));
             // The gift set's sheet: its product, the first jobber, one line of these costs, saved.
             void SaveCostSheet(FrmCostSheet form, decimal productCost, decimal laborCost)
             {

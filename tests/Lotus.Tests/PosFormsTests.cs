@@ -300,6 +300,12 @@ namespace Lotus.Tests
 
                 Key(till, "txtScanBarcodeField", Keys.M | Keys.Alt);
                 Set(till, "schlookupBillModify", Convert.ToInt32(sale["ID"]));
+                // A bill that does not load leaves nothing of the bill shown before it.
+                Answering(() => Set(till, "schlookupBillModify", Convert.ToInt32(sale["ID"]) + 1000), Answer);
+                Assert.Contains("Bill Not Loaded.", boxes);
+                Assert.NotEqual(sale["IB_BillNo"], Get<Control>(till, "labBillno").Text);
+                Assert.Equal(0, Lines(till).Rows.Count);
+                Set(till, "schlookupBillModify", Convert.ToInt32(sale["ID"]));
                 Key(till, "txtScanBarcodeField", Keys.F3);
                 Set(till, "txt_EditQty", "1");
                 Key(till, "txt_EditQty", Keys.Return);
@@ -502,8 +508,10 @@ namespace Lotus.Tests
         [Fact]
         public void LoyaltyCustomerIsCreatedFoundAndUpdated()
         {
-            Master("btnLoyaltyCreation_Click", "btnsave_Click", "btnclear_Click", new object[] { "cmbLoyaltyType", "LOYALTY CUSTOMER", "txtMobileNo", "9000000055" },
+            Master("btnLoyaltyCreation_Click", "btnsave_Click", "btnclear_Click", new object[] { "cmbLoyaltyType", "LOYALTY CUSTOMER", "txtMobileNo", "9000000055", "txtCityName", "Madurai" },
                 "txtCustomerName", "Lakshmi", "SELECT ID, MobileNumber FROM LoyaltyCreation WHERE CustomerName=@Name", "schLookUpLoyaltyCardNo", "txtMobileNo", "9000000056");
+            // The customer found again keeps the city it was saved with when updated.
+            Assert.Equal("Madurai", Value("SELECT CityName FROM LoyaltyCreation WHERE CustomerName='Lakshmi'"));
         }
 
         [Fact]
@@ -630,6 +638,36 @@ namespace Lotus.Tests
             finally
             {
                 form.Close();
+                main.Close();
+            }
+        }
+
+        [Fact]
+        public void TillTakesThePayVoucherChosenInTheLookup()
+        {
+            InventoryDatabaseTests.Purchase("POSV0001", "Shirt V1", 5);
+            string expiry = DateTime.Today.AddMonths(1).ToString("yyyy-MM-dd");
+            Query("INSERT INTO PaymentVoucher (VoucherNo, VoucherName, VoucherAmount, VocExpDate) VALUES ('PVV0001', 'Gift V1', '100.00', '" + expiry + "'), ('PVV0002', 'Gift V2', '200.00', '" + expiry + "')");
+            FrmMainWindow main;
+            var till = Till(out main);
+            try
+            {
+                Scan(till, "POSV0001");
+                Key(till, "txtScanBarcodeField", Keys.F12);
+                Key(till, "txtByCash", Keys.F7);
+                Set(till, "schlookupPayVoucher", Convert.ToInt32(Value("SELECT ID FROM PaymentVoucher WHERE VoucherNo='PVV0002'")));
+                Key(till, "schlookupPayVoucher", Keys.Return);
+                Assert.Equal("PVV0002", Get<Control>(till, "txtVoucherNo").Text);
+                Assert.Equal("200.00", Get<Control>(till, "labPayVoucher").Text);
+                Key(till, "txtPayVoucher", Keys.Return);
+                Set(till, "txtByCash", "50");
+                Key(till, "txtByCash", Keys.F12);
+                DataRow bill = Query("SELECT PayVoucherNo, PayVoucher FROM InvoiceBillMaster ORDER BY ID DESC").Rows[0];
+                Assert.Equal(new object[] { "PVV0002", 200m }, new object[] { bill[0], Convert.ToDecimal(bill[1]) });
+            }
+            finally
+            {
+                till.Close();
                 main.Close();
             }
         }

@@ -61,7 +61,7 @@ namespace TorneVel.Inventory
         /// so the first sheet row becomes the column names.
         /// </summary>
         readonly string Excel03ConString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source={0};Extended Properties='Excel 8.0;HDR={1}'";
-        readonly string Excel07ConString = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source={0};Extended Properties='Excel 8.0;HDR={1}'";
+        readonly string Excel07ConString = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source={0};Extended Properties='Excel 12.0 Xml;HDR={1}'";
         string errorFile;
         string sheetName = "";
         string conString = "";
@@ -170,10 +170,10 @@ namespace TorneVel.Inventory
                     String Path = ofdSelect.FileName;
                     string fileExtention = System.IO.Path.GetExtension(Path);
                     txtPath.Text = Path;
-                    // The extension match is case-sensitive, so ".XLS" or any other extension
-                    // leaves conString unchanged. Opening the connection then fails and the error
-                    // is only logged.
-                    switch (fileExtention)
+                    // The extension is matched in lower case, so ".XLS" opens as ".xls". Any other
+                    // extension leaves conString unchanged. Opening the connection then fails and
+                    // the error is only logged.
+                    switch (fileExtention.ToLower())
                     {
                         case ".xls":
                             conString = string.Format(Excel03ConString, Path, "YES");
@@ -324,6 +324,8 @@ namespace TorneVel.Inventory
                     {
                         ErrorLog.WriteToFile(Data_File.errorFile, " FrmImportInventory : sqlBulkCopy", ex.Message);
                         if (splashScreenManager1.IsSplashFormVisible) { splashScreenManager1.CloseWaitForm(); }
+                        MessageBox.Show("Record Not Saved.", "AlriTra Alert", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
                     }
                 }
 
@@ -464,6 +466,8 @@ namespace TorneVel.Inventory
                     {
                         ErrorLog.WriteToFile(Data_File.errorFile, " FrmImportInventory - Loyalty : sqlBulkCopy", ex.Message);
                         if (splashScreenManager1.IsSplashFormVisible) { splashScreenManager1.CloseWaitForm(); }
+                        MessageBox.Show("Record Not Saved.", "AlriTra Alert", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
                     }
                 }
 
@@ -599,6 +603,8 @@ namespace TorneVel.Inventory
                     {
                         ErrorLog.WriteToFile(Data_File.errorFile, " FrmImportInventory - InventoryModify : sqlBulkCopy", ex.Message);
                         if (splashScreenManager1.IsSplashFormVisible) { splashScreenManager1.CloseWaitForm(); }
+                        MessageBox.Show("Record Not Saved.", "AlriTra Alert", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
                     }
                 }
                 DataTable dt1 = df.spSelectImportExcel("DeleteInventoryModifyEmptyRowImportExcel", "", "", "", "");
@@ -661,14 +667,14 @@ namespace TorneVel.Inventory
 
         /// <summary>
         /// Loads the chosen sheet into the shared table and binds it to the grid. The grid is
-        /// unbound before the old rows are cleared and rebound after Fill.
+        /// unbound before the old rows and columns are cleared and rebound after Fill.
         /// </summary>
         private void btnSelectSheet_Click(object sender, EventArgs e)
         {
             try
             {
                 dvgInventory.DataSource = null;
-                dt.Rows.Clear();
+                dt.Reset();
                 picRunning.Visible = false;
                 if (!splashScreenManager1.IsSplashFormVisible) { splashScreenManager1.ShowWaitForm(); }
                 splashScreenManager1.SetWaitFormCaption("Loading Data...");

@@ -368,7 +368,8 @@ namespace TorneVel.Inventory
                 splashScreenManager1.SetWaitFormCaption("Update Data...");
                 int Result_ = 0;
                 // The location code must parse as a 16-bit integer. An empty or non-numeric value
-                // throws here, and the catch below logs it and closes the wait form.
+                // throws here, and the catch below logs it, closes the wait form and says the
+                // record was not saved.
                 int LocID = Convert.ToInt16(CommonMethod.isnull(Convert.ToString(Data_File.S_LOCCODE), ""));
                 string barcode = "";
                 string prodName = "";
@@ -438,6 +439,7 @@ namespace TorneVel.Inventory
                 // on screen.
                 if (splashScreenManager1.IsSplashFormVisible)
                     splashScreenManager1.CloseWaitForm();
+                MessageBox.Show("Record Not Save..", "AlriTra Alert", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
 

@@ -366,7 +366,12 @@ namespace TorneVel.Manufacturing
                 {
                     dtGetProductMapping = ((DataTable)(gc_ProductMapping.DataSource)).Copy();
                     var rowhandle = Grid_ItemDetails.FocusedRowHandle;
-                    dtGetProductMapping.Rows.RemoveAt(rowhandle);
+                    // A stored row is marked Extinct, which the update writes; a removed row would
+                    // not be sent and would stay stored.
+                    if (lblsave.Text == "Update")
+                        dtGetProductMapping.Rows[rowhandle]["Extinct"] = true;
+                    else
+                        dtGetProductMapping.Rows.RemoveAt(rowhandle);
 
                     for (int i = 0; i < dtGetProductMapping.Rows.Count && lblsave.Text != "Update"; i++)
                     {

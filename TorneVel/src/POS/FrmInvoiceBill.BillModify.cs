@@ -34,7 +34,7 @@ namespace TorneVel.POS
                 System.Data.DataTable dts = new System.Data.DataTable();
                 dts = dg.spSelectInvoiceBill("GetBillDetails", "", "", "", "", "", billNo, "0.00", "");
                 // Rows[0] throws when the bill number matches no row. The outer catch logs that
-                // error, and every label not yet set keeps its previous value.
+                // error and clears the till.
                 this.labBillDate.Text = Convert.ToDateTime(dts.Rows[0]["IB_BillDate"]).ToString("yyyy-MM-dd");
                 labBillno.Text = CommonMethod.isnull(Convert.ToString(dts.Rows[0]["IB_BillNo"]), "");
                 labDisplayName.Text = CommonMethod.isnull(Convert.ToString(dts.Rows[0]["DisplayName"]), "");
@@ -156,6 +156,13 @@ namespace TorneVel.POS
             catch (Exception e)
             {
                 Utility.ErrorLog.WriteToFile(Data_File.errorFile, " FrmInvoiceBill : FillBillModify", e.Message);
+                // A bill that fails to load is not left half shown over the one before: the till
+                // is cleared. The clear resets the lookup, which comes back here with no bill.
+                if (schlookupBillModify.EditValue != null)
+                {
+                    ClearData();
+                    MessageBox.Show("Bill Not Loaded.", "AlriTra Alert", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
             }
         }
 

@@ -403,9 +403,9 @@ namespace TorneVel.POS
                 }
                 else if (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Tab)
                 {
-                    // Uses the first row of the result and ignores which voucher is selected. An
+                    // Reads the voucher selected in the lookup (its ID is the lookup's value). An
                     // empty result throws at Rows[0] and is logged.
-                    DataTable dtVoucher = df.spSelectInvoiceBill("BindPayVoucherSearch", "", "", "", "", "", "", "0.00", "");
+                    DataTable dtVoucher = df.spSelectInvoiceBill("BindPayVoucherSearch", "", "", "", "", "", isnull(Convert.ToString(schlookupPayVoucher.EditValue), ""), "0.00", "");
                     string PvvoucherNo = isnull(Convert.ToString(dtVoucher.Rows[0]["VoucherNo"]), "");
                     txtVoucherNo.Text = PvvoucherNo;
                     // A null expiry date makes Convert.ToDateTime throw, and the voucher fields

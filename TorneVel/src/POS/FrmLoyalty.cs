@@ -126,7 +126,7 @@ namespace TorneVel.POS
                 // EditValue carries the ID from the lookup's ValueMember; a null value converts to
                 // 0.
                 long loyaltyID = Convert.ToInt64(schLookUpLoyaltyCardNo.EditValue);
-                dtFillLoyaltyPer = df.GetDataByCommandText("select ID, LoyaltyCardType,LoyaltyCardNo,CustomerName,CustomerNumber,Sex,CustomerAddress,MobileNumber,LocationName,Companycode,OpeningPoints,TotalPoints,Extinct,DATALENGTH(Photo) AS PhotoLength,Photo,PhotoPath,EmailID,GSTNo,StateAndCode,[TinNo], [StateCode], [PanNo],ReceiverName,ReceiverAddress,ReceiverMobile,EMIEligible,EMINetAmt,EMIEligiblePer from LoyaltyCreation where ID='" + loyaltyID + "'");
+                dtFillLoyaltyPer = df.GetDataByCommandText("select ID, LoyaltyCardType,LoyaltyCardNo,CustomerName,CustomerNumber,Sex,CustomerAddress,MobileNumber,LocationName,Companycode,OpeningPoints,TotalPoints,Extinct,DATALENGTH(Photo) AS PhotoLength,Photo,PhotoPath,EmailID,GSTNo,CityName,StateAndCode,[TinNo], [StateCode], [PanNo],ReceiverName,ReceiverAddress,ReceiverMobile,EMIEligible,EMINetAmt,EMIEligiblePer from LoyaltyCreation where ID='" + loyaltyID + "'");
                 {
                     lblsave.Text = "update";
                     txtLoyaltyCardNo.Text = "";
@@ -194,6 +194,7 @@ namespace TorneVel.POS
                     txtPath.Text = Lotus_Bill_Application.CommonMethod.isnull(System.Convert.ToString(dtFillLoyaltyPer.Rows[0]["PhotoPath"]), "");
                     txtEmailID.Text = Lotus_Bill_Application.CommonMethod.isnull(System.Convert.ToString(dtFillLoyaltyPer.Rows[0]["EmailID"]), "");
                     txtGSTNo.Text = Lotus_Bill_Application.CommonMethod.isnull(System.Convert.ToString(dtFillLoyaltyPer.Rows[0]["GSTNo"]), "");
+                    txtCityName.Text = Lotus_Bill_Application.CommonMethod.isnull(System.Convert.ToString(dtFillLoyaltyPer.Rows[0]["CityName"]), "");
                     txtStateAndCode.Text = Lotus_Bill_Application.CommonMethod.isnull(System.Convert.ToString(dtFillLoyaltyPer.Rows[0]["StateAndCode"]), "");
                     txtTinNo.Text = Lotus_Bill_Application.CommonMethod.isnull(System.Convert.ToString(dtFillLoyaltyPer.Rows[0]["TinNo"]), "");
                     txtStateCode.Text = Lotus_Bill_Application.CommonMethod.isnull(System.Convert.ToString(dtFillLoyaltyPer.Rows[0]["StateCode"]), "");

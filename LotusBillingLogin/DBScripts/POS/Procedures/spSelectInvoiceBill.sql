@@ -169,9 +169,9 @@ BEGIN
     PREPARE s FROM v_Sql; EXECUTE s; DEALLOCATE PREPARE s;
 
   ELSEIF `Type` = 'BindPayVoucherSearch' THEN
-    -- the caller sends no voucher: the first voucher that can still be used
+    -- the voucher chosen in the lookup (PassCode6, its ID), if it can still be used
     SELECT v.VoucherNo, v.VoucherName, v.VocExpDate, v.VoucherAmount FROM PaymentVoucher v
-     WHERE v.Extinct <> 'Y' AND (v.VocExpDate IS NULL OR v.VocExpDate >= CURDATE())
+     WHERE v.ID = v_ID AND v.Extinct <> 'Y' AND (v.VocExpDate IS NULL OR v.VocExpDate >= CURDATE())
        AND NOT EXISTS (SELECT 1 FROM InvoiceBillMaster m WHERE m.PayVoucherNo = v.VoucherNo AND m.Extinct = 0)
      ORDER BY v.ID LIMIT 1;
 
